@@ -1,0 +1,15 @@
+namespace fibex4flexrayLib
+{
+    using LiquidTechnologies.Runtime;
+
+    public abstract class XmlCommonBase : XmlGeneratedClass
+    {
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected XmlCommonBase()
+        {
+            this.Init();
+        }
+        
+    }
+}
