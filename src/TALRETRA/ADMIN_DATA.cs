@@ -7,6 +7,8 @@ namespace TALRETRA
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"ADMIN-DATA", @"http://www.asam.net/xml", true, false, false)]
     public partial class ADMIN_DATA :  fibex4flexrayLib.XmlCommonBase
     {
+        public ADMIN_DATA() {}
+        internal ADMIN_DATA(string elementName) : base(elementName) {}
         /// <summary>
         /// Optional DOC-REVISIONS child. Null means the element is not set, and Init starts it that
         /// way.

@@ -7,6 +7,8 @@ namespace TALRETRA
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"BIT-LENGTH", @"http://www.asam.net/xml", true, false, false)]
     public partial class BIT_LENGTH :  fibex4flexrayLib.XmlCommonBase
     {
+        public BIT_LENGTH() {}
+        internal BIT_LENGTH(string elementName) : base(elementName) {}
         /// <summary>
         /// Text content of the element, read as an unsignedInt with whitespace collapsed. The uint
         /// type allows 0 to 4294967295.

@@ -7,6 +7,8 @@ namespace TALRETRA
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, @"CODED-TYPE", @"http://www.asam.net/xml", true, false, false)]
     public partial class CODED_TYPE :  fibex4flexrayLib.XmlCommonBase
     {
+        public CODED_TYPE() {}
+        internal CODED_TYPE(string elementName) : base(elementName) {}
         /// <summary>
         /// CODED-TYPE is a choice between BIT-LENGTH and the MIN-LENGTH/MAX-LENGTH sequence. At
         /// most one branch is kept, and _validElement records which one.

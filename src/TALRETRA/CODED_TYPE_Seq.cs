@@ -7,6 +7,8 @@ namespace TALRETRA
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, @"CODED-TYPE_Seq", @"http://www.asam.net/xml", false, false, false)]
     public partial class CODED_TYPE_Seq :  fibex4flexrayLib.XmlCommonBase
     {
+        public CODED_TYPE_Seq() {}
+        internal CODED_TYPE_Seq(string elementName) : base(elementName) {}
         /// <summary>
         /// Marked as a pseudo-element, this is the MIN-LENGTH/MAX-LENGTH sequence that CODED-TYPE
         /// offers as the alternative to BIT-LENGTH. MIN-LENGTH is mandatory, so it is a plain uint

@@ -6,6 +6,9 @@ namespace TALRETRA
 	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Class, "COMPANIES-DATA", @"http://www.asam.net/xml", true, false, false )]
 	public partial class COMPANIES_DATA : fibex4flexrayLib.XmlCommonBase 
 	{
+		public COMPANIES_DATA() {}
+		internal COMPANIES_DATA(string elementName) : base(elementName) {}
+		protected int m_classIndex;
 		protected fibex4flexrayLib.XmlObjectCollection<COMPANY_DATA> m_COMPANY_DATA;
 
 

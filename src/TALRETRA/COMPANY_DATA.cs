@@ -6,6 +6,9 @@ namespace TALRETRA
 	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Class, "COMPANY-DATA", @"http://www.asam.net/xml", true, false, false )]
 	public partial class COMPANY_DATA : fibex4flexrayLib.XmlCommonBase 
 	{
+		public COMPANY_DATA() {}
+		internal COMPANY_DATA(string elementName) : base(elementName) {}
+		protected int m_classIndex;
 		protected string m_ID;
 		protected fibex4flexrayLib.Enumerations.COMPANY_DATA_ROLE m_ROLE;
 		protected string m_SHORT_NAME;

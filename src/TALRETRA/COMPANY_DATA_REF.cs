@@ -6,6 +6,9 @@ namespace TALRETRA
 	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Class, "COMPANY-DATA-REF", @"http://www.asam.net/xml", true, false, false )]
 	public partial class COMPANY_DATA_REF : fibex4flexrayLib.XmlCommonBase 
 	{
+		public COMPANY_DATA_REF() {}
+		internal COMPANY_DATA_REF(string elementName) : base(elementName) {}
+		protected int m_classIndex;
 		protected string m_ID_REF;
 
 

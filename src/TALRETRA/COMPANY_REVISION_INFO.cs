@@ -9,6 +9,8 @@ namespace TALRETRA
   [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.ComplexTypeElement, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.GlobalElement, "COMPANY-REVISION-INFO", "http://www.asam.net/xml", true, false, false)]
   public partial class COMPANY_REVISION_INFO : global::fibex4flexrayLib.XmlCommonBase
   {
+      public COMPANY_REVISION_INFO() {}
+      internal COMPANY_REVISION_INFO(string elementName) : base(elementName) {}
     protected COMPANY_DATA_REF m_COMPANY_DATA_REF;
     protected string m_REVISION_LABEL;
     protected string m_STATE;

@@ -9,6 +9,8 @@ namespace TALRETRA
   [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.ComplexTypeElement, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.GlobalElement, "COMPANY-REVISION-INFOS", "http://www.asam.net/xml", true, false, false)]
   public partial class COMPANY_REVISION_INFOS : global::fibex4flexrayLib.XmlCommonBase
   {
+      public COMPANY_REVISION_INFOS() {}
+      internal COMPANY_REVISION_INFOS(string elementName) : base(elementName) {}
     protected global::fibex4flexrayLib.XmlObjectCollection<COMPANY_REVISION_INFO> m_COMPANY_REVISION_INFO;
 
     #region Constructors and static methods

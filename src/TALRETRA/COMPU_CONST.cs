@@ -9,6 +9,8 @@ namespace TALRETRA
   [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.GlobalElement, "COMPU-CONST", "http://www.asam.net/xml", true, false, false)]
   public partial class COMPU_CONST : global::fibex4flexrayLib.XmlCommonBase
   {
+      public COMPU_CONST() {}
+      internal COMPU_CONST(string elementName) : base(elementName) {}
     /// <summary>
     /// A choice between a number in V and text in VT. Through the setters at most one holds a
     /// value, and _validElement names the branch last chosen.

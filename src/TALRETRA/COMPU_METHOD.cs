@@ -15,6 +15,8 @@ namespace TALRETRA
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "COMPU-METHOD", "http://www.asam.net/xml", true, false, false)]
 	public partial class COMPU_METHOD : fibex4flexrayLib.XmlCommonBase
 	{
+		public COMPU_METHOD() {}
+		internal COMPU_METHOD(string elementName) : base(elementName) {}
 
 		#region Fields
 

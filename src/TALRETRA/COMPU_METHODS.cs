@@ -15,6 +15,8 @@ namespace TALRETRA
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "COMPU-METHODS", "http://www.asam.net/xml", true, false, false)]
 	public partial class COMPU_METHODS : fibex4flexrayLib.XmlCommonBase
 	{
+		public COMPU_METHODS() {}
+		internal COMPU_METHODS(string elementName) : base(elementName) {}
 
 		#region Fields
 

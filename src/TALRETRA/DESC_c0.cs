@@ -5,6 +5,8 @@ namespace TALRETRA
     	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.XST_Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XET_None, "DESC", "http://www.asam.net/xml", true, false, false)]
     		public partial class DESC : fibex4flexrayLib.XmlCommonBase
     	{
+    			public DESC() {}
+    			internal DESC(string elementName) : base(elementName) {}
     		/// <summary>
     		/// Lang maps to xml:lang, so it belongs to the W3C XML namespace and not the ASAM one
     		/// used by the element.

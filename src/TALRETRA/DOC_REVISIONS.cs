@@ -3,6 +3,8 @@ namespace TALRETRA
     	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.XST_Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XET_None, "DOC-REVISIONS", "http://www.asam.net/xml", true, false, false)]
     		public partial class DOC_REVISIONS : fibex4flexrayLib.XmlCommonBase
     	{
+    			public DOC_REVISIONS() {}
+    			internal DOC_REVISIONS(string elementName) : base(elementName) {}
     		/// <summary>
     		/// There is no setter. Callers change revisions through this collection and never
     		/// replace it.

@@ -11,6 +11,8 @@ namespace TALRETRA
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LOWER-LIMIT", "http://www.asam.net/xml", true, false, false)]
     public partial class LOWER_LIMIT : fibex4flexrayLib.XmlCommonBase
     {
+        public LOWER_LIMIT() {}
+        internal LOWER_LIMIT(string elementName) : base(elementName) {}
         #region Implemenation of Superclass's Abstract Methods
 
         /// <summary>
@@ -131,6 +133,8 @@ namespace TALRETRA
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MODIFICATION", "http://www.asam.net/xml", true, false, false)]
     public partial class MODIFICATION : fibex4flexrayLib.XmlCommonBase
     {
+        public MODIFICATION() {}
+        internal MODIFICATION(string elementName) : base(elementName) {}
         #region Implemenation of Superclass's Abstract Methods
 
         /// <summary>
@@ -262,6 +266,8 @@ namespace TALRETRA
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MODIFICATIONS", "http://www.asam.net/xml", true, false, false)]
     public partial class MODIFICATIONS : fibex4flexrayLib.XmlCommonBase
     {
+        public MODIFICATIONS() {}
+        internal MODIFICATIONS(string elementName) : base(elementName) {}
         #region Implemenation of Superclass's Abstract Methods
 
         /// <summary>

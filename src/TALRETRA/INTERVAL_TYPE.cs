@@ -5,6 +5,8 @@ namespace TALRETRA
     	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.XST_Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XET_None, "INTERVAL-TYPE", "http://www.asam.net/xml", true, false, false)]
     		public partial class INTERVAL_TYPE : fibex4flexrayLib.XmlCommonBase
     	{
+    			public INTERVAL_TYPE() {}
+    			internal INTERVAL_TYPE(string elementName) : base(elementName) {}
     		/// <summary>
     		/// The field is nullable so the attribute can be left unset. Init still starts it at
     		/// CLOSED.

@@ -5,6 +5,8 @@ namespace TALRETRA
     	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.XST_Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XET_None, "LONG-NAME", "http://www.asam.net/xml", true, false, false)]
     		public partial class LONG_NAME : fibex4flexrayLib.XmlCommonBase
     	{
+    			public LONG_NAME() {}
+    			internal LONG_NAME(string elementName) : base(elementName) {}
     		/// <summary>
     		/// This uses the same xml:lang handling as DESC. LONG_NAME has no TYPE attribute.
     		/// </summary>

@@ -5,6 +5,8 @@ namespace TALRETRA
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-DIMENSION", "http://www.asam.net/xml", true, false, false)]
 	public partial class PHYSICAL_DIMENSION : fibex4flexrayLib.XmlCommonBase
 	{
+		public PHYSICAL_DIMENSION() {}
+		internal PHYSICAL_DIMENSION(string elementName) : base(elementName) {}
 		protected string m_ID;
 
 		protected string m_SHORT_NAME;

@@ -5,6 +5,8 @@ namespace TALRETRA
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-DIMENSIONS", "http://www.asam.net/xml", true, false, false)]
 	public partial class PHYSICAL_DIMENSIONS : fibex4flexrayLib.XmlCommonBase
 	{
+		public PHYSICAL_DIMENSIONS() {}
+		internal PHYSICAL_DIMENSIONS(string elementName) : base(elementName) {}
 		protected fibex4flexrayLib.XmlObjectCollection<PHYSICAL_DIMENSION> m_PHYSICAL_DIMENSION;
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace TALRETRA
 {
@@ -35,6 +35,8 @@ namespace TALRETRA
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REVISION-TYPE", "http://www.asam.net/xml", true, false, false)]
   public partial class REVISION_TYPE : fibex4flexrayLib.XmlCommonBase
   {
+      public REVISION_TYPE() {}
+      internal REVISION_TYPE(string elementName) : base(elementName) {}
   
     #region Class Implementation
     

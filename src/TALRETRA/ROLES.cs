@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace TALRETRA
 {
@@ -16,6 +16,8 @@ namespace TALRETRA
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ROLES", "http://www.asam.net/xml", true, false, false)]
   public partial class ROLES : fibex4flexrayLib.XmlCommonBase
   {
+      public ROLES() {}
+      internal ROLES(string elementName) : base(elementName) {}
   
     #region Class Implementation
     

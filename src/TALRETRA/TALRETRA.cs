@@ -9,6 +9,8 @@ namespace TALRETRA
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.ClassType, "UNIT-REF", "http://www.asam.net/xml", true, false, false)]
     public partial class UNIT_REF : XmlCommonBase 
     {
+        public UNIT_REF() {}
+        internal UNIT_REF(string elementName) : base(elementName) {}
       
          
         /// <summary>
@@ -85,6 +87,8 @@ namespace TALRETRA
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.ClassType, "UNIT-REFS", "http://www.asam.net/xml", true, false, false)]
     public partial class UNIT_REFS : XmlCommonBase 
     {
+        public UNIT_REFS() {}
+        internal UNIT_REFS(string elementName) : base(elementName) {}
         protected fibex4flexrayLib.XmlObjectCollection<UNIT_REF> m_UNIT_REF;
       
          
@@ -150,6 +154,8 @@ namespace TALRETRA
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.ClassType, "UNIT-SPEC", "http://www.asam.net/xml", true, false, false)]
     public partial class UNIT_SPEC : XmlCommonBase 
     {
+        public UNIT_SPEC() {}
+        internal UNIT_SPEC(string elementName) : base(elementName) {}
         protected ADMIN_DATA m_ADMIN_DATA;
         protected PHYSICAL_DIMENSIONS m_PHYSICAL_DIMENSIONS;
         protected UNITGROUPS m_UNITGROUPS;
@@ -297,6 +303,8 @@ namespace TALRETRA
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.ClassType, "UPPER-LIMIT", "http://www.asam.net/xml", true, false, false)]
     public partial class UPPER_LIMIT : XmlCommonBase 
     {
+        public UPPER_LIMIT() {}
+        internal UPPER_LIMIT(string elementName) : base(elementName) {}
         /// <summary>
         /// Nullable, so an absent interval type (null) can be told apart from an explicit CLOSED.
         /// </summary>

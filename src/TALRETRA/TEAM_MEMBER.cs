@@ -4,6 +4,8 @@ namespace TALRETRA {
 #pragma warning disable 1591
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TEAM-MEMBER", "http://www.asam.net/xml", true, false, false)]
 	public partial class TEAM_MEMBER : fibex4flexrayLib.XmlCommonBase {
+		public TEAM_MEMBER() {}
+		internal TEAM_MEMBER(string elementName) : base(elementName) {}
 		
 		protected string m_ID;
 		
@@ -122,6 +124,29 @@ namespace TALRETRA {
 		public fibex4flexrayLib.XmlObjectCollection<LONG_NAME> LONG_NAME {
 			get {
 				return m_LONG_NAME;
+			}
+		}
+		[ElementInfoSeqClsCol("DESC", "http://www.asam.net/xml", XmlObjectBase.XmlElementType.Element)]
+		public fibex4flexrayLib.XmlObjectCollection<DESC> DESC {
+			get {
+				return m_DESC;
+			}
+		}
+		[ElementInfoSeqClsOpt("ROLES", "http://www.asam.net/xml", XmlObjectBase.XmlElementType.Element, typeof(ROLES))]
+		public ROLES ROLES {
+			get {
+				return m_ROLES;
+			}
+			set {
+				if (value != null) {
+					// Renames the assigned object to "ROLES" so it is written under this tag
+					// whatever element name it carried before.
+					SetElementName(value, "ROLES");
+					m_ROLES = value;
+				}
+				else {
+					m_ROLES = null;
+				}
 			}
 		}
 		
@@ -274,29 +299,6 @@ namespace TALRETRA {
 			}
 			
         }
-		[ElementInfoSeqClsOpt("ROLES", "http://www.asam.net/xml", XmlObjectBase.XmlElementType.Element, typeof(ROLES))]
-		public ROLES ROLES {
-			get {
-				return m_ROLES;
-			}
-			set {
-				if (value != null) {
-					// Renames the assigned object to "ROLES" so it is written under this tag
-					// whatever element name it carried before.
-					SetElementName(value, "ROLES");
-					m_ROLES = value;
-				}
-				else {
-					m_ROLES = null;
-				}
-			}
-		}
-		[ElementInfoSeqClsCol("DESC", "http://www.asam.net/xml", XmlObjectBase.XmlElementType.Element)]
-		public fibex4flexrayLib.XmlObjectCollection<DESC> DESC {
-			get {
-				return m_DESC;
-			}
-		}
 		
 		public override string Namespace { 
 			get { 

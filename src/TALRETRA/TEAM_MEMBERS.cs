@@ -10,6 +10,8 @@ namespace TALRETRA
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TEAM-MEMBERS", "http://www.asam.net/xml", true, false, false)]
 	public partial class TEAM_MEMBERS : XmlCommonBase
 	{
+		public TEAM_MEMBERS() {}
+		internal TEAM_MEMBERS(string elementName) : base(elementName) {}
 		#region Data Members
 
 		protected XmlObjectCollection<TEAM_MEMBER> m_TEAM_MEMBER = null;

@@ -10,6 +10,8 @@ namespace TALRETRA
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TEAM-MEMBER-REF", "http://www.asam.net/xml", true, false, false)]
 	public partial class TEAM_MEMBER_REF : XmlCommonBase
 	{
+		public TEAM_MEMBER_REF() {}
+		internal TEAM_MEMBER_REF(string elementName) : base(elementName) {}
 		#region Data Members
 
 		protected string m_ID_REF = null;

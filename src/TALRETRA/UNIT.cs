@@ -10,6 +10,8 @@ namespace TALRETRA
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "UNIT", "http://www.asam.net/xml", true, false, false)]
 	public partial class UNIT : XmlCommonBase
 	{
+		public UNIT() {}
+		internal UNIT(string elementName) : base(elementName) {}
 		#region Data Members
 
 		protected string m_ID = null;

@@ -12,6 +12,8 @@ namespace TALRETRA
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "UNITGROUP", "http://www.asam.net/xml", true, false, false)]
 public partial class UNITGROUP : fibex4flexrayLib.XmlCommonBase
 {
+	public UNITGROUP() {}
+	internal UNITGROUP(string elementName) : base(elementName) {}
     #region Initialisation
     [MethodImplAttribute(MethodImplOptions.NoInlining)]
     protected override void Init() {

@@ -12,6 +12,8 @@ namespace TALRETRA
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "UNITGROUPS", "http://www.asam.net/xml", true, false, false)]
 public partial class UNITGROUPS : fibex4flexrayLib.XmlCommonBase
 {
+	public UNITGROUPS() {}
+	internal UNITGROUPS(string elementName) : base(elementName) {}
     #region Initialisation
     [MethodImplAttribute(MethodImplOptions.NoInlining)]
     protected override void Init() {

@@ -12,6 +12,8 @@ namespace TALRETRA
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "UNITS", "http://www.asam.net/xml", true, false, false)]
 public partial class UNITS : fibex4flexrayLib.XmlCommonBase
 {
+	public UNITS() {}
+	internal UNITS(string elementName) : base(elementName) {}
     #region Initialisation
     [MethodImplAttribute(MethodImplOptions.NoInlining)]
     protected override void Init() {

@@ -6,6 +6,8 @@ namespace TALRETRA
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, "COMPU-NUMERATOR", "http://www.asam.net/xml", true, false, false)]
 	public partial class COMPU_NUMERATOR : fibex4flexrayLib.XmlCommonBase
 	{
+		public COMPU_NUMERATOR() {}
+		internal COMPU_NUMERATOR(string elementName) : base(elementName) {}
 		
 		/// <summary>
 		/// A list of double coefficients read from repeated V elements; Clone copies it value by
@@ -86,7 +88,7 @@ namespace TALRETRA
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void InitObject(object o)
 		{
-			((LiquidTechnologies.Runtime.XmlGeneratedClass)(o)).Init();
+			((COMPU_NUMERATOR)(o)).Init();
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -105,6 +107,8 @@ namespace TALRETRA
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, "COMPU-RATIONAL-COEFFS", "http://www.asam.net/xml", true, false, false)]
 	public partial class COMPU_RATIONAL_COEFFS : fibex4flexrayLib.XmlCommonBase
 	{
+		public COMPU_RATIONAL_COEFFS() {}
+		internal COMPU_RATIONAL_COEFFS(string elementName) : base(elementName) {}
 		
 		/// <summary>
 		/// The numerator is mandatory per its attribute and the denominator optional, which is why
@@ -225,7 +229,7 @@ namespace TALRETRA
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void InitObject(object o)
 		{
-			((LiquidTechnologies.Runtime.XmlGeneratedClass)(o)).Init();
+			((COMPU_RATIONAL_COEFFS)(o)).Init();
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -250,6 +254,8 @@ namespace TALRETRA
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, "COMPU-SCALE", "http://www.asam.net/xml", true, false, false)]
 	public partial class COMPU_SCALE : fibex4flexrayLib.XmlCommonBase
 	{
+		public COMPU_SCALE() {}
+		internal COMPU_SCALE(string elementName) : base(elementName) {}
 		
 		/// <summary>
 		/// Descriptions may repeat from zero times up; limits and choice are optional and stay null
@@ -440,7 +446,7 @@ namespace TALRETRA
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void InitObject(object o)
 		{
-			((LiquidTechnologies.Runtime.XmlGeneratedClass)(o)).Init();
+			((COMPU_SCALE)(o)).Init();
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -9,6 +9,8 @@ namespace TALRETRA
     [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SCALE-CONSTR", "http://www.asam.net/xml", true, false, false)]
     public partial class SCALE_CONSTR : fibex4flexrayLib.XmlCommonBase 
     {
+        public SCALE_CONSTR() {}
+        internal SCALE_CONSTR(string elementName) : base(elementName) {}
         protected System.Nullable<Enumerations.VALIDITY> m_VALIDITY;
         
         protected LOWER_LIMIT m_LOWER_LIMIT;
@@ -168,6 +170,8 @@ namespace TALRETRA
     [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SCALE-CONSTR-TYPE", "http://www.asam.net/xml", true, false, false)]
     public partial class SCALE_CONSTR_TYPE : fibex4flexrayLib.XmlCommonBase 
     {
+        public SCALE_CONSTR_TYPE() {}
+        internal SCALE_CONSTR_TYPE(string elementName) : base(elementName) {}
         protected fibex4flexrayLib.XmlObjectCollection<SCALE_CONSTR> m_SCALE_CONSTR;
         
         
@@ -246,6 +250,8 @@ namespace TALRETRA
     [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SHORT-NAME", "http://www.asam.net/xml", true, false, false)]
     public partial class SHORT_NAME : fibex4flexrayLib.XmlCommonBase 
     {
+        public SHORT_NAME() {}
+        internal SHORT_NAME(string elementName) : base(elementName) {}
         protected string _primitiveValue;
         
         
@@ -316,6 +322,8 @@ namespace TALRETRA
     [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "STATE", "http://www.asam.net/xml", true, false, false)]
     public partial class STATE : fibex4flexrayLib.XmlCommonBase 
     {
+        public STATE() {}
+        internal STATE(string elementName) : base(elementName) {}
         protected string _primitiveValue;
         
         

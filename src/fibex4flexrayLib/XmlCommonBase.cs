@@ -10,6 +10,11 @@ namespace fibex4flexrayLib
         {
             this.Init();
         }
+
+        protected XmlCommonBase(string elementName) : base(elementName)
+        {
+            this.Init();
+        }
         
     }
 }

@@ -4,6 +4,8 @@ namespace flexray
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CHANNEL-TYPE", "http://www.asam.net/xml/fbx/flexray", true, true, false)]
 	public partial class CHANNEL_TYPE : fibex4flexrayLib.XmlCommonBase, fx.ICHANNEL_TYPE, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, fx.IREVISED_ELEMENT_TYPE, fx.INAMED_ELEMENT_TYPE
 	{
+		public CHANNEL_TYPE() {}
+		internal CHANNEL_TYPE(string elementName) : base(elementName) {}
 #pragma warning restore 108
 		protected string m_ID;
 		protected string m_OID;

@@ -5,6 +5,8 @@ namespace flexray {
   using LiquidTechnologies.Runtime;
   [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CLUSTER-TYPE", "http://www.asam.net/xml/fbx/flexray", true, true, false)]
   public partial class CLUSTER_TYPE : fibex4flexrayLib.XmlCommonBase, fx.ICLUSTER_TYPE, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, fx.IREVISED_ELEMENT_TYPE, fx.INAMED_ELEMENT_TYPE {
+      public CLUSTER_TYPE() {}
+      internal CLUSTER_TYPE(string elementName) : base(elementName) {}
     /// <summary>
     /// Backing fields for one cluster element; each property below reads and writes one of them.
     /// Init and Clone assign these fields directly rather than through the setters. Neither path

@@ -3,6 +3,8 @@ namespace flexray {
     // CONNECTOR-TYPE
     [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CONNECTOR-TYPE", "http://www.asam.net/xml/fbx/flexray", true, true, false)]
     public partial class CONNECTOR_TYPE : fibex4flexrayLib.XmlCommonBase, fx.ICONNECTOR_TYPE, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable {
+        public CONNECTOR_TYPE() {}
+        internal CONNECTOR_TYPE(string elementName) : base(elementName) {}
 
         /// <summary>
         /// The CHANNEL_REF, CONTROLLER_REF, INPUTS, OUTPUTS and MANUFACTURER_EXTENSION children are

@@ -13,6 +13,8 @@ namespace flexray {
     /// </summary>
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "CONTROLLER-TYPE", "http://www.asam.net/xml/fbx/flexray", true, true, false)]
     public class CONTROLLER_TYPE : fibex4flexrayLib.XmlCommonBase, fx.ICONTROLLER_TYPE {
+        public CONTROLLER_TYPE() {}
+        internal CONTROLLER_TYPE(string elementName) : base(elementName) {}
         
         /// <summary>
         /// field storage

@@ -2,6 +2,8 @@ namespace flexray {
 
     [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "CONTROLLER-TYPE_Type_Seq_Choice", "http://www.asam.net/xml/fbx/flexray", false, false, false)]
     public partial class CONTROLLER_TYPE_Type_Seq_Choice : fibex4flexrayLib.XmlCommonBase {
+        public CONTROLLER_TYPE_Type_Seq_Choice() {}
+        internal CONTROLLER_TYPE_Type_Seq_Choice(string elementName) : base(elementName) {}
 
         /// <summary>
         /// These are the two options of an XML choice. Setters keep at most one of them non-null,

@@ -6,6 +6,8 @@ namespace flexray
 	#pragma warning disable 1591, 0108, 0114
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.ElementOnly, "KEY-SLOT-USAGE", "http://www.asam.net/xml/fbx/flexray", true, false, false)]
 	public partial class KEY_SLOT_USAGE: fibex4flexrayLib.XmlCommonBase {
+		public KEY_SLOT_USAGE() {}
+		internal KEY_SLOT_USAGE(string elementName) : base(elementName) {}
 		#pragma warning restore 1591, 0108, 0114
 		/// <summary>
 		/// Each choice field is null when its branch is not selected; at most one is non-null at a
@@ -59,7 +61,7 @@ namespace flexray
 			get { return m_STARTUP_SYNC; }
 			// The check runs before ClearChoice, so if it throws, the current selection stays as
 			// it was. A null value clears only this field.
-			set { if (value == null) { m_STARTUP_SYNC = null; return; } CheckElementRestriction(0, value); ClearChoice("STARTUP_SYNC"); m_STARTUP_SYNC = value; }
+			set { if (value == null) { m_STARTUP_SYNC = null; return; } CheckElementRestriction(0, value); ClearChoice("STARTUP-SYNC"); m_STARTUP_SYNC = value; }
 		}
 
 		[ElementInfoChoicePrimOpt("SYNC", "http://www.asam.net/xml/fbx/flexray", true, null, Conversions.ConversionType.type_integer, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, @"1", @"1023", @"", @"", -1, -1, -1, null)]

@@ -6,6 +6,8 @@ namespace flexray
 	#pragma warning disable 1591, 0108, 0114
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ElementOnly, "NONE", "http://www.asam.net/xml/fbx/flexray", true, false, false)]
 	public partial class NONE: fibex4flexrayLib.XmlCommonBase {
+		public NONE() {}
+		internal NONE(string elementName) : base(elementName) {}
 		#pragma warning restore 1591, 0108, 0114
 		/// <summary>
 		/// NONE has no fields to reset; it is an empty marker element.

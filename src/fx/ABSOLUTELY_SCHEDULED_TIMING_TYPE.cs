@@ -48,6 +48,8 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlSequence, XmlObjectBase.XmlElementType.ElementReferenceClass, "ABSOLUTELY-SCHEDULED-TIMING-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class ABSOLUTELY_SCHEDULED_TIMING_TYPE : fibex4flexrayLib.XmlCommonBase
     {
+        public ABSOLUTELY_SCHEDULED_TIMING_TYPE() {}
+        internal ABSOLUTELY_SCHEDULED_TIMING_TYPE(string elementName) : base(elementName) {}
         
         protected fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC> m_DESC;
         

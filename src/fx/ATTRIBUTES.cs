@@ -7,6 +7,8 @@ namespace fx
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.RegularObject, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.BaseElement, "ATTRIBUTES", "http://www.asam.net/xml/fbx", true /* nls */, false /* tct */, false /* weak */)]
 	public class ATTRIBUTES : fibex4flexrayLib.XmlCommonBase
 	{
+		public ATTRIBUTES() {}
+		internal ATTRIBUTES(string elementName) : base(elementName) {}
 		protected fibex4flexrayLib.XmlObjectCollection<ATTRIBUTE> m_ATTRIBUTE;
 
 		protected override void Init()

@@ -7,6 +7,8 @@ namespace fx
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.RegularObject, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.BaseElement, "BIT-POSITION", "http://www.asam.net/xml/fbx", true /* nls */, false /* tct */, false /* weak */)]
 	public class BIT_POSITION : fibex4flexrayLib.XmlCommonBase
 	{
+		public BIT_POSITION() {}
+		internal BIT_POSITION(string elementName) : base(elementName) {}
 		protected ushort _primitiveValue;
 
 		protected override void Init()

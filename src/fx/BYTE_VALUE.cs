@@ -8,6 +8,8 @@ namespace fx
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.RegularObject, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.BaseElement, "BYTE-VALUE", "http://www.asam.net/xml/fbx", true /* nls */, false /* tct */, false /* weak */)]
 	public class BYTE_VALUE : fibex4flexrayLib.XmlCommonBase
 	{
+		public BYTE_VALUE() {}
+		internal BYTE_VALUE(string elementName) : base(elementName) {}
 		protected ushort _primitiveValue;
 
 		protected override void Init()

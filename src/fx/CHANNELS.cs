@@ -8,6 +8,8 @@ namespace fx
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.RegularObject, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.BaseElement, "CHANNELS", "http://www.asam.net/xml/fbx", true /* nls */, false /* tct */, false /* weak */)]
 	public class CHANNELS : fibex4flexrayLib.XmlCommonBase
 	{
+		public CHANNELS() {}
+		internal CHANNELS(string elementName) : base(elementName) {}
 		protected EXTENT m_EXTENT;
 		protected fibex4flexrayLib.XmlAbstractObjectCollection<ICHANNEL_TYPE> m_CHANNEL;
 

@@ -7,6 +7,8 @@ namespace fx
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.RegularObject, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.BaseElement, "CHANNEL-REF", "http://www.asam.net/xml/fbx", true /* nls */, false /* tct */, false /* weak */)]
 	public class CHANNEL_REF : fibex4flexrayLib.XmlCommonBase
 	{
+		public CHANNEL_REF() {}
+		internal CHANNEL_REF(string elementName) : base(elementName) {}
 		protected string m_ID_REF;
 
 		protected override void Init()

@@ -8,6 +8,8 @@ namespace fx
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CHANNEL-REFS", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class CHANNEL_REFSA : XmlCommonBase
 	{
+		public CHANNEL_REFSA() {}
+		internal CHANNEL_REFSA(string elementName) : base(elementName) {}
 		protected XmlObjectCollection<CHANNEL_REF> m_CHANNEL_REF;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -16,6 +16,8 @@ namespace fx
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CHANNEL-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
     public partial class CHANNEL_TYPE : XmlCommonBase, ICHANNEL_TYPE
     {
+        public CHANNEL_TYPE() {}
+        internal CHANNEL_TYPE(string elementName) : base(elementName) {}
         /// <summary>
         /// These fields back the properties below. Init sets their starting values and Clone copies
         /// each one, so a new field needs an entry in both.

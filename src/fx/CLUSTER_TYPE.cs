@@ -8,6 +8,8 @@ namespace fx
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "CLUSTER-TYPE", @"http://www.asam.net/xml/fbx", true, true, false)]
     public class CLUSTER_TYPE : fibex4flexrayLib.XmlCommonBase , ICLUSTER_TYPE , LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable , IREVISED_ELEMENT_TYPE , INAMED_ELEMENT_TYPE 
     {
+        public CLUSTER_TYPE() {}
+        internal CLUSTER_TYPE(string elementName) : base(elementName) {}
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init()
         {

@@ -7,6 +7,8 @@ namespace fx
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CODING-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
   public partial class CODING_TYPE : fibex4flexrayLib.XmlCommonBase, IREVISED_ELEMENT_TYPE, XmlObjectInterface, ICloneable, INAMED_ELEMENT_TYPE
   {
+      public CODING_TYPE() {}
+      internal CODING_TYPE(string elementName) : base(elementName) {}
     protected string m_ID;
     protected string m_OID;
     protected string m_SHORT_NAME;

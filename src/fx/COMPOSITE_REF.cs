@@ -2,7 +2,7 @@ using System.Security.Permissions;
 using System.Runtime;
 using LiquidTechnologies.Runtime;
 using fibex4flexrayLib;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 
 namespace fx
@@ -10,6 +10,8 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPOSITE-REF","http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class COMPOSITE_REF : XmlCommonBase
 	{
+		public COMPOSITE_REF() {}
+		internal COMPOSITE_REF(string elementName) : base(elementName) {}
 
 		protected override void Init()
 		{

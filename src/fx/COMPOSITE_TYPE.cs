@@ -6,6 +6,8 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPOSITE-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class COMPOSITE_TYPE : fibex4flexrayLib.XmlCommonBase, IREVISED_ELEMENT_TYPE, XmlObjectInterface, System.ICloneable, INAMED_ELEMENT_TYPE
 	{
+		public COMPOSITE_TYPE() {}
+		internal COMPOSITE_TYPE(string elementName) : base(elementName) {}
 		protected string m_ID;
 		protected string m_OID;
 		protected string m_SHORT_NAME;

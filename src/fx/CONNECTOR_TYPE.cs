@@ -6,6 +6,8 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "CONNECTOR-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
     public partial class CONNECTOR_TYPE : fibex4flexrayLib.XmlCommonBase, ICONNECTOR_TYPE
     {
+        public CONNECTOR_TYPE() {}
+        internal CONNECTOR_TYPE(string elementName) : base(elementName) {}
         protected  string m_ID;
         protected  CHANNEL_REF m_CHANNEL_REF;
         protected  CONTROLLER_REF m_CONTROLLER_REF;

@@ -6,6 +6,8 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "CONTROLLER-REF", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class CONTROLLER_REF : fibex4flexrayLib.XmlCommonBase
     {
+        public CONTROLLER_REF() {}
+        internal CONTROLLER_REF(string elementName) : base(elementName) {}
         protected  string m_ID_REF;
 
         protected override void Init()

@@ -15,6 +15,8 @@ using LiquidTechnologies.Runtime;
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Normal, "CONTROLLER-REFS", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class CONTROLLER_REFS 
         : fibex4flexrayLib.XmlCommonBase {
+        public CONTROLLER_REFS() {}
+        internal CONTROLLER_REFS(string elementName) : base(elementName) {}
         
         protected fibex4flexrayLib.XmlObjectCollection<fx.CONTROLLER_REF> m_CONTROLLER_REF;
 

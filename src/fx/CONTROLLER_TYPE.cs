@@ -8,6 +8,8 @@ namespace fx
   [XmlObjectInfo (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NORMAL, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NORMAL, "CONTROLLER-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
   public partial class CONTROLLER_TYPE : XmlCommonBase, ICONTROLLER_TYPE
   { 
+      public CONTROLLER_TYPE() {}
+      internal CONTROLLER_TYPE(string elementName) : base(elementName) {}
     
     /// <summary>
     /// Mandatory ID and SHORT_NAME start as empty strings and the optional values as null, meaning
@@ -19,8 +21,8 @@ namespace fx
       m_ID = "";
       m_OID = (String) null;
       m_SHORT_NAME = "";
-      m_LONG_NAME = new XmlObjectCollection<TALRETRA.LONG_NAME>(XmlObjectBase.XmlElementType.NORMAL, XmlObjectBase.XmlElementGroupType.NORMAL, (long) 0, (long) -1, false);
-      m_DESC = new XmlObjectCollection<TALRETRA.DESC>(XmlObjectBase.XmlElementType.NORMAL, XmlObjectBase.XmlElementGroupType.NORMAL, (long) 0, (long) -1, false);
+      m_LONG_NAME = new XmlObjectCollection<TALRETRA.LONG_NAME>("LONG-NAME", "http://www.asam.net/xml", 0, -1, false);
+      m_DESC = new XmlObjectCollection<TALRETRA.DESC>("DESC", "http://www.asam.net/xml", 0, -1, false);
       m_VENDOR_NAME = (String) null;
       m_CHIP_NAME = (String) null;
       m_TERMINATION_IMPEDANCE = new System.Nullable<System.UInt64>();
@@ -111,6 +113,51 @@ namespace fx
 
     
     
+    /// <summary> Local name is SHORT-NAME</summary>
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd ("SHORT-NAME", "http://www.asam.net/xml", null, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    public string SHORT_NAME
+    {
+      get
+      {
+        return m_SHORT_NAME;
+      }
+      // SHORT_NAME is mandatory, so it has no null branch. Unlike the optional strings, whitespace
+      // handling runs before the restriction check (pattern [a-zA-Z0-9_]+, at most 128
+      // characters).
+      set
+      {
+        value = (string) WhitespaceUtils.Preserve(value);
+        CheckElementRestriction(0, value);
+
+        m_SHORT_NAME = value;
+      }
+    }
+
+    
+    
+    /// <summary>
+    /// Read-only, so callers change the contents of the collection rather than replacing it.
+    /// </summary>
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsCol ("LONG-NAME", "http://www.asam.net/xml", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NORMAL)]
+    public XmlObjectCollection<TALRETRA.LONG_NAME> LONG_NAME
+    {
+      get
+      {
+        return m_LONG_NAME;
+      }
+    }
+
+    
+    
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsCol ("DESC", "http://www.asam.net/xml", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NORMAL)]
+    public XmlObjectCollection<TALRETRA.DESC> DESC
+    {
+      get
+      {
+        return m_DESC;
+      }
+    }
+
     [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt ("VENDOR-NAME", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, 255, "", "", "", "", -1, -1, -1, null)]
     public string VENDOR_NAME
     {
@@ -215,51 +262,6 @@ namespace fx
         }
 
         m_OID = value;
-      }
-    }
-
-    /// <summary> Local name is SHORT-NAME</summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd ("SHORT-NAME", "http://www.asam.net/xml", null, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
-    public string SHORT_NAME
-    {
-      get
-      {
-        return m_SHORT_NAME;
-      }
-      // SHORT_NAME is mandatory, so it has no null branch. Unlike the optional strings, whitespace
-      // handling runs before the restriction check (pattern [a-zA-Z0-9_]+, at most 128
-      // characters).
-      set
-      {
-        value = (string) WhitespaceUtils.Preserve(value);
-        CheckElementRestriction(0, value);
-
-        m_SHORT_NAME = value;
-      }
-    }
-
-    
-    
-    /// <summary>
-    /// Read-only, so callers change the contents of the collection rather than replacing it.
-    /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsCol ("LONG-NAME", "http://www.asam.net/xml", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NORMAL)]
-    public XmlObjectCollection<TALRETRA.LONG_NAME> LONG_NAME
-    {
-      get
-      {
-        return m_LONG_NAME;
-      }
-    }
-
-    
-    
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsCol ("DESC", "http://www.asam.net/xml", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NORMAL)]
-    public XmlObjectCollection<TALRETRA.DESC> DESC
-    {
-      get
-      {
-        return m_DESC;
       }
     }
 

@@ -11,6 +11,8 @@ namespace fx
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqCls, XmlObjectBase.XmlElementType.NonGlobal, "CYCLIC-TIMING-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class CYCLIC_TIMING_TYPE : fibex4flexrayLib.XmlCommonBase
 	{
+		public CYCLIC_TIMING_TYPE() {}
+		internal CYCLIC_TIMING_TYPE(string elementName) : base(elementName) {}
 		protected TIME_RANGE_TYPE m_REPEATING_TIME_RANGE;
 		protected TIME_RANGE_TYPE m_STARTING_TIME_RANGE;
 		protected ACTIVE_CONDITION_TYPE m_ACTIVE_CONDITION;

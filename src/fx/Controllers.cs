@@ -6,6 +6,8 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "CONTROLLERS", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class CONTROLLERS : fibex4flexrayLib.XmlCommonBase
     {
+        public CONTROLLERS() {}
+        internal CONTROLLERS(string elementName) : base(elementName) {}
         protected  fibex4flexrayLib.XmlAbstractObjectCollection<ICONTROLLER_TYPE> m_CONTROLLER;
 
         /// <summary>

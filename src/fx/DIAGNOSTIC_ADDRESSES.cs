@@ -5,6 +5,8 @@ namespace fx
   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.XsdRoot, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "DIAGNOSTIC-ADDRESSES", "http://www.asam.net/xml/fbx", true, false, false)]
   public partial class DIAGNOSTIC_ADDRESSES : fibex4flexrayLib.XmlCommonBase
   {
+      public DIAGNOSTIC_ADDRESSES() {}
+      internal DIAGNOSTIC_ADDRESSES(string elementName) : base(elementName) {}
     protected RESPONSE_ADDRESS m_RESPONSE_ADDRESS;
     protected TP_ADDRESS_REFS m_TP_ADDRESS_REFS;
 

@@ -2,13 +2,15 @@ using System;
 using System.Runtime.CompilerServices;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace fx
 {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DYNAMIC-PART", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class DYNAMIC_PART : fibex4flexrayLib.XmlCommonBase, IMUX_PART_TYPE, XmlObjectInterface, ICloneable, INAMED_ELEMENT_TYPE
 	{
+		public DYNAMIC_PART() {}
+		internal DYNAMIC_PART(string elementName) : base(elementName) {}
 		/// <summary>
 		/// Child elements form a sequence. SHORT-NAME, LONG-NAME, DESC and the OID attribute are
 		/// declared in a different namespace from the one Namespace returns, so they carry their
@@ -31,8 +33,8 @@ namespace fx
 			m_ID = "";
 			m_OID = null;
 			m_SHORT_NAME = "";
-			m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME>("LONG-NAME", "http://www.asam.net/xml", XmlObjectBase.XmlElementType.Element, -1, false);
-			m_DESC = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>("DESC", "http://www.asam.net/xml", XmlObjectBase.XmlElementType.Element, -1, false);
+			m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME>("LONG-NAME", "http://www.asam.net/xml", 0, -1, false);
+			m_DESC = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>("DESC", "http://www.asam.net/xml", 0, -1, false);
 			m_SEGMENT_POSITIONS = new SEGMENT_POSITIONS("SEGMENT-POSITIONS");
 			m_MANUFACTURER_EXTENSION = null;
 			m_SWITCHED_PDU_INSTANCES = new SWITCHED_PDU_INSTANCES("SWITCHED-PDU-INSTANCES");

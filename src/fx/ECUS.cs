@@ -16,6 +16,8 @@ namespace fx
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUS", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class ECUS : fibex4flexrayLib.XmlCommonBase
     {
+        public ECUS() {}
+        internal ECUS(string elementName) : base(elementName) {}
         #region Member Variables
 
         /// <summary>

@@ -16,6 +16,8 @@ namespace fx
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-INPUT-PORT-REF", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class ECU_INPUT_PORT_REF : fibex4flexrayLib.XmlCommonBase
     {
+        public ECU_INPUT_PORT_REF() {}
+        internal ECU_INPUT_PORT_REF(string elementName) : base(elementName) {}
         #region Member Variables
 
         /// <summary>

@@ -16,10 +16,12 @@ namespace fx
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-PORT-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class ECU_PORT_TYPE : fibex4flexrayLib.XmlCommonBase
     {
+        public ECU_PORT_TYPE() {}
+        internal ECU_PORT_TYPE(string elementName) : base(elementName) {}
         #region Member Variables
 
         protected String m_ID;
-        protected fibex4flexrayLib.XmlObjectCollection<fx.AA.DESC> m_DESC;
+        protected fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC> m_DESC;
         protected FRAME_TRIGGERING_REF m_FRAME_TRIGGERING_REF;
         protected ECU_PORT_TYPE_Choice m_ECU_PORT_TYPE_Choice;
         protected MANUFACTURER_PORT_EXTENSION m_MANUFACTURER_EXTENSION;
@@ -39,7 +41,7 @@ namespace fx
 
             m_ID = "";
 
-            m_DESC = new fibex4flexrayLib.XmlObjectCollection<fx.AA.DESC>(@"DESC", @"http://www.asam.net/xml", 0, -1, false);
+            m_DESC = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>(@"DESC", @"http://www.asam.net/xml", 0, -1, false);
 
             // Both mandatory children are created up front, and their setters reject null. After
             // Init these two properties therefore never return null.
@@ -60,9 +62,9 @@ namespace fx
             newObject.m_ID = m_ID;
             // Descriptions are cloned one by one into the copy's own list, so editing one object's
             // DESC items leaves the other unchanged.
-            foreach (fx.AA.DESC item in m_DESC)
+            foreach (TALRETRA.DESC item in m_DESC)
             {
-                newObject.m_DESC.Add((fx.AA.DESC)item.Clone());
+                newObject.m_DESC.Add((TALRETRA.DESC)item.Clone());
             }
             // Each child is cloned so the copy shares nothing with the source, and an absent
             // optional part stays absent.
@@ -119,7 +121,7 @@ namespace fx
 
         [ElementInfoSeqClsCol(@"DESC", @"http://www.asam.net/xml", XmlObjectBase.XmlElementType.Element)]
         // LTXC_RULE ElementInfoSeqClsCol Namespace=_ Type=LDocPara
-        public fibex4flexrayLib.XmlObjectCollection<fx.AA.DESC> DESC
+        public fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC> DESC
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get

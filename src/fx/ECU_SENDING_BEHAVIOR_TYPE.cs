@@ -1,11 +1,13 @@
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Runtime.CompilerServices;
 namespace fx {
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XmlElementGroupTypeNone, XmlObjectBase.XmlElementType.XmlElementTypeSchemaObjectComplexType, "ECU-SENDING-BEHAVIOR-TYPE", "http://www.asam.net/xml/fbx", true, false, false )]
 	public partial class ECU_SENDING_BEHAVIOR_TYPE : fibex4flexrayLib.XmlCommonBase {
+		public ECU_SENDING_BEHAVIOR_TYPE() {}
+		internal ECU_SENDING_BEHAVIOR_TYPE(string elementName) : base(elementName) {}
 		protected System.Nullable<fibex4flexrayLib.Enumerations.ECU_SENDING_BEHAVIOR_TYPE_SYSTEM_STATE> m_SYSTEM_STATE;
 		protected string _primitiveValue;
 

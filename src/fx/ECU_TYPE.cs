@@ -22,6 +22,8 @@ namespace fx
 	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.Any, "ECU-TYPE", @"http://www.asam.net/xml/fbx", true, true, false )]
 	public partial class ECU_TYPE : fibex4flexrayLib.XmlCommonBase, IREVISED_ELEMENT_TYPE, INAMED_ELEMENT_TYPE
 	{
+		public ECU_TYPE() {}
+		internal ECU_TYPE(string elementName) : base(elementName) {}
 		/// <summary>
 		/// Optional parts start as null and are left out when absent. ID and SHORT_NAME start as
 		/// empty strings, and the two list properties always hold a collection.
@@ -35,9 +37,9 @@ namespace fx
 			
 				m_SHORT_NAME="";
 			
-				m_LONG_NAME=new fibex4flexrayLib.XmlObjectCollection<fx.AA.LONG_NAME>( "LONG-NAME", @"http://www.asam.net/xml", 0, -1, false );
+				m_LONG_NAME=new fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME>( "LONG-NAME", @"http://www.asam.net/xml", 0, -1, false );
 			
-				m_DESC=new fibex4flexrayLib.XmlObjectCollection<fx.AA.DESC>( "DESC", @"http://www.asam.net/xml", 0, -1, false );
+				m_DESC=new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>( "DESC", @"http://www.asam.net/xml", 0, -1, false );
 			
 				m_ELEMENT_REVISIONS=null;
 			
@@ -73,14 +75,14 @@ namespace fx
 			
 				ret.m_SHORT_NAME = this.m_SHORT_NAME;
 			
-				foreach ( fx.AA.LONG_NAME curr in this.m_LONG_NAME )
+				foreach ( TALRETRA.LONG_NAME curr in this.m_LONG_NAME )
 				{
-					ret.m_LONG_NAME.Add( (fx.AA.LONG_NAME)curr.Clone() );
+					ret.m_LONG_NAME.Add( (TALRETRA.LONG_NAME)curr.Clone() );
 				}
 			
-				foreach ( fx.AA.DESC curr in this.m_DESC )
+				foreach ( TALRETRA.DESC curr in this.m_DESC )
 				{
-					ret.m_DESC.Add( (fx.AA.DESC)curr.Clone() );
+					ret.m_DESC.Add( (TALRETRA.DESC)curr.Clone() );
 				}
 			
 				// An absent optional child stays null in the copy instead of being cloned.
@@ -90,7 +92,7 @@ namespace fx
 			
 				ret.m_DIAGNOSTIC_ADDRESSES = (fx.DIAGNOSTIC_ADDRESSES) (m_DIAGNOSTIC_ADDRESSES != null ? m_DIAGNOSTIC_ADDRESSES.Clone() : null);
 			 
-					ret.m_FUNCTION_REFS = (fx.FUNCTION_REFSA) (m_FUNCTION_REFS != null ? m_FUNCTION_REFS.Clone() : null);
+					ret.m_FUNCTION_REFS = (fx.FUNCTION_REFS) (m_FUNCTION_REFS != null ? m_FUNCTION_REFS.Clone() : null);
 				
 					ret.m_CONTROLLERS = (fx.CONTROLLERS) (m_CONTROLLERS != null ? m_CONTROLLERS.Clone() : null);
 				
@@ -158,14 +160,14 @@ namespace fx
 		/// to null.
 		/// </summary>
 		[ElementInfoSeqClsCol( "LONG-NAME", @"http://www.asam.net/xml", XmlObjectBase.XmlElementType.Any )]
-		public fibex4flexrayLib.XmlObjectCollection<fx.AA.LONG_NAME> LONG_NAME
+		public fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME> LONG_NAME
 		{
 			get { return m_LONG_NAME; }
 		}
 		#endregion
 		#region Property 'DESC'
 		[ElementInfoSeqClsCol( "DESC", @"http://www.asam.net/xml", XmlObjectBase.XmlElementType.Any )]
-		public fibex4flexrayLib.XmlObjectCollection<fx.AA.DESC> DESC
+		public fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC> DESC
 		{
 			get { return m_DESC; }
 		}
@@ -219,10 +221,10 @@ namespace fx
 		#endregion
 		#region Property 'FUNCTION_REFS'
 		/// <summary>
-		/// The property type is FUNCTION_REFSA, while the element name stays FUNCTION-REFS.
+		/// The property type is FUNCTION_REFS, while the element name stays FUNCTION-REFS.
 		/// </summary>
-		[ElementInfoSeqClsOpt( "FUNCTION-REFS", @"http://www.asam.net/xml/fbx", XmlObjectBase.XmlElementType.Any, typeof(fx.FUNCTION_REFSA))]
-		public fx.FUNCTION_REFSA FUNCTION_REFS
+		[ElementInfoSeqClsOpt( "FUNCTION-REFS", @"http://www.asam.net/xml/fbx", XmlObjectBase.XmlElementType.Any, typeof(fx.FUNCTION_REFS))]
+		public fx.FUNCTION_REFS FUNCTION_REFS
 		{
 			get { return m_FUNCTION_REFS; }
 			set
@@ -293,9 +295,9 @@ namespace fx
 			m_OID;
 		protected string
 			m_SHORT_NAME;
-		protected fibex4flexrayLib.XmlObjectCollection<fx.AA.LONG_NAME>
+		protected fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME>
 			m_LONG_NAME;
-		protected fibex4flexrayLib.XmlObjectCollection<fx.AA.DESC>
+		protected fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>
 			m_DESC;
 		protected fx.ELEMENT_REVISIONS
 			m_ELEMENT_REVISIONS;
@@ -303,7 +305,7 @@ namespace fx
 			m_PRODUCT_REF;
 		protected fx.DIAGNOSTIC_ADDRESSES
 			m_DIAGNOSTIC_ADDRESSES;
-		protected fx.FUNCTION_REFSA
+		protected fx.FUNCTION_REFS
 			m_FUNCTION_REFS;
 		protected fx.CONTROLLERS
 			m_CONTROLLERS;

@@ -10,6 +10,8 @@ namespace fx
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ELEMENTS", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class ELEMENTS : fibex4flexrayLib.XmlCommonBase
 	{
+		public ELEMENTS() {}
+		internal ELEMENTS(string elementName) : base(elementName) {}
 	#region protected class members
 		/// <summary>
 		/// Each child field is null until it is set. The order of the fields and properties follows

@@ -3,6 +3,8 @@ namespace fx
     [LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ELEMENT-REVISIONS", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class ELEMENT_REVISIONS : global::fibex4flexrayLib.XmlCommonBase
     {
+        public ELEMENT_REVISIONS() {}
+        internal ELEMENT_REVISIONS(string elementName) : base(elementName) {}
 
         #region XmlObject Implementation parts
 

@@ -3,6 +3,8 @@ namespace fx
     [LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "EVENT-CONTROLLED-TIMING-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class EVENT_CONTROLLED_TIMING_TYPE : global::fibex4flexrayLib.XmlCommonBase
     {
+        public EVENT_CONTROLLED_TIMING_TYPE() {}
+        internal EVENT_CONTROLLED_TIMING_TYPE(string elementName) : base(elementName) {}
 
         #region XmlObject Implementation parts
 

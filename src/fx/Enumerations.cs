@@ -420,6 +420,10 @@ namespace fx
         {
             switch(enumValue)
             {
+                case VERSION_TYPE.n3FullStop0FullStop0:
+                    return "3.0.0";
+                case VERSION_TYPE.n3FullStop1FullStop0:
+                    return "3.1.0";
                 case VERSION_TYPE.n2FullStopFullStop0D:
                     return "2.0.0.D";
                 default:
@@ -429,6 +433,8 @@ namespace fx
 
         public static VERSION_TYPE VERSION_TYPEFromString(String enumValue)
         {
+            if (enumValue == "3.0.0") return VERSION_TYPE.n3FullStop0FullStop0;
+            if (enumValue == "3.1.0") return VERSION_TYPE.n3FullStop1FullStop0;
             if (enumValue == "2.0.0.D" || enumValue == "2.0.0.D")
             {
                 return VERSION_TYPE.n2FullStopFullStop0D; 

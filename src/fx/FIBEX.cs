@@ -6,6 +6,8 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "FIBEX", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class FIBEX : XmlCommonBase
     {
+        public FIBEX() {}
+        internal FIBEX(string elementName) : base(elementName) {}
         /// <summary>
         /// Root element of the document. PROJECT and ELEMENTS are mandatory children and start
         /// non-null, while PROTOCOLS, PROCESSING-INFORMATION and REQUIREMENTS are optional and stay

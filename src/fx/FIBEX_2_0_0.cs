@@ -7,6 +7,8 @@ namespace fx {
     [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Content_Seq, XmlObjectBase.XmlElementType.XmlClass, "FIBEX-COMPANY-DATA", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class FIBEX_COMPANY_DATA : fibex4flexrayLib.XmlCommonBase
     {
+        public FIBEX_COMPANY_DATA() {}
+        internal FIBEX_COMPANY_DATA(string elementName) : base(elementName) {}
         /// <summary>
         /// COMPANY-DATA-REF is mandatory and sits in the ASAM base namespace, not the fbx namespace
         /// this class uses. Init always supplies an instance, and the setter passes every value
@@ -132,6 +134,8 @@ namespace fx {
     [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Content_Seq, XmlObjectBase.XmlElementType.XmlClass, "FRAMES", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class FRAMES : fibex4flexrayLib.XmlCommonBase
     {
+        public FRAMES() {}
+        internal FRAMES(string elementName) : base(elementName) {}
         protected EXTENT 																	m_EXTENT;
         /// <summary>
         /// Created once in Init and exposed only through a getter. It is therefore never null after
@@ -217,6 +221,8 @@ namespace fx {
     [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Content_Seq, XmlObjectBase.XmlElementType.XmlClass, "FRAME-REF", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class FRAME_REF : fibex4flexrayLib.XmlCommonBase
     {
+        public FRAME_REF() {}
+        internal FRAME_REF(string elementName) : base(elementName) {}
         /// <summary>
         /// ID-REF is an unqualified attribute with an empty namespace and uses the REF conversion.
         /// It holds the identifier of a FRAME defined elsewhere in the document.
@@ -283,6 +289,8 @@ namespace fx {
     [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Content_Seq, XmlObjectBase.XmlElementType.XmlClass, "FRAME-TIMINGS", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class FRAME_TIMINGS : fibex4flexrayLib.XmlCommonBase
     {
+        public FRAME_TIMINGS() {}
+        internal FRAME_TIMINGS(string elementName) : base(elementName) {}
         protected fibex4flexrayLib.XmlObjectCollection<FRAME_TIMINGS_Group>                m_FRAME_TIMINGS_Group;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init()

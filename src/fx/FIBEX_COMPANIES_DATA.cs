@@ -5,6 +5,8 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "FIBEX-COMPANIES-DATA", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class FIBEX_COMPANIES_DATA : fibex4flexrayLib.XmlCommonBase
     {
+        public FIBEX_COMPANIES_DATA() {}
+        internal FIBEX_COMPANIES_DATA(string elementName) : base(elementName) {}
         protected fibex4flexrayLib.XmlObjectCollection<FIBEX_COMPANY_DATA> m_FIBEX_COMPANY_DATA;
 
         protected override void Init()

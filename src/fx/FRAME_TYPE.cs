@@ -2,6 +2,8 @@ namespace fx {
     
   [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "FRAME-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
   public partial class FRAME_TYPE : fibex4flexrayLib.XmlCommonBase, global::fx.IREVISED_ELEMENT_TYPE, global::fx.INAMED_ELEMENT_TYPE {
+      public FRAME_TYPE() {}
+      internal FRAME_TYPE(string elementName) : base(elementName) {}
     
     
     
@@ -14,8 +16,8 @@ namespace fx {
     protected string m_ID;
     protected string m_OID;
     protected string m_SHORT_NAME;
-    protected fibex4flexrayLib.XmlObjectCollection<fx.AA.LONG_NAME> m_LONG_NAME;
-    protected fibex4flexrayLib.XmlObjectCollection<fx.AA.DESC> m_DESC;
+    protected fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME> m_LONG_NAME;
+    protected fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC> m_DESC;
     protected global::fx.ELEMENT_REVISIONS m_ELEMENT_REVISIONS;
     protected global::fx.PRODUCT_REF m_PRODUCT_REF;
     protected uint m_BYTE_LENGTH;
@@ -34,8 +36,8 @@ namespace fx {
       m_SHORT_NAME = "";
       // Both collections are in a different namespace from the frame's own elements. Zero items is
       // allowed, and -1 means no upper bound.
-      m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<fx.AA.LONG_NAME>("http://www.asam.net/xml", "LONG-NAME", 0, -1, false);
-      m_DESC = new fibex4flexrayLib.XmlObjectCollection<fx.AA.DESC>("http://www.asam.net/xml", "DESC", 0, -1, false);
+      m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME>("http://www.asam.net/xml", "LONG-NAME", 0, -1, false);
+      m_DESC = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>("http://www.asam.net/xml", "DESC", 0, -1, false);
       m_ELEMENT_REVISIONS = null;
       m_PRODUCT_REF = null;
       m_BYTE_LENGTH = 0;
@@ -54,11 +56,11 @@ namespace fx {
       o.m_SHORT_NAME = m_SHORT_NAME;
       // Each name and description is cloned one by one into the copy's own collection. The copy
       // and the original share no child objects, so editing one never changes the other.
-      foreach (global::fx.AA.LONG_NAME v in m_LONG_NAME) {
-        o.m_LONG_NAME.Add((fx.AA.LONG_NAME)((LiquidTechnologies.Runtime.XmlObjectBase)v).Clone());
+      foreach (global::TALRETRA.LONG_NAME v in m_LONG_NAME) {
+        o.m_LONG_NAME.Add((TALRETRA.LONG_NAME)((LiquidTechnologies.Runtime.XmlObjectBase)v).Clone());
       }
-      foreach (global::fx.AA.DESC v in m_DESC) {
-        o.m_DESC.Add((fx.AA.DESC)((LiquidTechnologies.Runtime.XmlObjectBase)v).Clone());
+      foreach (global::TALRETRA.DESC v in m_DESC) {
+        o.m_DESC.Add((TALRETRA.DESC)((LiquidTechnologies.Runtime.XmlObjectBase)v).Clone());
       }
       if(null != m_ELEMENT_REVISIONS) {
         o.m_ELEMENT_REVISIONS = (global::fx.ELEMENT_REVISIONS) ((LiquidTechnologies.Runtime.XmlObjectBase)m_ELEMENT_REVISIONS).Clone();
@@ -154,14 +156,14 @@ namespace fx {
       }
     }
     [global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("LONG-NAME", "http://www.asam.net/xml", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal)]
-    public fibex4flexrayLib.XmlObjectCollection<fx.AA.LONG_NAME> LONG_NAME {
+    public fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME> LONG_NAME {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       get {
         return m_LONG_NAME;
       }
     }
     [global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("DESC", "http://www.asam.net/xml", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal)]
-    public fibex4flexrayLib.XmlObjectCollection<fx.AA.DESC> DESC {
+    public fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC> DESC {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       get {
         return m_DESC;

@@ -14,8 +14,8 @@ public class FUNCTION_REQ_TYPE : XmlCommonBase {
 public FUNCTION_REQ_TYPE() : base() {
 }
 
-internal FUNCTION_REQ_TYPE(string elementName) : base(elementName, null) {
-Create();
+internal FUNCTION_REQ_TYPE(string elementName) : base(elementName) {
+Init();
 }
 #endregion
 #region Fields within the FUNCTION_REQ_TYPE class

@@ -4,6 +4,8 @@ namespace fx
     [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.COMPLEX_ELEMENT_OBJ, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT_TAG, "FUNCTION-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
     public partial class FUNCTION_TYPE : fibex4flexrayLib.XmlCommonBase, fx.IREVISED_ELEMENT_TYPE, fx.INAMED_ELEMENT_TYPE
     {
+        public FUNCTION_TYPE() {}
+        internal FUNCTION_TYPE(string elementName) : base(elementName) {}
         /// <summary>Variable that stores the value of the ID attribute</summary>
         protected string m_ID;
         /// <summary>Variable that stores the value of the OID attribute</summary>
@@ -11,9 +13,9 @@ namespace fx
         /// <summary>Variable that represents the child element SHORT-NAME</summary>
         protected string m_SHORT_NAME;
         /// <summary>Variable that represents the child element LONG-NAME</summary>
-        protected fibex4flexrayLib.XmlObjectCollection<fibex4flexrayLib.AA.LONG_NAME> m_LONG_NAME;
+        protected fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME> m_LONG_NAME;
         /// <summary>Variable that represents the child element DESC</summary>
-        protected fibex4flexrayLib.XmlObjectCollection<fibex4flexrayLib.AA.DESC> m_DESC;
+        protected fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC> m_DESC;
         /// <summary>Variable that represents the child element ELEMENT_REVISIONS</summary>
         protected fx.ELEMENT_REVISIONS m_ELEMENT_REVISIONS;
         /// <summary>Variable that represents the child element PRODUCT_REF</summary>
@@ -39,8 +41,8 @@ namespace fx
             // The collections are created here and have no setters, so callers always get a
             // non-null collection that starts empty. Content changes go through the collection
             // itself.
-            this.m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<fibex4flexrayLib.AA.LONG_NAME>("LONG-NAME", "http://www.asam.net/xml", 0, -1, false);
-            this.m_DESC = new fibex4flexrayLib.XmlObjectCollection<fibex4flexrayLib.AA.DESC>("DESC", "http://www.asam.net/xml", 0, -1, false);
+            this.m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME>("LONG-NAME", "http://www.asam.net/xml", 0, -1, false);
+            this.m_DESC = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>("DESC", "http://www.asam.net/xml", 0, -1, false);
             this.m_ELEMENT_REVISIONS = null;
             this.m_PRODUCT_REF = null;
             this.m_INPUT_PORTS = null;
@@ -63,13 +65,13 @@ namespace fx
             // Each long name is cloned rather than shared, so editing an entry in the copy never
             // changes the source. The items are added to the empty collection that the new
             // instance already holds.
-            foreach (fibex4flexrayLib.AA.LONG_NAME itemm_LONG_NAME in this.m_LONG_NAME)
+            foreach (TALRETRA.LONG_NAME itemm_LONG_NAME in this.m_LONG_NAME)
             {
-                objRet.m_LONG_NAME.Add((fibex4flexrayLib.AA.LONG_NAME)itemm_LONG_NAME.Clone());
+                objRet.m_LONG_NAME.Add((TALRETRA.LONG_NAME)itemm_LONG_NAME.Clone());
             }
-            foreach (fibex4flexrayLib.AA.DESC itemm_DESC in this.m_DESC)
+            foreach (TALRETRA.DESC itemm_DESC in this.m_DESC)
             {
-                objRet.m_DESC.Add((fibex4flexrayLib.AA.DESC)itemm_DESC.Clone());
+                objRet.m_DESC.Add((TALRETRA.DESC)itemm_DESC.Clone());
             }
             // Each optional child is reset to null first and deep-copied only when the source has
             // one, so an absent element stays absent in the copy.
@@ -191,7 +193,7 @@ namespace fx
 
         /// <summary>Property that provides access to the LONG_NAME element collection</summary>
         [global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("LONG-NAME", "http://www.asam.net/xml", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT_TAG)]
-        public global::fibex4flexrayLib.XmlObjectCollection<fibex4flexrayLib.AA.LONG_NAME> LONG_NAME
+        public global::fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME> LONG_NAME
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
@@ -202,7 +204,7 @@ namespace fx
 
         /// <summary>Property that provides access to the DESC element collection</summary>
         [global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("DESC", "http://www.asam.net/xml", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT_TAG)]
-        public global::fibex4flexrayLib.XmlObjectCollection<fibex4flexrayLib.AA.DESC> DESC
+        public global::fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC> DESC
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get

@@ -6,6 +6,8 @@ namespace fx
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, "PDU-REQ-TYPE_Choice_Seq", "http://www.asam.net/xml/fbx", false, false, false)]
     public partial class PDU_REQ_TYPE_Choice_Seq : XmlCommonBase
     {
+        public PDU_REQ_TYPE_Choice_Seq() {}
+        internal PDU_REQ_TYPE_Choice_Seq(string elementName) : base(elementName) {}
         protected PDU_REQ_DIRECTION_TYPE m_INPUT;
         protected PDU_REQ_DIRECTION_TYPE m_OUTPUT;
         protected override void Init()
@@ -91,6 +93,8 @@ namespace fx
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PDU-TIMINGS", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class PDU_TIMINGS : XmlCommonBase
     {
+        public PDU_TIMINGS() {}
+        internal PDU_TIMINGS(string elementName) : base(elementName) {}
         protected fibex4flexrayLib.XmlObjectCollection<fx.PDU_TIMINGS_Group> m_PDU_TIMINGS_Group;
         protected override void Init()
         {

@@ -10,6 +10,8 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ElementCLS, "FRAME-TRIGGERINGS", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class FRAME_TRIGGERINGS : fibex4flexrayLib.XmlCommonBase
 	{
+		public FRAME_TRIGGERINGS() {}
+		internal FRAME_TRIGGERINGS(string elementName) : base(elementName) {}
 		protected fibex4flexrayLib.XmlObjectCollection<FRAME_TRIGGERING_TYPE> m_FRAME_TRIGGERING;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -79,6 +81,8 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ElementCLS, "FRAME-TRIGGERING-REF", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class FRAME_TRIGGERING_REF : fibex4flexrayLib.XmlCommonBase
 	{
+		public FRAME_TRIGGERING_REF() {}
+		internal FRAME_TRIGGERING_REF(string elementName) : base(elementName) {}
 		protected string m_ID_REF;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -138,6 +142,8 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ElementCLS, "FRAME-TRIGGERING-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class FRAME_TRIGGERING_TYPE : fibex4flexrayLib.XmlCommonBase
 	{
+		public FRAME_TRIGGERING_TYPE() {}
+		internal FRAME_TRIGGERING_TYPE(string elementName) : base(elementName) {}
 		protected string m_ID;
 		protected FRAME_TIMINGS m_TIMINGS;
 		protected IDENTIFIER m_IDENTIFIER;

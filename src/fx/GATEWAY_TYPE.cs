@@ -4,7 +4,7 @@ namespace fx
 {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using fibex4flexrayLib;
 	using System.Xml.Serialization;
 
@@ -13,6 +13,8 @@ namespace fx
 	[XmlObjectInfoAttribute(XmlElementGroupType.XsdSequence, XmlElementType.Class, "GATEWAY-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class GATEWAY_TYPE : XmlCommonBase, IREVISED_ELEMENT_TYPE, XmlObjectInterface, ICloneable, INAMED_ELEMENT_TYPE
 	{
+		public GATEWAY_TYPE() {}
+		internal GATEWAY_TYPE(string elementName) : base(elementName) {}
 	
 		protected string m_ID;
 		protected string m_OID;

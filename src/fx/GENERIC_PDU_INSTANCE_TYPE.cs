@@ -6,6 +6,8 @@ namespace fx {
     
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "GENERIC-PDU-INSTANCE-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
     public partial class GENERIC_PDU_INSTANCE_TYPE : XmlCommonBase, IGENERIC_PDU_INSTANCE_TYPE, XmlObjectInterface, System.ICloneable {
+        public GENERIC_PDU_INSTANCE_TYPE() {}
+        internal GENERIC_PDU_INSTANCE_TYPE(string elementName) : base(elementName) {}
         
         #region Attributes
         /// <summary>

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using LiquidTechnologies.Runtime.Validation;
 using System.Runtime.CompilerServices;
 
@@ -9,6 +9,8 @@ namespace fx
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, @"ABSOLUTELY-SCHEDULED-TIMING-TYPE_Choice", "http://www.asam.net/xml/fbx", false, false, false)]
   public partial class ABSOLUTELY_SCHEDULED_TIMING_TYPE_Choice : fibex4flexrayLib.XmlCommonBase
   {
+      public ABSOLUTELY_SCHEDULED_TIMING_TYPE_Choice() {}
+      internal ABSOLUTELY_SCHEDULED_TIMING_TYPE_Choice(string elementName) : base(elementName) {}
     #region .: private data :.
 
     protected Nullable<Int16> m_CYCLE_COUNTER;
@@ -146,6 +148,8 @@ namespace fx
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"ABSOLUTELY-SCHEDULED-TIMING-TYPE_Choice_Seq", "http://www.asam.net/xml/fbx", false, false, false)]
   public partial class ABSOLUTELY_SCHEDULED_TIMING_TYPE_Choice_Seq : fibex4flexrayLib.XmlCommonBase
   {
+      public ABSOLUTELY_SCHEDULED_TIMING_TYPE_Choice_Seq() {}
+      internal ABSOLUTELY_SCHEDULED_TIMING_TYPE_Choice_Seq(string elementName) : base(elementName) {}
     protected Int16 m_BASE_CYCLE;
     protected Int16 m_CYCLE_REPETITION;
 
@@ -226,6 +230,8 @@ namespace fx
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexType, @"ACTIVE-CONDITION-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
   public partial class ACTIVE_CONDITION_TYPE : fibex4flexrayLib.XmlCommonBase
   {
+      public ACTIVE_CONDITION_TYPE() {}
+      internal ACTIVE_CONDITION_TYPE(string elementName) : base(elementName) {}
     protected fibex4flexrayLib.XmlObjectCollection<SYSTEM_TRIGGERA> m_SYSTEM_TRIGGER;
 
     #region .: Initialise this instance and all of its children :.
@@ -293,6 +299,8 @@ namespace fx
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexType, @"ATTRIBUTE", "http://www.asam.net/xml/fbx", true, false, false)]
   public partial class ATTRIBUTE : fibex4flexrayLib.XmlCommonBase
   {
+      public ATTRIBUTE() {}
+      internal ATTRIBUTE(string elementName) : base(elementName) {}
     protected string m_Name;
     protected string _primitiveValue;
 

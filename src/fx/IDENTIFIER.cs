@@ -5,6 +5,8 @@ namespace fx {
     
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "IDENTIFIER", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class IDENTIFIER : XmlCommonBase {
+        public IDENTIFIER() {}
+        internal IDENTIFIER(string elementName) : base(elementName) {}
         
         #region Choices
         /// <summary>

@@ -6,6 +6,8 @@ namespace fx {
     
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "INCLUDED-PDUS", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class INCLUDED_PDUS : XmlCommonBase {
+        public INCLUDED_PDUS() {}
+        internal INCLUDED_PDUS(string elementName) : base(elementName) {}
         
         #region Elements
         /// <summary>

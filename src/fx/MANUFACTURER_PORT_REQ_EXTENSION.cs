@@ -7,6 +7,9 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MANUFACTURER-PORT-REQ-EXTENSION", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class MANUFACTURER_PORT_REQ_EXTENSION : XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION, XmlObjectInterface, ICloneable
 	{
+		public MANUFACTURER_PORT_REQ_EXTENSION() {}
+		internal MANUFACTURER_PORT_REQ_EXTENSION(string elementName) : base(elementName) {}
+		protected int PropertyBitArray1;
 		#region Constructors
 		protected override void Init()
 		{

@@ -7,6 +7,9 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MANUFACTURER-SIGNAL-EXTENSION", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class MANUFACTURER_SIGNAL_EXTENSION : XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION, XmlObjectInterface, ICloneable
 	{
+		public MANUFACTURER_SIGNAL_EXTENSION() {}
+		internal MANUFACTURER_SIGNAL_EXTENSION(string elementName) : base(elementName) {}
+		protected int PropertyBitArray1;
 		#region Constructors
 		protected override void Init()
 		{

@@ -6,6 +6,8 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.AttributesFirst, XmlObjectBase.XmlElementType.Element, "MULTIPLEXER-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class MULTIPLEXER_TYPE : fibex4flexrayLib.XmlCommonBase
 	{
+		public MULTIPLEXER_TYPE() {}
+		internal MULTIPLEXER_TYPE(string elementName) : base(elementName) {}
 		#region Member variables
 
 

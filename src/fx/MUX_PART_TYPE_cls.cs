@@ -4,7 +4,7 @@ using System.Xml.Schema;
 
 using fibex4flexrayLib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using WhitespaceRule = LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule;
 using A = LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute;
 using E = LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute;
@@ -25,6 +25,8 @@ namespace fx
         false)]
     public partial class MUX_PART_TYPE : XmlCommonBase, IMUX_PART_TYPE
     {
+        public MUX_PART_TYPE() {}
+        internal MUX_PART_TYPE(string elementName) : base(elementName) {}
         #region member declarations
 
         /// <summary> Attribute, for field ID </summary>

@@ -3,7 +3,7 @@ using System.Xml.Schema;
 
 using fibex4flexrayLib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using WhitespaceRule = LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule;
 using A = LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute;
 using E = LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute;
@@ -24,6 +24,8 @@ namespace fx
         false)]
     public partial class NM_CONFIGS : XmlCommonBase
     {
+        public NM_CONFIGS() {}
+        internal NM_CONFIGS(string elementName) : base(elementName) {}
         #region member declarations
 
         /// <summary> Element, for field EXTENT </summary>

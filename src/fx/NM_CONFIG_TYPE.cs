@@ -8,6 +8,8 @@ namespace fx
     LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NM-CONFIG-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
    public partial class NM_CONFIG_TYPE : fibex4flexrayLib.XmlCommonBase, IREVISED_ELEMENT_TYPE, INAMED_ELEMENT_TYPE
    {
+       public NM_CONFIG_TYPE() {}
+       internal NM_CONFIG_TYPE(string elementName) : base(elementName) {}
       protected string m_ID;
       protected string m_OID;
       protected string m_SHORT_NAME;

@@ -8,6 +8,8 @@ namespace fx
     LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ORDERED-SIGNAL", "http://www.asam.net/xml/fbx", true, false, false)]
    public partial class ORDERED_SIGNAL : fibex4flexrayLib.XmlCommonBase
    {
+       public ORDERED_SIGNAL() {}
+       internal ORDERED_SIGNAL(string elementName) : base(elementName) {}
       protected ORDERED_SIGNAL_Choice m_ORDERED_SIGNAL_Choice;
       protected SIGNAL_REFA m_SIGNAL_REF;
 

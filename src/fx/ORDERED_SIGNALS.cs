@@ -7,6 +7,8 @@ namespace fx
     [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"ORDERED-SIGNALS","http://www.asam.net/xml/fbx",true,false,false)]
     public partial class ORDERED_SIGNALS : global::fibex4flexrayLib.XmlCommonBase
     {
+        public ORDERED_SIGNALS() {}
+        internal ORDERED_SIGNALS(string elementName) : base(elementName) {}
         protected global::fibex4flexrayLib.XmlObjectCollection<fx.ORDERED_SIGNAL> m_ORDERED_SIGNAL;	
 	    ///<summary>
         ///		Sets up the runtime information and initialises objects, typically called from the constructor

@@ -7,6 +7,8 @@ namespace fx
     [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice,global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement,"ORDERED-SIGNAL_Choice","http://www.asam.net/xml/fbx",false,false,false)]
     public partial class ORDERED_SIGNAL_Choice : global::fibex4flexrayLib.XmlCommonBase
     {
+        public ORDERED_SIGNAL_Choice() {}
+        internal ORDERED_SIGNAL_Choice(string elementName) : base(elementName) {}
         protected global::fx.SIGNAL_INSTANCE_TYPE_Choice_Seq m_SIGNAL_INSTANCE_TYPE_Choice_Seq;
         protected System.Nullable<System.UInt16> m_SEQUENCE_NUMBER;	
         protected string _validElement;

@@ -7,6 +7,8 @@ namespace fx
     [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice,global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"OUTPUTS","http://www.asam.net/xml/fbx",true,false,false)]
     public partial class OUTPUTS : global::fibex4flexrayLib.XmlCommonBase
     {
+        public OUTPUTS() {}
+        internal OUTPUTS(string elementName) : base(elementName) {}
         protected global::fibex4flexrayLib.XmlObjectCollection<fx.ECU_PORT_TYPE> m_OUTPUT_PORT;	
         protected string _validElement;
 	

@@ -5,6 +5,8 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.schema, XmlObjectBase.XmlElementType.namedType, "PDUS", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class PDUS : fibex4flexrayLib.XmlCommonBase
 	{
+		public PDUS() {}
+		internal PDUS(string elementName) : base(elementName) {}
 		protected EXTENT m_EXTENT;
 		protected fibex4flexrayLib.XmlObjectCollection<PDU_TYPE> m_PDU;
 

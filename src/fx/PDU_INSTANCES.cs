@@ -5,6 +5,8 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.schema, XmlObjectBase.XmlElementType.namedType, "PDU-INSTANCES", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class PDU_INSTANCES : fibex4flexrayLib.XmlCommonBase
 	{
+		public PDU_INSTANCES() {}
+		internal PDU_INSTANCES(string elementName) : base(elementName) {}
 		protected fibex4flexrayLib.XmlObjectCollection<PDU_INSTANCE_TYPE> m_PDU_INSTANCE;
 
 		protected override void Init()

@@ -6,6 +6,8 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.schema, XmlObjectBase.XmlElementType.namedType, "PDU-INSTANCE-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class PDU_INSTANCE_TYPE : fibex4flexrayLib.XmlCommonBase , IGENERIC_PDU_INSTANCE_TYPE
 	{
+		public PDU_INSTANCE_TYPE() {}
+		internal PDU_INSTANCE_TYPE(string elementName) : base(elementName) {}
 		protected string m_ID;
 		protected PDU_REF m_PDU_REF;
 		protected MANUFACTURER_PDU_INSTANCE_EXTENSION m_MANUFACTURER_EXTENSION;

@@ -5,6 +5,8 @@ using LiquidTechnologies.Runtime;
 namespace fx {
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PDU-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class PDU_TYPE : fibex4flexrayLib.XmlCommonBase, LiquidTechnologies.Runtime.XmlObjectInterface, IREVISED_ELEMENT_TYPE, INAMED_ELEMENT_TYPE, System.ICloneable	{
+		public PDU_TYPE() {}
+		internal PDU_TYPE(string elementName) : base(elementName) {}
 		/// <summary>
 		/// Resets to defaults: empty LONG_NAME and DESC collections with no upper bound, empty ID
 		/// and SHORT_NAME, APPLICATION as the unit type, byte length 0, and every optional child
@@ -12,8 +14,8 @@ namespace fx {
 		/// </summary>
 		protected override void Init()
 		{
-			m_DESC = new fibex4flexrayLib.XmlObjectCollection<fx.AA.DESC>("DESC", "http://www.asam.net/xml", 0, -1, false);
-			m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<fx.AA.LONG_NAME>("LONG-NAME", "http://www.asam.net/xml", 0, -1, false);
+			m_DESC = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>("DESC", "http://www.asam.net/xml", 0, -1, false);
+			m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME>("LONG-NAME", "http://www.asam.net/xml", 0, -1, false);
 			m_ID = "";
 			m_ELEMENT_REVISIONS = null;
 			m_MANUFACTURER_EXTENSION = null;
@@ -37,10 +39,10 @@ namespace fx {
 			cl.m_SHORT_NAME = this.m_SHORT_NAME;
 
 			cl.m_ID = this.m_ID;
-			foreach(fx.AA.LONG_NAME inst in this.m_LONG_NAME)
-				cl.m_LONG_NAME.Add((fx.AA.LONG_NAME)inst.Clone());
-			foreach(fx.AA.DESC inst in this.m_DESC)
-				cl.m_DESC.Add((fx.AA.DESC)inst.Clone());
+			foreach(TALRETRA.LONG_NAME inst in this.m_LONG_NAME)
+				cl.m_LONG_NAME.Add((TALRETRA.LONG_NAME)inst.Clone());
+			foreach(TALRETRA.DESC inst in this.m_DESC)
+				cl.m_DESC.Add((TALRETRA.DESC)inst.Clone());
 			cl.m_ELEMENT_REVISIONS =	(ELEMENT_REVISIONS)
 										((this.m_ELEMENT_REVISIONS==null)?
 										 null:
@@ -136,7 +138,7 @@ namespace fx {
 		/// replacing it.
 		/// </summary>
 		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("LONG-NAME", "http://www.asam.net/xml", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
-		public fibex4flexrayLib.XmlObjectCollection<fx.AA.LONG_NAME> LONG_NAME
+		public fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME> LONG_NAME
 		{
 			get
 			{
@@ -146,7 +148,7 @@ namespace fx {
 		#endregion //LONG_NAME
 		#region DESC
 		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("DESC", "http://www.asam.net/xml", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
-		public fibex4flexrayLib.XmlObjectCollection<fx.AA.DESC> DESC
+		public fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC> DESC
 		{
 			get
 			{
@@ -268,9 +270,9 @@ namespace fx {
 
 		#region Element variables
 
-		protected fibex4flexrayLib.XmlObjectCollection<fx.AA.DESC> m_DESC;
+		protected fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC> m_DESC;
 
-		protected fibex4flexrayLib.XmlObjectCollection<fx.AA.LONG_NAME> m_LONG_NAME;
+		protected fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME> m_LONG_NAME;
 
 		protected fx.ELEMENT_REVISIONS m_ELEMENT_REVISIONS;
 

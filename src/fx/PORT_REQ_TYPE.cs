@@ -12,6 +12,8 @@ namespace fx
 		true, false, false)]
 	public partial class PORT_REQ_TYPE : fibex4flexrayLib.XmlCommonBase
 	{
+		public PORT_REQ_TYPE() {}
+		internal PORT_REQ_TYPE(string elementName) : base(elementName) {}
 	    protected PORT_REFS m_PORT_REFS;
 	    protected CHANNEL_REFS m_CHANNEL_REFS;
 	    protected CONTROLLER_REFS m_CONTROLLER_REFS;

@@ -7,6 +7,8 @@ namespace fx{
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.Element,"PRODUCT-TYPE","http://www.asam.net/xml/fbx",true,true,false)]
 public partial class PRODUCT_TYPE : XmlCommonBase, INAMED_ELEMENT_TYPE
 {
+    public PRODUCT_TYPE() {}
+    internal PRODUCT_TYPE(string elementName) : base(elementName) {}
   protected string m_ID;
   protected string m_OID;
   protected string m_SHORT_NAME;

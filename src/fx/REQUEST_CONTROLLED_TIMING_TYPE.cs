@@ -6,14 +6,16 @@ namespace fx
     using System.Diagnostics.CodeAnalysis;
     using System.Xml.Serialization;
     using System.Runtime.CompilerServices;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
     using LiquidTechnologies.Runtime.ErrorHandler;
-    using LiquidTechnologies.Runtime.WhitespaceUtils;
+    using static LiquidTechnologies.Runtime.WhitespaceUtils;
     using LiquidTechnologies.Runtime;
 
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.isNone, XmlObjectBase.XmlElementType.isPcData, "REQUEST-CONTROLLED-TIMING-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
     public class REQUEST_CONTROLLED_TIMING_TYPE : fibex4flexrayLib.XmlCommonBase
     {
+        public REQUEST_CONTROLLED_TIMING_TYPE() {}
+        internal REQUEST_CONTROLLED_TIMING_TYPE(string elementName) : base(elementName) {}
 
         #region Protected Fields
 
@@ -23,7 +25,7 @@ namespace fx
 
 
         protected Nullable<ushort> m_FINAL_REPETITIONS;
-        protected fibex4flexrayLib.XmlObjectCollection<fx.AA.DESC> m_DESC;
+        protected fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC> m_DESC;
 
         protected MANUFACTURER_REQUEST_CONTROLLED_TIMING_EXTENSION m_MANUFACTURER_EXTENSION;
 
@@ -35,7 +37,7 @@ namespace fx
         {
             // DESC items belong to a different namespace from this element's own, so they must
             // keep the namespace given here when written out.
-            m_DESC = new fibex4flexrayLib.XmlObjectCollection<fx.AA.DESC>("DESC", "http://www.asam.net/xml", 0, -1, false);
+            m_DESC = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>("DESC", "http://www.asam.net/xml", 0, -1, false);
             // Response time range is mandatory, so a new instance starts with an empty range
             // already in place. The optional children start as null and are left out of the output
             // until they are set.
@@ -72,15 +74,15 @@ namespace fx
             }
             // A nullable value type is copied by value, so no clone is needed.
             t.m_FINAL_REPETITIONS = this.m_FINAL_REPETITIONS;
-            IEnumerator<fx.AA.DESC> descEnumerator = this.m_DESC.GetEnumerator();
+            IEnumerator<TALRETRA.DESC> descEnumerator = this.m_DESC.GetEnumerator();
             try
             {
                 // Items are cloned one by one and added in order, so the copy keeps the original
                 // DESC sequence.
                 while (descEnumerator.MoveNext())
                 {
-                    fx.AA.DESC val = descEnumerator.Current;
-                    t.m_DESC.Add((fx.AA.DESC)val.Clone());
+                    TALRETRA.DESC val = descEnumerator.Current;
+                    t.m_DESC.Add((TALRETRA.DESC)val.Clone());
                 }
             }
             finally
@@ -199,7 +201,7 @@ namespace fx
         /// This property is a collection of DESC.</para>
         /// </summary>
         [ElementInfoSeqClsCol("DESC", "http://www.asam.net/xml", XmlObjectBase.XmlElementType.isPcData)]
-        public fibex4flexrayLib.XmlObjectCollection<fx.AA.DESC> DESC
+        public fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC> DESC
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get

@@ -11,6 +11,8 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "SIGNAL-GROUP-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class SIGNAL_GROUP_TYPE : XmlCommonBase, IREVISED_ELEMENT_TYPE, INAMED_ELEMENT_TYPE
 	{
+		public SIGNAL_GROUP_TYPE() {}
+		internal SIGNAL_GROUP_TYPE(string elementName) : base(elementName) {}
 		protected string m_ID;
 		protected string m_OID;
 		protected string m_SHORT_NAME;

@@ -7,6 +7,8 @@ namespace fx
   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0)), ((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), "SIGNAL-INSTANCES", "http://www.asam.net/xml/fbx", true, false, false)]
   public partial class SIGNAL_INSTANCES : fibex4flexrayLib.XmlCommonBase
   {
+      public SIGNAL_INSTANCES() {}
+      internal SIGNAL_INSTANCES(string elementName) : base(elementName) {}
     protected fibex4flexrayLib.XmlObjectCollection<SIGNAL_INSTANCE_TYPE> m_SIGNAL_INSTANCE;
   
     #region Methods

@@ -7,6 +7,8 @@ namespace fx
   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0)), ((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), "SIGNAL-INSTANCE-REF", "http://www.asam.net/xml/fbx", true, false, false)]
   public partial class SIGNAL_INSTANCE_REF : fibex4flexrayLib.XmlCommonBase
   {
+      public SIGNAL_INSTANCE_REF() {}
+      internal SIGNAL_INSTANCE_REF(string elementName) : base(elementName) {}
     protected string m_ID_REF;
   
     #region Methods

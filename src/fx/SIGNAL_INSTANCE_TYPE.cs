@@ -7,6 +7,8 @@ namespace fx
   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0)), ((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), "SIGNAL-INSTANCE-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
   public partial class SIGNAL_INSTANCE_TYPE : fibex4flexrayLib.XmlCommonBase
   {
+      public SIGNAL_INSTANCE_TYPE() {}
+      internal SIGNAL_INSTANCE_TYPE(string elementName) : base(elementName) {}
     protected string m_ID;
     protected SIGNAL_INSTANCE_TYPE_Choice m_SIGNAL_INSTANCE_TYPE_Choice;
     protected SIGNAL_REFA m_SIGNAL_REF;

@@ -13,6 +13,8 @@ namespace fx
     
     public partial class SIGNAL_INSTANCE_TYPE_Choice : fibex4flexrayLib.XmlCommonBase
     {
+        public SIGNAL_INSTANCE_TYPE_Choice() {}
+        internal SIGNAL_INSTANCE_TYPE_Choice(string elementName) : base(elementName) {}
 
     //
     // The internal variables for the XML Object Model

@@ -13,6 +13,8 @@ namespace fx
      
     public partial class SIGNAL_INSTANCE_TYPE_Choice_Seq : fibex4flexrayLib.XmlCommonBase
     {
+        public SIGNAL_INSTANCE_TYPE_Choice_Seq() {}
+        internal SIGNAL_INSTANCE_TYPE_Choice_Seq(string elementName) : base(elementName) {}
 
     //
     // The internal variables for the XML Object Model

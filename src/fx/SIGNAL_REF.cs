@@ -14,6 +14,8 @@ namespace fx
    public partial class SIGNAL_REF : fibex4flexrayLib.XmlCommonBase
    
     {
+       public SIGNAL_REF() {}
+       internal SIGNAL_REF(string elementName) : base(elementName) {}
 
     //
     // The internal variables for the XML Object Model

@@ -14,6 +14,8 @@ namespace fx
    public partial class SIGNAL_REFA : fibex4flexrayLib.XmlCommonBase
    
     {
+       public SIGNAL_REFA() {}
+       internal SIGNAL_REFA(string elementName) : base(elementName) {}
 
     //
     // The internal variables for the XML Object Model

@@ -13,6 +13,8 @@ namespace fx
    public partial class SIGNAL_REFS : fibex4flexrayLib.XmlCommonBase
    
     {
+       public SIGNAL_REFS() {}
+       internal SIGNAL_REFS(string elementName) : base(elementName) {}
 
     //
     // The internal variables for the XML Object Model

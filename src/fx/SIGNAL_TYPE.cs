@@ -4,6 +4,8 @@ namespace fx {
     /// </summary>
     [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"SIGNAL-TYPE","http://www.asam.net/xml/fbx",true,true,false)]
     public partial class SIGNAL_TYPE:global::fibex4flexrayLib.XmlCommonBase,IREVISED_ELEMENT_TYPE,global::LiquidTechnologies.Runtime.XmlObjectInterface,System.ICloneable,INAMED_ELEMENT_TYPE {
+        public SIGNAL_TYPE() {}
+        internal SIGNAL_TYPE(string elementName) : base(elementName) {}
         protected string m_ID;
         protected string m_OID;
         protected string m_SHORT_NAME;

@@ -5,6 +5,8 @@ namespace fx {
     
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SIGNAL-TYPE-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class SIGNAL_TYPE_TYPE : fibex4flexrayLib.XmlCommonBase {
+        public SIGNAL_TYPE_TYPE() {}
+        internal SIGNAL_TYPE_TYPE(string elementName) : base(elementName) {}
         
         protected Enumerations.TYPE_TYPE m_TYPE;
         

@@ -9,6 +9,8 @@ namespace fx
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0)), ((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), "STATIC-PART", "http://www.asam.net/xml/fbx", true, true, false)]
     public partial class STATIC_PART : fibex4flexrayLib.XmlCommonBase, IMUX_PART_TYPE, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, INAMED_ELEMENT_TYPE
     {
+        public STATIC_PART() {}
+        internal STATIC_PART(string elementName) : base(elementName) {}
         
         protected string m_ID;
         

@@ -6,6 +6,9 @@ namespace fx
 [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "TP-CONFIG-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
     public partial class TP_CONFIG_TYPE: global::fibex4flexrayLib.XmlCommonBase,IREVISED_ELEMENT_TYPE,INAMED_ELEMENT_TYPE
     {
+        public TP_CONFIG_TYPE() {}
+        internal TP_CONFIG_TYPE(string elementName) : base(elementName) {}
+        protected const string ELEMENT_NAMESPACE = "http://www.asam.net/xml";
 
 #region Member variables
 

@@ -5,6 +5,8 @@ namespace fx {
 
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElement,XmlObjectBase.XmlElementType.Defined,"EXECUTE-CONDITION-TYPE","http://www.asam.net/xml/fbx",true,false,false)]
 	public partial class EXECUTE_CONDITION_TYPE : fibex4flexrayLib.XmlCommonBase {
+		public EXECUTE_CONDITION_TYPE() {}
+		internal EXECUTE_CONDITION_TYPE(string elementName) : base(elementName) {}
 
 		protected override void Init() {
 			// Both collections get the same namespace value that TargetNamespace and Namespace
@@ -64,6 +66,8 @@ namespace fx {
 
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElement,XmlObjectBase.XmlElementType.Defined,"EXTENT","http://www.asam.net/xml/fbx",true,false,false)]
 	public partial class EXTENT : fibex4flexrayLib.XmlCommonBase {
+		public EXTENT() {}
+		internal EXTENT(string elementName) : base(elementName) {}
 
 		protected override void Init() {
 			m_FULL = default(System.Nullable<bool>);

@@ -7,6 +7,8 @@ namespace fx
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, "INCLUDED-SIGNAL-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class INCLUDED_SIGNAL_TYPE : fibex4flexrayLib.XmlCommonBase
 	{
+		public INCLUDED_SIGNAL_TYPE() {}
+		internal INCLUDED_SIGNAL_TYPE(string elementName) : base(elementName) {}
 		#region Fields
 			protected string m_ID;
 			protected SIGNAL_INSTANCE_REF m_SIGNAL_INSTANCE_REF;
@@ -135,6 +137,8 @@ namespace fx
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, "INPUTS", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class INPUTS : fibex4flexrayLib.XmlCommonBase
 	{
+		public INPUTS() {}
+		internal INPUTS(string elementName) : base(elementName) {}
 
 		#region Fields
 			protected fibex4flexrayLib.XmlObjectCollection<fx.ECU_PORT_TYPE> m_INPUT_PORT;
@@ -205,9 +209,8 @@ namespace fx
                     o.m_INPUT_PORT.Add((fx.ECU_PORT_TYPE)subObject.Clone());
                 }
 
-                // This is copied after the ports are added. During the adds the copy's selection
-                // is still "", so its handler does nothing, and the copy ends with the source's
-                // selection.
+                // This is copied after the ports are added, so the copy ends with the source's
+                // selection whatever its handler selected during the adds.
                 o._validElement = _validElement;
 
                 return o;
@@ -240,14 +243,11 @@ namespace fx
 
 			void m_OnCollectionChange(object s, System.EventArgs e)
 			{
-				// This only acts while INPUT_PORT is already the selection. With any other
-				// selection, including the initial "", adding or removing ports leaves
-				// _validElement as it is.
-				if (_validElement == "INPUT_PORT") 
+				// This acts only while INPUT_PORT is not yet the selection: adding a port selects
+				// it. Changes to the already selected collection leave _validElement as it is.
+				if (_validElement != "INPUT_PORT") 
 				{
-				    // An empty collection resets the selection to "" so ChoiceSelectedElement
-				    // reports no choice. Any remaining item keeps INPUT_PORT selected, so removing
-				    // one of three ports changes nothing.
+				    // An empty collection selects nothing, so ChoiceSelectedElement stays "".
 				    ClearChoice(INPUT_PORT.Count == 0 ? "" : "INPUT_PORT");
 				}
 			}
@@ -293,6 +293,8 @@ namespace fx
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, "MANUFACTURER-ABSOLUTELY-SCHEDULED-TIMING-EXTENSION", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class MANUFACTURER_ABSOLUTELY_SCHEDULED_TIMING_EXTENSION : fibex4flexrayLib.XmlCommonBase, fx.IMANUFACTURER_ABSTRACT_EXTENSION
 	 {
+		public MANUFACTURER_ABSOLUTELY_SCHEDULED_TIMING_EXTENSION() {}
+		internal MANUFACTURER_ABSOLUTELY_SCHEDULED_TIMING_EXTENSION(string elementName) : base(elementName) {}
 		#region Fields
 			protected string _primitiveValue;
 		#endregion //Fields
@@ -389,6 +391,8 @@ namespace fx
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, "MANUFACTURER-CHANNEL-EXTENSION", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class MANUFACTURER_CHANNEL_EXTENSION : fibex4flexrayLib.XmlCommonBase, fx.IMANUFACTURER_ABSTRACT_EXTENSION
 	 {
+		public MANUFACTURER_CHANNEL_EXTENSION() {}
+		internal MANUFACTURER_CHANNEL_EXTENSION(string elementName) : base(elementName) {}
 		#region Fields
 			protected string _primitiveValue;
 		#endregion //Fields
@@ -479,6 +483,8 @@ namespace fx
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, "MANUFACTURER-CLUSTER-EXTENSION", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class MANUFACTURER_CLUSTER_EXTENSION : fibex4flexrayLib.XmlCommonBase, fx.IMANUFACTURER_ABSTRACT_EXTENSION
 	 {
+		public MANUFACTURER_CLUSTER_EXTENSION() {}
+		internal MANUFACTURER_CLUSTER_EXTENSION(string elementName) : base(elementName) {}
 		#region Fields
 			protected string _primitiveValue;
 		#endregion //Fields

@@ -7,6 +7,8 @@ using LiquidTechnologies.Runtime;
 namespace fx {
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unset, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unset, "MANUFACTURER-SIGNAL-GROUP-EXTENSION", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class MANUFACTURER_SIGNAL_GROUP_EXTENSION : global::fibex4flexrayLib.XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION {
+		public MANUFACTURER_SIGNAL_GROUP_EXTENSION() {}
+		internal MANUFACTURER_SIGNAL_GROUP_EXTENSION(string elementName) : base(elementName) {}
 		/// <summary>
 		/// This holds the element's text content. Clone copies the field directly, bypassing the
 		/// setter, so the copy gets the source's text unchanged.
@@ -96,6 +98,8 @@ namespace fx {
 	}
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unset, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unset, "MANUFACTURER-SIGNAL-INSTANCE-EXTENSION", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class MANUFACTURER_SIGNAL_INSTANCE_EXTENSION : global::fibex4flexrayLib.XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION {
+		public MANUFACTURER_SIGNAL_INSTANCE_EXTENSION() {}
+		internal MANUFACTURER_SIGNAL_INSTANCE_EXTENSION(string elementName) : base(elementName) {}
 		protected string _primitiveValue;
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Init() {
@@ -169,6 +173,8 @@ namespace fx {
 	}
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unset, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unset, "MANUFACTURER-SIGNAL-MAPPING-EXTENSION", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class MANUFACTURER_SIGNAL_MAPPING_EXTENSION : global::fibex4flexrayLib.XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION {
+		public MANUFACTURER_SIGNAL_MAPPING_EXTENSION() {}
+		internal MANUFACTURER_SIGNAL_MAPPING_EXTENSION(string elementName) : base(elementName) {}
 		protected string _primitiveValue;
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Init() {
@@ -241,6 +247,8 @@ namespace fx {
 	}
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unset, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unset, "MANUFACTURER-SUB-FRAME-EXTENSION", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class MANUFACTURER_SUB_FRAME_EXTENSION : global::fibex4flexrayLib.XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION {
+		public MANUFACTURER_SUB_FRAME_EXTENSION() {}
+		internal MANUFACTURER_SUB_FRAME_EXTENSION(string elementName) : base(elementName) {}
 		protected string _primitiveValue;
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Init() {
@@ -313,6 +321,8 @@ namespace fx {
 	}
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unset, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unset, "MANUFACTURER-SWITCH-EXTENSION", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class MANUFACTURER_SWITCH_EXTENSION : global::fibex4flexrayLib.XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION {
+		public MANUFACTURER_SWITCH_EXTENSION() {}
+		internal MANUFACTURER_SWITCH_EXTENSION(string elementName) : base(elementName) {}
 		protected string _primitiveValue;
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Init() {

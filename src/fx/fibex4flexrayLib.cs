@@ -9,6 +9,8 @@ namespace fx
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.XmlGroupElementChoiceType, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlLocalElement, "COMPOSITE-TYPE_Type_Seq_Choice", "http://www.asam.net/xml/fbx", false, false, false)]
 	public partial class COMPOSITE_TYPE_Type_Seq_Choice : fibex4flexrayLib.XmlCommonBase
 	{ 
+		public COMPOSITE_TYPE_Type_Seq_Choice() {}
+		internal COMPOSITE_TYPE_Type_Seq_Choice(string elementName) : base(elementName) {}
 
 		/// <summary>
 		/// Initialises the class to its default state
@@ -54,7 +56,7 @@ namespace fx
 			newColl.m_COMPOSITE_REFS = m_COMPOSITE_REFS == null ? null : (COMPOSITE_REFS)m_COMPOSITE_REFS.Clone();
 			newColl.m_PDU_REFS = m_PDU_REFS == null ? null : (PDU_REFS)m_PDU_REFS.Clone();
 			newColl.m_ECU_REFS = m_ECU_REFS == null ? null : (ECU_REFS)m_ECU_REFS.Clone();
-			newColl.m_FUNCTION_REFS = m_FUNCTION_REFS == null ? null : (FUNCTION_REFSB)m_FUNCTION_REFS.Clone();
+			newColl.m_FUNCTION_REFS = m_FUNCTION_REFS == null ? null : (FUNCTION_REFS)m_FUNCTION_REFS.Clone();
 			newColl.m_SIGNAL_REFS = m_SIGNAL_REFS == null ? null : (SIGNAL_REFS)m_SIGNAL_REFS.Clone();
 			// The fields are copied directly rather than through the setters, because each setter
 			// would clear the branches already copied. The selection is copied as is to match
@@ -135,7 +137,7 @@ namespace fx
 		}
 
 
-		protected FUNCTION_REFSB m_FUNCTION_REFS;
+		protected FUNCTION_REFS m_FUNCTION_REFS;
 
 
 		/// <summary>
@@ -143,8 +145,8 @@ namespace fx
 		/// Liquid XML provides sophisticated choice validation, for that we need our own properties for properties that are part of a choice as well as
 		/// our own collections, etc.  See the generated code as well as the help file and other samples.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("FUNCTION-REFS", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlGlobalElement, typeof( FUNCTION_REFSB))]
-		public  FUNCTION_REFSB FUNCTION_REFS {
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("FUNCTION-REFS", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlGlobalElement, typeof( FUNCTION_REFS))]
+		public  FUNCTION_REFS FUNCTION_REFS {
 			get { return m_FUNCTION_REFS; }
 			set {
 				ClearChoice((value == null) ? "" : "FUNCTION_REFS");
@@ -205,6 +207,8 @@ namespace fx
   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.XmlSequenceElement, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlGlobalElement, "CONNECTORS", "http://www.asam.net/xml/fbx", true, false, false)]
   public partial class CONNECTORS : fibex4flexrayLib.XmlCommonBase
   { 
+      public CONNECTORS() {}
+      internal CONNECTORS(string elementName) : base(elementName) {}
 
     /// <summary>
     /// Initialises the class to its default state
@@ -270,6 +274,8 @@ namespace fx
   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.XmlSequenceElement, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlGlobalElement, "CONNECTOR-REF", "http://www.asam.net/xml/fbx", true, false, false)]
   public partial class CONNECTOR_REF : fibex4flexrayLib.XmlCommonBase
   { 
+      public CONNECTOR_REF() {}
+      internal CONNECTOR_REF(string elementName) : base(elementName) {}
 
     /// <summary>
     /// Initialises the class to its default state

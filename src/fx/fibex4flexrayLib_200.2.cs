@@ -5,6 +5,8 @@ namespace fx
    [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "PDU-TYPE_Type_Seq_Choice", "http://www.asam.net/xml/fbx", false, false, false)]
    public partial class PDU_TYPE_Type_Seq_Choice : XmlCommonBase
    {
+       public PDU_TYPE_Type_Seq_Choice() {}
+       internal PDU_TYPE_Type_Seq_Choice(string elementName) : base(elementName) {}
       
       protected SIGNAL_INSTANCES m_SIGNAL_INSTANCES;
       protected XmlObjectCollection< MULTIPLEXER_TYPE > m_MULTIPLEXER = null;
@@ -143,6 +145,8 @@ namespace fx
    [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PHYSICAL-VERSION", "http://www.asam.net/xml/fbx", true, false, false)]
    public partial class PHYSICAL_VERSION : XmlCommonBase
    {
+       public PHYSICAL_VERSION() {}
+       internal PHYSICAL_VERSION(string elementName) : base(elementName) {}
       
       protected string _primitiveValue;
       

@@ -17,19 +17,7 @@ namespace fx
 {
 	using LiquidTechnologies.Runtime;
 	using fibex4flexrayLib;
-	using ATP;
-	using T;
 	using TALRETRA;
-	using VT;
-	using CM;
-	using CA;
-	using FX;
-	using ADP;
-	using HT;
-	using BA;
-	using A;
-	using ADYN;
-	using DT;
 
 
 
@@ -41,6 +29,8 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "PROCESSING-INFORMATION", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class PROCESSING_INFORMATION : fibex4flexrayLib.XmlCommonBase
 	{
+		public PROCESSING_INFORMATION() {}
+		internal PROCESSING_INFORMATION(string elementName) : base(elementName) {}
 		protected TALRETRA.UNIT_SPEC m_UNIT_SPEC;
 		protected CODINGS m_CODINGS;
 		protected override void Init()
@@ -141,6 +131,8 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "PRODUCTS", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class PRODUCTS : fibex4flexrayLib.XmlCommonBase
 	{
+		public PRODUCTS() {}
+		internal PRODUCTS(string elementName) : base(elementName) {}
 		protected XmlObjectCollection<PRODUCT_TYPE> m_PRODUCT;
 		protected override void Init()
 		{
@@ -198,6 +190,8 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "PRODUCT-REF", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class PRODUCT_REF : fibex4flexrayLib.XmlCommonBase
 	{
+		public PRODUCT_REF() {}
+		internal PRODUCT_REF(string elementName) : base(elementName) {}
 		protected string m_ID_REF;
 		protected override void Init()
 		{

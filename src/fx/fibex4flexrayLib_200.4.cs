@@ -9,6 +9,8 @@ namespace fx
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotGroup, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "SWITCHED-PDU-INSTANCE", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class SWITCHED_PDU_INSTANCE : global::fibex4flexrayLib.XmlCommonBase, fx.IGENERIC_PDU_INSTANCE_TYPE
 	{
+		public SWITCHED_PDU_INSTANCE() {}
+		internal SWITCHED_PDU_INSTANCE(string elementName) : base(elementName) {}
 		/// <summary>
         /// Initialise this instance
         /// </summary>
@@ -181,6 +183,8 @@ namespace fx
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotGroup, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "SWITCHED-PDU-INSTANCES", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class SWITCHED_PDU_INSTANCES : global::fibex4flexrayLib.XmlCommonBase
 	{
+		public SWITCHED_PDU_INSTANCES() {}
+		internal SWITCHED_PDU_INSTANCES(string elementName) : base(elementName) {}
 		/// <summary>
         /// Initialise this instance
         /// </summary>

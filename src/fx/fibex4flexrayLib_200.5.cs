@@ -9,6 +9,8 @@ namespace fx
 [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "TIME-RANGE-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
 public partial class TIME_RANGE_TYPE : fibex4flexrayLib.XmlCommonBase
 {
+    public TIME_RANGE_TYPE() {}
+    internal TIME_RANGE_TYPE(string elementName) : base(elementName) {}
 
     /// <summary>
     /// Time value with an optional tolerance window; a deep copy shares neither span nor tolerance
@@ -98,6 +100,8 @@ public partial class TIME_RANGE_TYPE : fibex4flexrayLib.XmlCommonBase
 [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "TOLERANCE", "http://www.asam.net/xml/fbx", true, false, false)]
 public partial class TOLERANCE : fibex4flexrayLib.XmlCommonBase
 {
+    public TOLERANCE() {}
+    internal TOLERANCE(string elementName) : base(elementName) {}
 
     protected XmlDateTimeSpan m_MIN_VALUE;
 
@@ -141,6 +145,8 @@ public partial class TOLERANCE : fibex4flexrayLib.XmlCommonBase
 [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "TP-ADDRESSES", "http://www.asam.net/xml/fbx", true, false, false)]
 public partial class TP_ADDRESSES : fibex4flexrayLib.XmlCommonBase
 {
+    public TP_ADDRESSES() {}
+    internal TP_ADDRESSES(string elementName) : base(elementName) {}
 
     protected fibex4flexrayLib.XmlObjectCollection<TP_ADDRESS_TYPE> m_TP_ADDRESS;
 
@@ -180,6 +186,8 @@ public partial class TP_ADDRESSES : fibex4flexrayLib.XmlCommonBase
 [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "TP-ADDRESS-REF", "http://www.asam.net/xml/fbx", true, true, false)]
 public partial class TP_ADDRESS_REF : fibex4flexrayLib.XmlCommonBase, fx.ITP_ADDRESS_REF_BASETYPE, XmlObjectInterface, ICloneable
 {
+    public TP_ADDRESS_REF() {}
+    internal TP_ADDRESS_REF(string elementName) : base(elementName) {}
 
     protected string m_ID_REF;
 

@@ -2,6 +2,8 @@ namespace fx {
     [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PDU-REQ-DIRECTION-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class PDU_REQ_DIRECTION_TYPE : fibex4flexrayLib.XmlCommonBase
     {
+        public PDU_REQ_DIRECTION_TYPE() {}
+        internal PDU_REQ_DIRECTION_TYPE(string elementName) : base(elementName) {}
         
         protected PDU_TRIGGERING_REFS m_PDU_TRIGGERING_REFS;
         
@@ -88,6 +90,8 @@ namespace fx {
     [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PDU-REQ-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class PDU_REQ_TYPE : fibex4flexrayLib.XmlCommonBase
     {
+        public PDU_REQ_TYPE() {}
+        internal PDU_REQ_TYPE(string elementName) : base(elementName) {}
         
         protected fibex4flexrayLib.XmlObjectCollection<ECU_REF> m_ECU_REF;
 
@@ -190,6 +194,8 @@ namespace fx {
     [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "PDU-REQ-TYPE_Choice", "http://www.asam.net/xml/fbx", false, false, false)]
     public partial class PDU_REQ_TYPE_Choice : fibex4flexrayLib.XmlCommonBase
     {
+        public PDU_REQ_TYPE_Choice() {}
+        internal PDU_REQ_TYPE_Choice(string elementName) : base(elementName) {}
         
         protected PDU_REQ_DIRECTION_TYPE m_OUTPUT;
 

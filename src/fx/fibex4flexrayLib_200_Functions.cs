@@ -8,6 +8,8 @@ namespace fx {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTIONS", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class FUNCTIONS : global::fibex4flexrayLib.XmlCommonBase
 	{
+		public FUNCTIONS() {}
+		internal FUNCTIONS(string elementName) : base(elementName) {}
 
 		#region Private Members
 		// Variable declarations...
@@ -115,6 +117,8 @@ namespace fx {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTION-INPUT-PORTS", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class FUNCTION_INPUT_PORTS : global::fibex4flexrayLib.XmlCommonBase
 	{
+		public FUNCTION_INPUT_PORTS() {}
+		internal FUNCTION_INPUT_PORTS(string elementName) : base(elementName) {}
 
 		#region Private Members
 		// Variable declarations...
@@ -189,6 +193,8 @@ namespace fx {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTION-OUTPUT-PORTS", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class FUNCTION_OUTPUT_PORTS : global::fibex4flexrayLib.XmlCommonBase
 	{
+		public FUNCTION_OUTPUT_PORTS() {}
+		internal FUNCTION_OUTPUT_PORTS(string elementName) : base(elementName) {}
 
 		#region Private Members
 		// Variable declarations...
@@ -263,6 +269,8 @@ namespace fx {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTION-REF", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class FUNCTION_REF : global::fibex4flexrayLib.XmlCommonBase
 	{
+		public FUNCTION_REF() {}
+		internal FUNCTION_REF(string elementName) : base(elementName) {}
 
 		#region Private Members
 		// Variable declarations...

@@ -9,6 +9,8 @@ namespace fx
    /// <summary>No documentation for element: FUNC-INPUT-PORT-REF</summary>
    public  partial class FUNC_INPUT_PORT_REF : XmlCommonBase 
    {
+       public FUNC_INPUT_PORT_REF() {}
+       internal FUNC_INPUT_PORT_REF(string elementName) : base(elementName) {}
       //=======================================================================
       // Class parameterised constructors.
       //=======================================================================
@@ -118,6 +120,8 @@ namespace fx
    /// <summary>No documentation for element: FUNC-OUTPUT-PORT-REF</summary>
    public  partial class FUNC_OUTPUT_PORT_REF : XmlCommonBase 
    {
+       public FUNC_OUTPUT_PORT_REF() {}
+       internal FUNC_OUTPUT_PORT_REF(string elementName) : base(elementName) {}
       //=======================================================================
       // Class parameterised constructors.
       //=======================================================================
@@ -226,6 +230,8 @@ namespace fx
    /// <summary>No documentation for element: FUNC-PORT-TYPE</summary>
    public  partial class FUNC_PORT_TYPE : XmlCommonBase 
    {
+       public FUNC_PORT_TYPE() {}
+       internal FUNC_PORT_TYPE(string elementName) : base(elementName) {}
       //=======================================================================
       // Class parameterised constructors.
       //=======================================================================
@@ -449,6 +455,8 @@ namespace fx
    /// <summary>No documentation for element: GATEWAYS</summary>
    public  partial class GATEWAYS : XmlCommonBase 
    {
+       public GATEWAYS() {}
+       internal GATEWAYS(string elementName) : base(elementName) {}
       //=======================================================================
       // Class parameterised constructors.
       //=======================================================================

@@ -13,6 +13,8 @@ namespace fx
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XmlChoiceGroup, XmlObjectBase.XmlElementType.XmlElement, "PORT-REFS", "http://www.asam.net/xml/fbx", true, false, false)]
 public partial class PORT_REFS : fibex4flexrayLib.XmlCommonBase
 {
+    public PORT_REFS() {}
+    internal PORT_REFS(string elementName) : base(elementName) {}
   protected fibex4flexrayLib.XmlObjectCollection<global::fx.FUNC_INPUT_PORT_REF> m_FUNC_INPUT_PORT_REF;
   protected fibex4flexrayLib.XmlObjectCollection<global::fx.FUNC_OUTPUT_PORT_REF> m_FUNC_OUTPUT_PORT_REF;
   protected fibex4flexrayLib.XmlObjectCollection<global::fx.ECU_INPUT_PORT_REF> m_ECU_INPUT_PORT_REF;
@@ -233,6 +235,8 @@ namespace fx {
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XmlSequenceGroup, XmlObjectBase.XmlElementType.XmlElement, "PORT-REQS", "http://www.asam.net/xml/fbx", true, false, false)]
 public partial class PORT_REQS : fibex4flexrayLib.XmlCommonBase
 {
+    public PORT_REQS() {}
+    internal PORT_REQS(string elementName) : base(elementName) {}
   /// <summary>
   /// PORT_REQS is a sequence with a single collection, so it has no change handler or selection to
   /// track.

@@ -9,6 +9,8 @@ namespace fx {
 	/// <p>The type PROTOCOLS describes the array of peer list. The length of the array is defined by the number of the content model, that is between 0 and *.</p>
 	/// </summary>
 	public partial class PROTOCOLS : XmlCommonBase {
+		public PROTOCOLS() {}
+		internal PROTOCOLS(string elementName) : base(elementName) {}
 		#region Constructors
 
 		protected override void Init() {
@@ -108,6 +110,8 @@ namespace fx {
 	/// <p>The type PROTOCOL-VERSION describes a version identifier. In future versions of a protocol it could be neccessary to extend the content. For streamlining all versions will be used the PROTOCOL-VERSION element.</p>
 	/// </summary>
 	public partial class PROTOCOL_VERSION : XmlCommonBase {
+		public PROTOCOL_VERSION() {}
+		internal PROTOCOL_VERSION(string elementName) : base(elementName) {}
 		#region Constructors
 
 		protected override void Init() {
@@ -167,6 +171,8 @@ namespace fx {
 	/// <p>This type describes a schedule timing that is relative to the time of the scheduling table that defines the order of transmission of the frame.</p>
 	/// </summary>
 	public partial class RELATIVELY_SCHEDULED_TIMING_TYPE : XmlCommonBase {
+		public RELATIVELY_SCHEDULED_TIMING_TYPE() {}
+		internal RELATIVELY_SCHEDULED_TIMING_TYPE(string elementName) : base(elementName) {}
 		#region Constructors
 
 		protected override void Init() {

@@ -7,6 +7,8 @@ namespace fx
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PROJECT-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
   public partial class PROJECT_TYPE : XmlCommonBase, INAMED_ELEMENT_TYPE, XmlObjectInterface, ICloneable
   {
+      public PROJECT_TYPE() {}
+      internal PROJECT_TYPE(string elementName) : base(elementName) {}
     protected System.String m_ID;
     protected System.String m_OID;
     protected System.String m_SHORT_NAME;

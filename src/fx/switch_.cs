@@ -16,6 +16,8 @@ using LiquidTechnologies.Runtime;
 
 public partial class switch_ : fibex4flexrayLib.XmlCommonBase, INAMED_ELEMENT_TYPE
 	{
+	public switch_() {}
+	internal switch_(string elementName) : base(elementName) {}
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected override void Init()
 	    {

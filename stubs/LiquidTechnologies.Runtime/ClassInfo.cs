@@ -61,6 +61,14 @@ namespace LiquidTechnologies.Runtime
         /// <summary>A *_Choice, *_Seq or *_Group class: no tag of its own, its content stands inline in the parent.</summary>
         internal bool IsPseudo { get { return Info != null && !Info.IsNotPseudo; } }
 
+        /// <summary>Creates an object of a generated class: through its parameterless constructor, else the one taking the element name.</summary>
+        internal static XmlObjectBase Create(Type type, string elementName)
+        {
+            const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+            if (type.GetConstructor(flags, null, Type.EmptyTypes, null) != null) return (XmlObjectBase)Activator.CreateInstance(type, true);
+            return (XmlObjectBase)Activator.CreateInstance(type, flags, null, new object[] { elementName }, null);
+        }
+
         internal MemberInfo ElementByIndex(int index) { return index >= 0 && index < Elements.Count ? Elements[index] : null; }
 
         internal MemberInfo AttributeByIndex(int index) { return index >= 0 && index < Attributes.Count ? Attributes[index] : null; }

@@ -72,7 +72,7 @@ namespace LiquidTechnologies.Runtime
             }
             if (found == null)
                 found = ClassInfo.AllClasses().FirstOrDefault(c => Declares(c, elementType, elementNamespace));
-            return found == null ? null : (XmlObjectBase)Activator.CreateInstance(found, true);
+            return found == null ? null : ClassInfo.Create(found, elementType);
         }
 
         private static bool Declares(Type type, string elementType, string elementNamespace)

@@ -95,7 +95,7 @@ namespace LiquidTechnologies.Runtime
                 int before = position;
                 if (member.IsPseudo)
                 {
-                    XmlObjectBase part = (XmlObjectBase)Activator.CreateInstance(member.DeclaredType, true);
+                    XmlObjectBase part = ClassInfo.Create(member.DeclaredType, member.Name);
                     position = part.ReadElements(children, position, context);
                     if (position == before) break;
                     if (member.IsCollection) Collection(member).AddObject(part);
@@ -136,7 +136,7 @@ namespace LiquidTechnologies.Runtime
             else if (ClassFactoryHelper.GetElementType(element) != "")
                 created = ClassFactoryHelper.CreateObject(null, ClassFactoryHelper.GetElementType(element), ClassFactoryHelper.GetElementTypeNamespaceUri(element), context);
             else
-                created = Activator.CreateInstance(member.DeclaredType, true);
+                created = ClassInfo.Create(member.DeclaredType, member.Name);
             if (created == null || !member.ValueType.IsInstanceOfType(created))
                 throw new LtException("No class of " + member.ValueType.Name + " matches element '" + element.Name + "' with type '" + element.GetAttribute("type", ClassFactoryHelper.XsiNamespace) + "'");
             XmlObjectBase result = created is XmlObjectInterface item ? item.GetBase() : (XmlObjectBase)created;

@@ -1,0 +1,144 @@
+using System;
+using LiquidTechnologies.Runtime;
+using fibex4flexrayLib;
+
+
+namespace fx 
+{
+/// <summary>
+/// A helper class that extends the more general XmlObjectBase class.
+/// This class represents the element <c>CODINGS</c>.
+/// It is the pool of codings under PROCESSING-INFORMATION: an optional EXTENT and a list of
+/// CODING elements of the complex type CODING-TYPE.
+/// It is defined in the namespace <c>"http://www.asam.net/xml/fbx"</c>. 
+/// Adding an object of this type as a child to another XmlObject it will be given this element
+/// name or the element name from a XmlElementInfoAttribute.
+/// <list type="element">
+/// <item><description><c>CODINGS</c></description></item>
+/// </list>
+/// </summary>
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CODINGS", @"http://www.asam.net/xml/fbx", true, false, false)]
+public class CODINGS : XmlCommonBase // This class represents an Xml Schema element
+{
+    #region  Constructor
+    /// <summary>
+    /// A default constructor for the <c>CODINGS</c> generated class.
+    /// </summary>
+    public CODINGS() {}
+
+    /// <summary>
+    /// An internal constructor for the <c>CODINGS</c> generated class. It sets
+    /// the element name of this object.
+    /// </summary>
+    /// <param name="elementName">
+    /// The element name of this object.
+    /// </param>
+    internal CODINGS(string elementName) : base(elementName) {}
+    #endregion
+    // Member Variables
+    protected EXTENT m_EXTENT;
+    /// <summary>
+    /// The bounds 1 and -1 mirror minOccurs="1" and maxOccurs="unbounded" for CODING.
+    /// </summary>
+    protected fibex4flexrayLib.XmlObjectCollection<CODING_TYPE> m_CODING;
+
+    /// <summary>
+    /// This protected method is used to create the contained properties
+    /// in the <c>CODINGS</c> object. It is called externally after the constructor for all
+    /// generated classes. This method is required by the framework.
+    /// </summary>
+	protected override void Init()
+	{
+        // EXTENT is optional (minOccurs="0"), so it starts as null, meaning absent.
+        m_EXTENT = null;
+        // The collection starts empty. The schema requires at least one CODING, so it stays below
+        // the schema minimum until one is added.
+        m_CODING = new fibex4flexrayLib.XmlObjectCollection<CODING_TYPE>("CODING",
+            "http://www.asam.net/xml/fbx", 1, -1, false);
+	}
+
+    /// <summary>
+    /// This method performs a deep copy clone of this element. It is required by the framework.
+    /// </summary>
+    /// <returns>
+    /// The cloned instance of the <c>CODINGS</c> object.
+    /// </returns>
+    public override object Clone()
+    {
+        // Create a new object
+        CODINGS clone = new CODINGS(this._elementName);
+        // Clone each member
+        if( m_EXTENT == null) clone.m_EXTENT = null;
+        else
+        {
+           // EXTENT is cloned rather than shared, so the copy owns its own instance.
+           clone.m_EXTENT = (EXTENT)(m_EXTENT.Clone());
+        }
+        // Init has already created the clone's collection, so the items are added to it.
+        foreach( CODING_TYPE elem in m_CODING)
+        {
+          // Each item is cloned and appended in enumeration order. This keeps the sequence order
+          // and leaves no CODING_TYPE shared between the original and the copy.
+          clone.m_CODING.Add((CODING_TYPE)(elem.Clone()));
+        }
+        return clone;
+    }
+    /// <summary>
+    /// Gets the Xml namespace <c>"http://www.asam.net/xml/fbx"</c> for the generated class <c>CODINGS</c>.
+    /// </summary>
+    protected override string TargetNamespace
+    {
+        // Get the declared target namespace for the generated class
+        get { return @"http://www.asam.net/xml/fbx"; }
+    }
+
+    /// <summary>
+    /// Gets or sets the element <c>EXTENT</c> (minOccurs="0").
+    /// It leads the list as in the other pools (CHANNELS, ECUS, PDUS, SIGNALS, NM-CONFIGS).
+    /// </summary>
+    [ElementInfoSeqClsOpt("EXTENT", "http://www.asam.net/xml/fbx", XmlObjectBase.XmlElementType.Element, typeof(EXTENT))]
+    public EXTENT EXTENT
+    {
+        // Get m_EXTENT member variable value
+        get { return m_EXTENT; }
+        // Set m_EXTENT member variable value
+        set
+        {
+            // Assigning null removes the optional EXTENT. A non-null value is stored as the given
+            // reference, not as a copy.
+            if( value == null)  m_EXTENT = null;
+            else m_EXTENT = value;
+        }
+    } 	
+    /// <summary>
+    /// Gets a collection of elements <c>CODING</c> (maxOccurs="unbounded").
+    /// </summary>
+    [ElementInfoSeqClsCol("CODING", "http://www.asam.net/xml/fbx", XmlObjectBase.XmlElementType.Element)]
+    public fibex4flexrayLib.XmlObjectCollection<CODING_TYPE> CODING
+    {
+        // Get m_CODING member variable value
+        get { return m_CODING; }
+    }
+    #region ICombinedXml2Class Members
+    /// <summary>
+    /// Gets the Xml namespace of the generated class type.
+    /// </summary>
+    public override string Namespace
+    {
+        get { return @"http://www.asam.net/xml/fbx"; }
+    }
+
+    /// <summary>
+    /// Gets a class reference to this object.
+    /// </summary>
+    /// <returns>
+    /// A reference to this <c>CODINGS</c> object.
+    /// </returns>
+    public override XmlObjectBase GetBase()
+    {
+        return this;
+    }
+
+    #endregion
+}
+}
