@@ -187,7 +187,7 @@ namespace LiquidTechnologies.Runtime
         public string ToXml()
         {
             StringBuilder text = new StringBuilder();
-            using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { Indent = true }))
+            using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { Indent = true, OmitXmlDeclaration = true }))
                 ToXmlDocument().Save(writer);
             return text.ToString();
         }
