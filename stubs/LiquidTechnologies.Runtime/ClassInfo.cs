@@ -15,17 +15,20 @@ namespace LiquidTechnologies.Runtime
 
         internal static ClassInfo Get(Type type) { return Cache.GetOrAdd(type, t => new ClassInfo(t)); }
 
-        /// <summary>Every loaded class that carries XmlObjectInfo.</summary>
-        internal static IEnumerable<Type> AllClasses()
+        private static readonly Lazy<List<Type>> Classes = new Lazy<List<Type>>(() =>
         {
+            List<Type> classes = new List<Type>();
+            string runtime = typeof(ClassInfo).Assembly.GetName().Name;
             foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
             {
-                if (assembly != typeof(ClassInfo).Assembly && !assembly.GetReferencedAssemblies().Any(a => a.Name == typeof(ClassInfo).Assembly.GetName().Name))
-                    continue;
-                foreach (Type type in assembly.GetTypes())
-                    if (type.IsDefined(typeof(XmlObjectInfoAttribute), false)) yield return type;
+                if (assembly.GetReferencedAssemblies().Any(a => a.Name == runtime))
+                    classes.AddRange(assembly.GetTypes().Where(t => t.IsDefined(typeof(XmlObjectInfoAttribute), false)));
             }
-        }
+            return classes;
+        });
+
+        /// <summary>Every class that carries XmlObjectInfo, in the assemblies loaded when first asked.</summary>
+        internal static IEnumerable<Type> AllClasses() { return Classes.Value; }
 
         private ClassInfo(Type type)
         {

@@ -66,7 +66,7 @@ namespace LiquidTechnologies.Runtime
                 ClassInfo.MemberInfo member = info.Attributes.FirstOrDefault(a => a.Name == attribute.LocalName && a.Namespace == attribute.NamespaceURI);
                 if (member == null)
                     throw new LtException("Unknown attribute '" + attribute.Name + "' (namespace '" + attribute.NamespaceURI + "') in element " + element.Name);
-                SetMember(member, ReadText(member, attribute.Value, member.Attr.WhitespaceRule, member.Restrictions));
+                SetMember(member, ReadText(member, attribute.Value, member.Attr.WhitespaceRule, null));
             }
             if (info.PrimitiveValue != null)
                 SetMember(info.PrimitiveValue, ReadText(info.PrimitiveValue, element.InnerText, info.PrimitiveValue.Attr.WhitespaceRule, null));
@@ -125,7 +125,7 @@ namespace LiquidTechnologies.Runtime
             {
                 XmlCollectionBase collection = member.IsCollection ? Collection(member) : null;
                 return collection == null
-                    ? ReadText(member, element.InnerText, member.Attr.WhitespaceRule, member.Restrictions)
+                    ? ReadText(member, element.InnerText, member.Attr.WhitespaceRule, null)
                     : ReadText(member, element.InnerText, collection.ItemWhitespaceRule, collection.ItemRestrictions);
             }
             object created;
@@ -153,6 +153,10 @@ namespace LiquidTechnologies.Runtime
             return method;
         }
 
+        /// <summary>
+        /// Converts text to a member's value. A property's own setter checks its restrictions; the
+        /// restrictions given here are those a simple-typed collection holds for its items.
+        /// </summary>
         private static object ReadText(ClassInfo.MemberInfo member, string text, WhitespaceUtils.WhitespaceRule rule, PrimitiveRestrictions restrictions)
         {
             object value = member.FromString != null
