@@ -43,6 +43,12 @@ public class LoadTests
 
         var channel = (flexray.CHANNEL_TYPE)fibex.ELEMENTS.CHANNELS.CHANNEL[1];
         Assert.Equal(flexray.Enumerations.CHANNEL_TYPE_FLEXRAY_CHANNEL_NAME.B, channel.FLEXRAY_CHANNEL_NAME);
+        // TIMINGS holds inline groups: the second ABSOLUTELY-SCHEDULED-TIMING starts a second group.
+        var timings = ((flexray.CHANNEL_TYPE)fibex.ELEMENTS.CHANNELS.CHANNEL[0]).FRAME_TRIGGERINGS.FRAME_TRIGGERING[0].TIMINGS.FRAME_TIMINGS_Group;
+        Assert.Equal(2, timings.Count);
+        Assert.Equal("PT0.01S", timings[0].CYCLIC_TIMING.REPEATING_TIME_RANGE.VALUE.ToString());
+        Assert.Equal("7", timings[0].ABSOLUTELY_SCHEDULED_TIMING.SLOT_ID.ToString());
+        Assert.Equal((short)1, timings[1].ABSOLUTELY_SCHEDULED_TIMING.ABSOLUTELY_SCHEDULED_TIMING_TYPE_Choice.CYCLE_COUNTER);
 
         fx.ECU_TYPE ecu = fibex.ELEMENTS.ECUS.ECU[0];
         var controller = (flexray.CONTROLLER_TYPE)ecu.CONTROLLERS.CONTROLLER[0];
