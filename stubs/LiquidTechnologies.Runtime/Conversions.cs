@@ -23,7 +23,7 @@ namespace LiquidTechnologies.Runtime
         public static string Preserve(string value) { return value; }
 
         /// <summary>Tabs, carriage returns and line feeds become spaces; null stays null.</summary>
-        public static string Replace(string value)
+        internal static string Replace(string value)
         {
             return value?.Replace('\t', ' ').Replace('\r', ' ').Replace('\n', ' ');
         }

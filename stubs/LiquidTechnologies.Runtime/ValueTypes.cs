@@ -8,7 +8,7 @@ using System.Xml;
 namespace LiquidTechnologies.Runtime
 {
     /// <summary>An xs:integer of any size. Immutable, so clones may share it.</summary>
-    public sealed class BigInteger : IComparable<BigInteger>
+    public sealed class BigInteger
     {
         internal BigInteger(System.Numerics.BigInteger value) { Value = value; }
 
@@ -20,8 +20,6 @@ namespace LiquidTechnologies.Runtime
         {
             return new BigInteger(System.Numerics.BigInteger.Parse(text, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture));
         }
-
-        public int CompareTo(BigInteger other) { return other == null ? 1 : Value.CompareTo(other.Value); }
 
         public override bool Equals(object obj) { return obj is BigInteger other && Value.Equals(other.Value); }
 
