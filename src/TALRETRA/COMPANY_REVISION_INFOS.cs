@@ -19,7 +19,7 @@ namespace TALRETRA
     {
       // Each object gets its own collection here. The property below has no setter, so callers
       // change the contents but never replace the collection itself.
-      m_COMPANY_REVISION_INFO = new global::fibex4flexrayLib.XmlObjectCollection<COMPANY_REVISION_INFO>("COMPANY_REVISION_INFO", "http://www.asam.net/xml", 1, -1, false);
+      m_COMPANY_REVISION_INFO = new global::fibex4flexrayLib.XmlObjectCollection<COMPANY_REVISION_INFO>("COMPANY-REVISION-INFO", "http://www.asam.net/xml", 1, -1, false);
     }
     #endregion
 
