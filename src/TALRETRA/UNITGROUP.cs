@@ -66,7 +66,7 @@ public partial class UNITGROUP : fibex4flexrayLib.XmlCommonBase
         }
     }
 
-	[ElementInfoSeqPrimMnd("SHORT-NAME", "http://www.asam.net/xml",  null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null )]
+	[ElementInfoSeqPrimMnd("SHORT-NAME", "http://www.asam.net/xml",  null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null )]
 	public string SHORT_NAME
 	{
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
