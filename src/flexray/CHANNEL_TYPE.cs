@@ -229,7 +229,6 @@ namespace flexray
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqEnumOpt("FLEXRAY-CHANNEL-NAME", "http://www.asam.net/xml/fbx/flexray", true, null, typeof(Enumerations), "CHANNEL_TYPE_FLEXRAY_CHANNEL_NAMEFromString", "CHANNEL_TYPE_FLEXRAY_CHANNEL_NAMEToString", null)]
 		public Enumerations.CHANNEL_TYPE_FLEXRAY_CHANNEL_NAME FLEXRAY_CHANNEL_NAME_Forward
 		{
 			get
