@@ -181,7 +181,7 @@ namespace fx
                 else
                 {
                     // A non-null extension gets its element name set before it is stored.
-                    base.SetElementName(value, "MANUFACTURER_EXTENSION");
+                    base.SetElementName(value, "MANUFACTURER-EXTENSION");
                     this.m_MANUFACTURER_EXTENSION = value;
                 }
             }
