@@ -14,7 +14,7 @@ namespace fx
 		protected override void Init()
 		{
 			_xsiTypeIndex = 0;
-			m_ATTRIBUTE = new fibex4flexrayLib.XmlObjectCollection<ATTRIBUTE>("http://www.asam.net/xml/fbx" + ":" + "ATTRIBUTE", "http://www.asam.net/xml/fbx", 1, -1, false);
+			m_ATTRIBUTE = new fibex4flexrayLib.XmlObjectCollection<ATTRIBUTE>("ATTRIBUTE", "http://www.asam.net/xml/fbx", 1, -1, false);
 		}
 
 		public override object Clone()
