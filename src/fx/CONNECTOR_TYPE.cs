@@ -98,6 +98,7 @@ namespace fx
                 }
                 else
                 {
+                    SetElementName(value, "CONTROLLER-REF");
                     m_CONTROLLER_REF = value;
                 }
             }
