@@ -280,7 +280,7 @@ namespace fx
         // element.
         if (value != null)
         {
-            SetElementName(value, "MANUFACTURER_EXTENSION");
+            SetElementName(value, "MANUFACTURER-EXTENSION");
         }
         m_MANUFACTURER_EXTENSION = value;
       }
