@@ -13,7 +13,7 @@ namespace fx
         {
             // This collection is the only one the object ever holds, because the property has no
             // setter. Callers change its contents, never the instance.
-            m_FIBEX_COMPANY_DATA = new fibex4flexrayLib.XmlObjectCollection<FIBEX_COMPANY_DATA>("FIBEX_COMPANY_DATA", "http://www.asam.net/xml/fbx", 1, -1, false);
+            m_FIBEX_COMPANY_DATA = new fibex4flexrayLib.XmlObjectCollection<FIBEX_COMPANY_DATA>("FIBEX-COMPANY-DATA", "http://www.asam.net/xml/fbx", 1, -1, false);
         }
 
         public override object Clone()
