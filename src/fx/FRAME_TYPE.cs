@@ -42,6 +42,7 @@ namespace fx {
       m_PRODUCT_REF = null;
       m_BYTE_LENGTH = 0;
       m_FRAME_TYPE = default(global::System.Nullable<global::fx.Enumerations.FRAMETYPE>);
+      m_SIGNAL_INSTANCES = null;
       m_PDU_INSTANCES = null;
       m_MANUFACTURER_EXTENSION = null;
     }
