@@ -213,9 +213,9 @@ namespace fx
 			{
 				if(value != null)
 				{
-					// The assigned object is renamed to FRAME_TIMINGS before it is stored, so it
+					// The assigned object is renamed to TIMINGS before it is stored, so it
 					// takes this slot's element name whatever name it carried before.
-					SetElementName(value, "FRAME_TIMINGS");
+					SetElementName(value, "TIMINGS");
 				}
 				else
 				{
@@ -233,13 +233,14 @@ namespace fx
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				// Null clears the optional element; a non-null value is stored as given and keeps
-				// its own element name.
+				// Null clears the optional element; a non-null value is renamed to this slot's
+				// element name before it is stored.
 				if(value == null)
 				{
 					m_IDENTIFIER = null;
 					return;
 				}
+				this.SetElementName(value, "IDENTIFIER");
 				m_IDENTIFIER = value;
 			}
 		}
