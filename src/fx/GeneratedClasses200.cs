@@ -241,7 +241,7 @@ namespace fx
     {
       // The collection starts empty even though the summary marks SYSTEM-TRIGGER as required, so
       // callers add at least one trigger.
-      m_SYSTEM_TRIGGER = new fibex4flexrayLib.XmlObjectCollection<SYSTEM_TRIGGERA>("SYSTEM_TRIGGER", "http://www.asam.net/xml/fbx", 1, -1, false);
+      m_SYSTEM_TRIGGER = new fibex4flexrayLib.XmlObjectCollection<SYSTEM_TRIGGERA>("SYSTEM-TRIGGER", "http://www.asam.net/xml/fbx", 1, -1, false);
     }
     #endregion
 
