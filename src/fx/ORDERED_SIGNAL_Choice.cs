@@ -101,6 +101,7 @@ namespace fx
                 if (value == null)
                 {
                     m_SEQUENCE_NUMBER = null;
+                    if (_validElement == "SEQUENCE-NUMBER") { _validElement = ""; }
                 }
                 else
                 {
