@@ -149,7 +149,7 @@ namespace fx
 			}
 		}
 
-		[ElementInfoSeqPrimOptAttribute("PDU-UPDATE-BIT-POSITION", "http://www.asam.net/xml/fbx", true, null, Conversions.ConversionType.unsignedLongType, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOptAttribute("PDU-UPDATE-BIT-POSITION", "http://www.asam.net/xml/fbx", true, null, Conversions.ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public Nullable<uint> PDU_UPDATE_BIT_POSITION
 		{
 			get
