@@ -323,6 +323,7 @@ namespace fx
 			{
 				if (value != null)
 				{
+					SetElementName(value, "IDENTIFIER");
 					m_IDENTIFIER = value;
 				}
 				else
