@@ -216,7 +216,7 @@ namespace fx
         // name set and is then kept by reference, so later changes by the caller show up here.
         if (value != null)
         {
-          SetElementName(value, "MANUFACTURER_EXTENSION");
+          SetElementName(value, "MANUFACTURER-EXTENSION");
         m_MANUFACTURER_EXTENSION = value;
         }
         else
