@@ -162,9 +162,10 @@ namespace fx {
             }
             set {
                 value=global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
-                // Tabs, carriage returns, line feeds and spaces are stripped before the
-                // restriction check, so " AB_1\n" is stored as "AB_1" and embedded whitespace
-                // never reaches the pattern test.
+                // The restriction is checked before tabs, carriage returns, line feeds and spaces
+                // are stripped, so " AB_1\n" fails the pattern test instead of being stored as
+                // "AB_1".
+                CheckElementRestriction(0,value);
                 value=value.Replace("\t","");
                 value=value.Replace("\r","");
                 value=value.Replace("\n","");
