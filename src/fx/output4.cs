@@ -177,7 +177,7 @@ namespace fx {
 
 		protected override void Init() {
 			Registration.iRegistrationIndicator = 0;
-			m_DESC = new XmlObjectCollection<TALRETRA.DESC>("http://www.asam.net/xml", "DESC", 0, -1, false);
+			m_DESC = new XmlObjectCollection<TALRETRA.DESC>("DESC", "http://www.asam.net/xml", 0, -1, false);
 			// Mandatory elements get defaults ("" and 0) so a new object has values for every
 			// required field. Optional children start as null.
 			m_SCHEDULE_TABLE_NAME = "";
