@@ -43,12 +43,7 @@ namespace LiquidTechnologies.Runtime
                     MemberInfoAttribute attr = p.GetCustomAttribute<MemberInfoAttribute>(true);
                     if (attr is PrimitiveValueInfoAttribute) PrimitiveValue = new MemberInfo(p, attr);
                     else if (attr is AttributeInfoAttribute) Attributes.Add(new MemberInfo(p, attr));
-                    else if (attr is ElementInfoAttribute)
-                    {
-                        MemberInfo member = new MemberInfo(p, attr);
-                        member.Duplicate = Elements.Any(e => e.Name == member.Name && e.Namespace == member.Namespace);
-                        Elements.Add(member);
-                    }
+                    else if (attr is ElementInfoAttribute) Elements.Add(new MemberInfo(p, attr));
                 }
             }
             IsChoice = Elements.Count > 0 && Elements.All(e => e.Attr.IsChoice);
@@ -109,8 +104,6 @@ namespace LiquidTechnologies.Runtime
             internal bool IsClass { get; }
             internal MethodInfo FromString { get; }
             internal MethodInfo ToStringMethod { get; }
-            /// <summary>A second property bound to an element that an earlier one already reads and writes.</summary>
-            internal bool Duplicate { get; set; }
 
             internal bool IsPseudo
             {
@@ -120,7 +113,7 @@ namespace LiquidTechnologies.Runtime
             /// <summary>Whether the element can start this member: its own tag, or for a pseudo member one of its class's members.</summary>
             internal bool Matches(System.Xml.XmlElement element)
             {
-                if (IsPseudo) return Get(DeclaredType).Elements.Any(e => !e.Duplicate && e.Matches(element));
+                if (IsPseudo) return Get(DeclaredType).Elements.Any(e => e.Matches(element));
                 return Name == element.LocalName && Namespace == element.NamespaceURI;
             }
         }

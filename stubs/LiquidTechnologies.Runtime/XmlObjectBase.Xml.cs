@@ -80,7 +80,7 @@ namespace LiquidTechnologies.Runtime
         private int ReadElements(List<XmlElement> children, int start, SerializationContext context)
         {
             ClassInfo info = ClassInfo.Get(GetType());
-            List<ClassInfo.MemberInfo> members = info.Elements.Where(e => !e.Duplicate).ToList();
+            List<ClassInfo.MemberInfo> members = info.Elements.ToList();
             HashSet<ClassInfo.MemberInfo> seen = new HashSet<ClassInfo.MemberInfo>();
             int position = start, cursor = 0;
             while (position < children.Count)
@@ -247,7 +247,7 @@ namespace LiquidTechnologies.Runtime
                 object value = info.PrimitiveValue.Property.GetValue(this);
                 if (value != null) target.AppendChild(target.OwnerDocument.CreateTextNode(WriteText(info.PrimitiveValue, value)));
             }
-            foreach (ClassInfo.MemberInfo member in info.Elements.Where(e => !e.Duplicate))
+            foreach (ClassInfo.MemberInfo member in info.Elements)
             {
                 object value = member.Property.GetValue(this);
                 if (value == null)
