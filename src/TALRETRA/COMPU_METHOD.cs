@@ -168,7 +168,7 @@ namespace TALRETRA
 					// name is stamped on the child. The setter keeps the caller's instance, not a
 					// copy: giving one object to both slots leaves it named after the last
 					// assignment.
-					SetElementName(value, "PHYS_CONSTRS");
+					SetElementName(value, "PHYS-CONSTRS");
 					m_PHYS_CONSTRS = value;
 				}
 				else
@@ -193,7 +193,7 @@ namespace TALRETRA
 				{
 					// Same renaming as PHYS_CONSTRS; clone the value first if it is also held
 					// elsewhere.
-					SetElementName(value, "INTERNAL_CONSTRS");
+					SetElementName(value, "INTERNAL-CONSTRS");
 					m_INTERNAL_CONSTRS = value;
 				}
 				else
@@ -216,7 +216,7 @@ namespace TALRETRA
 			{
 				if (value != null)
 				{
-					SetElementName(value, "COMPU_INTERNAL_TO_PHYS");
+					SetElementName(value, "COMPU-INTERNAL-TO-PHYS");
 					m_COMPU_INTERNAL_TO_PHYS = value;
 				}
 				else

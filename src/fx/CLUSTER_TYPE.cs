@@ -301,7 +301,7 @@ namespace fx
 				    // written under the expected element. The object is kept by reference, not
 				    // copied, so later changes made through the caller's reference show up here.
 				    // Null clears the element without renaming anything.
-				    SetElementName(value, "ELEMENT_REVISIONS"); 
+				    SetElementName(value, "ELEMENT-REVISIONS"); 
                     m_ELEMENT_REVISIONS = value;
                 }
                 else
@@ -331,7 +331,7 @@ namespace fx
                 if (value != null) 
                 {
 				    // Same pattern as ELEMENT_REVISIONS: rename first, then store by reference.
-				    SetElementName(value, "PRODUCT_REF"); 
+				    SetElementName(value, "PRODUCT-REF"); 
                     m_PRODUCT_REF = value;
                 }
                 else
@@ -588,7 +588,7 @@ namespace fx
                 { 
 				    // Same pattern: the channel reference list is renamed before it is stored, and
 				    // null removes it.
-				    SetElementName(value, "CHANNEL_REFS"); 
+				    SetElementName(value, "CHANNEL-REFS"); 
 
 					m_CHANNEL_REFS = value;
                 }  
@@ -727,7 +727,7 @@ namespace fx
                 { 
 				    // Same pattern for the vendor extension: it is renamed before it is stored and
 				    // kept by reference.
-				    SetElementName(value, "MANUFACTURER_EXTENSION"); 
+				    SetElementName(value, "MANUFACTURER-EXTENSION"); 
 
 					m_MANUFACTURER_EXTENSION = value;
                 }  

@@ -83,7 +83,7 @@ namespace fx
                 Throw_IfPropertyIsNull(value, "DEBOUNCE_TIME_RANGE");
                 // The child is renamed so it is written as DEBOUNCE-TIME-RANGE, even if it came
                 // from another parent.
-                if (value != null) { SetElementName(value, "DEBOUNCE_TIME_RANGE"); }
+                if (value != null) { SetElementName(value, "DEBOUNCE-TIME-RANGE"); }
                 m_DEBOUNCE_TIME_RANGE = value;
             }
         }
@@ -100,7 +100,7 @@ namespace fx
                 // Null clears the optional element so it is omitted. Only non-null values get
                 // renamed.
                 if (value == null) { m_ACTIVE_CONDITION = null; return; }
-                SetElementName(value, "ACTIVE_CONDITION");
+                SetElementName(value, "ACTIVE-CONDITION");
                 m_ACTIVE_CONDITION = value;
             }
         }
@@ -115,7 +115,7 @@ namespace fx
             set
             {
                 if (value == null) { m_SEND_CONDITION = null; return; }
-                SetElementName(value, "SEND_CONDITION");
+                SetElementName(value, "SEND-CONDITION");
                 m_SEND_CONDITION = value;
             }
         }
@@ -152,7 +152,7 @@ namespace fx
             set
             {
                 if (value == null) { m_MANUFACTURER_EXTENSION = null; return; }
-                SetElementName(value, "MANUFACTURER_EXTENSION");
+                SetElementName(value, "MANUFACTURER-EXTENSION");
                 m_MANUFACTURER_EXTENSION = value;
             }
         }

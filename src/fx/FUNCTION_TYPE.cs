@@ -237,7 +237,7 @@ namespace fx
                     // serialises as ELEMENT-REVISIONS whatever name it was created with. The
                     // object is kept by reference, not copied, so later changes made through the
                     // caller's reference show up here.
-                    this.SetElementName(value, "http://www.asam.net/xml/fbx:ELEMENT-REVISIONS");
+                    this.SetElementName(value, "ELEMENT-REVISIONS");
                     this.m_ELEMENT_REVISIONS = value;
                 }
             }
@@ -264,7 +264,7 @@ namespace fx
                 {
                     // The child is renamed to PRODUCT-REF and stored by reference, the same as for
                     // ELEMENT_REVISIONS.
-                    this.SetElementName(value, "http://www.asam.net/xml/fbx:PRODUCT-REF");
+                    this.SetElementName(value, "PRODUCT-REF");
                     this.m_PRODUCT_REF = value;
                 }
             }
@@ -291,7 +291,7 @@ namespace fx
                 {
                     // The child is renamed to INPUT-PORTS before it is stored, so it serialises
                     // under that tag.
-                    this.SetElementName(value, "http://www.asam.net/xml/fbx:INPUT-PORTS");
+                    this.SetElementName(value, "INPUT-PORTS");
                     this.m_INPUT_PORTS = value;
                 }
             }
@@ -318,7 +318,7 @@ namespace fx
                 {
                     // The child is renamed to OUTPUT-PORTS before it is stored, so it serialises
                     // under that tag.
-                    this.SetElementName(value, "http://www.asam.net/xml/fbx:OUTPUT-PORTS");
+                    this.SetElementName(value, "OUTPUT-PORTS");
                     this.m_OUTPUT_PORTS = value;
                 }
             }
@@ -345,7 +345,7 @@ namespace fx
                 {
                     // The child is renamed to MANUFACTURER-EXTENSION before it is stored, so it
                     // serialises under that tag.
-                    this.SetElementName(value, "http://www.asam.net/xml/fbx:MANUFACTURER-EXTENSION");
+                    this.SetElementName(value, "MANUFACTURER-EXTENSION");
                     this.m_MANUFACTURER_EXTENSION = value;
                 }
             }

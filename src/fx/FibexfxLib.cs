@@ -271,7 +271,7 @@ namespace fx
 				{
 					// The assigned object is renamed before storing; null clears the optional
 					// element.
-					this.SetElementName(value, "MANUFACTURER_EXTENSION");
+					this.SetElementName(value, "MANUFACTURER-EXTENSION");
 				}
 				else
 				{

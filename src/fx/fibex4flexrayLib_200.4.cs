@@ -129,7 +129,7 @@ namespace fx
 
 				// Only a non-null extension reaches this point. It is passed with this property's
 				// name to SetElementName before it is stored.
-				this.SetElementName(value, "MANUFACTURER_EXTENSION");
+				this.SetElementName(value, "MANUFACTURER-EXTENSION");
 				this.m_MANUFACTURER_EXTENSION = value;
 			}
 		}

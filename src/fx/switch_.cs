@@ -323,7 +323,7 @@ public partial class switch_ : fibex4flexrayLib.XmlCommonBase, INAMED_ELEMENT_TY
 	            {
 		// The element name is stamped on the child before storing, so it is written under this
 		// element's name.
-		SetElementName(value, "MANUFACTURER_EXTENSION");
+		SetElementName(value, "MANUFACTURER-EXTENSION");
 	    	m_MANUFACTURER_EXTENSION = value;
 	        }
 	        else
