@@ -101,7 +101,7 @@ namespace TALRETRA
         {
             // Clone adds to the new object's collection without creating it, so the collection
             // must be created here for every new instance.
-            m_UNIT_REF = new fibex4flexrayLib.XmlObjectCollection<UNIT_REF>("UNIT_REF", "http://www.asam.net/xml", 1, -1, false);
+            m_UNIT_REF = new fibex4flexrayLib.XmlObjectCollection<UNIT_REF>("UNIT-REF", "http://www.asam.net/xml", 1, -1, false);
         }
         #endregion
         

@@ -17,7 +17,7 @@ namespace fx
 		{
 			_xsiTypeIndex = 0;
 			m_EXTENT = null;
-			m_CHANNEL = new fibex4flexrayLib.XmlAbstractObjectCollection<ICHANNEL_TYPE>("http://www.asam.net/xml/fbx" + ":" + "CHANNEL", "http://www.asam.net/xml/fbx", 1, -1, typeof(fx.ICHANNEL_TYPE), "CHANNEL-TYPE" /* abstract element substitution group name */);
+			m_CHANNEL = new fibex4flexrayLib.XmlAbstractObjectCollection<ICHANNEL_TYPE>("CHANNEL", "http://www.asam.net/xml/fbx", 1, -1, typeof(fx.ICHANNEL_TYPE), "CHANNEL-TYPE" /* abstract element substitution group name */);
 		}
 
 		public override object Clone()

@@ -13,7 +13,7 @@ namespace fx
         /// </summary>
         protected override void Init()
         {
-            m_ELEMENT_REVISION = new global::fibex4flexrayLib.XmlObjectCollection<TALRETRA.REVISION_TYPE>("ELEMENT_REVISION", "http://www.asam.net/xml/fbx", 1, -1, false);
+            m_ELEMENT_REVISION = new global::fibex4flexrayLib.XmlObjectCollection<TALRETRA.REVISION_TYPE>("ELEMENT-REVISION", "http://www.asam.net/xml/fbx", 1, -1, false);
         }
 
         public override object Clone()

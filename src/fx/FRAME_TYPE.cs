@@ -36,8 +36,8 @@ namespace fx {
       m_SHORT_NAME = "";
       // Both collections are in a different namespace from the frame's own elements. Zero items is
       // allowed, and -1 means no upper bound.
-      m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME>("http://www.asam.net/xml", "LONG-NAME", 0, -1, false);
-      m_DESC = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>("http://www.asam.net/xml", "DESC", 0, -1, false);
+      m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME>("LONG-NAME", "http://www.asam.net/xml", 0, -1, false);
+      m_DESC = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>("DESC", "http://www.asam.net/xml", 0, -1, false);
       m_ELEMENT_REVISIONS = null;
       m_PRODUCT_REF = null;
       m_BYTE_LENGTH = 0;

@@ -98,7 +98,7 @@ namespace fx
         protected fibex4flexrayLib.XmlObjectCollection<fx.PDU_TIMINGS_Group> m_PDU_TIMINGS_Group;
         protected override void Init()
         {
-            m_PDU_TIMINGS_Group = new fibex4flexrayLib.XmlObjectCollection<fx.PDU_TIMINGS_Group>("PDU_TIMINGS_Group", "http://www.asam.net/xml/fbx", 1, -1, true);
+            m_PDU_TIMINGS_Group = new fibex4flexrayLib.XmlObjectCollection<fx.PDU_TIMINGS_Group>("PDU-TIMINGS_Group", "http://www.asam.net/xml/fbx", 1, -1, true);
         }
 
         public override object Clone()

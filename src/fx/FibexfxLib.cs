@@ -19,7 +19,7 @@ namespace fx
 		{
 			#pragma warning disable 162
 			fibex4flexrayLib.Registration.iRegistrationIndicator = 0;
-			m_FRAME_TRIGGERING = new fibex4flexrayLib.XmlObjectCollection<FRAME_TRIGGERING_TYPE>("FRAME_TRIGGERING", "http://www.asam.net/xml/fbx", 1, -1, false);
+			m_FRAME_TRIGGERING = new fibex4flexrayLib.XmlObjectCollection<FRAME_TRIGGERING_TYPE>("FRAME-TRIGGERING", "http://www.asam.net/xml/fbx", 1, -1, false);
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -191,7 +191,7 @@ namespace fx
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init()
 		{
-			this.m_SWITCHED_PDU_INSTANCE = new global::fibex4flexrayLib.XmlObjectCollection<fx.SWITCHED_PDU_INSTANCE>("SWITCHED_PDU_INSTANCE", "http://www.asam.net/xml/fbx", 1, -1, false);
+			this.m_SWITCHED_PDU_INSTANCE = new global::fibex4flexrayLib.XmlObjectCollection<fx.SWITCHED_PDU_INSTANCE>("SWITCHED-PDU-INSTANCE", "http://www.asam.net/xml/fbx", 1, -1, false);
 		}
 	
 		/// <summary>

@@ -27,7 +27,7 @@ public partial class switch_ : fibex4flexrayLib.XmlCommonBase, INAMED_ELEMENT_TY
 	    m_ID = "";
 	    m_OID = null;
 	    m_SHORT_NAME = "";
-	    m_LONG_NAME  = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME>("LONG_NAME","http://www.asam.net/xml",0, -1, false);
+	    m_LONG_NAME  = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME>("LONG-NAME","http://www.asam.net/xml",0, -1, false);
 	    m_DESC  = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>("DESC","http://www.asam.net/xml",0, -1, false);
 	    m_SWITCH_Type_Seq_Choice = new SWITCH_Type_Seq_Choice("SWITCH_Type_Seq_Choice");
 	    m_BIT_LENGTH = 0;
