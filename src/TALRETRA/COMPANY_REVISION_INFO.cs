@@ -65,6 +65,7 @@ namespace TALRETRA
         // The reference is mandatory, so every value goes through Throw_IfPropertyIsNull before it
         // is stored.
         Throw_IfPropertyIsNull(value, "COMPANY_DATA_REF");
+        SetElementName(value, "COMPANY-DATA-REF");
         m_COMPANY_DATA_REF = value;
       }
     }

@@ -142,6 +142,7 @@ namespace TALRETRA
 			{
 				if (value != null)
 				{
+					SetElementName(value, "UNIT-REF");
 					m_UNIT_REF = value;
 				}
 				else

@@ -219,12 +219,12 @@ namespace TALRETRA
             [MethodImpl(MethodImplOptions.NoInlining)] get { return this.m_ADMIN_DATA; }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                // Both branches store the value as given. Unlike the other three children, no
-                // element name is set here.
+                // Both branches store the value as given; like the other three children, a
+                // non-null value is renamed to this element first.
                 if (value == null)
                     m_ADMIN_DATA = null;
                 else
-                    m_ADMIN_DATA = value;
+                    { SetElementName(value, "ADMIN-DATA"); m_ADMIN_DATA = value; }
             }
         }
         #endregion //optional element properties

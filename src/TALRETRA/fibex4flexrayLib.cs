@@ -113,6 +113,7 @@ namespace TALRETRA
                 // used.
                 if (value != null)
                 {
+                    SetElementName(value, "LOWER-LIMIT");
                     m_LOWER_LIMIT = value;
                 }
                 else
@@ -137,6 +138,7 @@ namespace TALRETRA
                 // optional upper limit absent.
                 if (value != null)
                 {
+                    SetElementName(value, "UPPER-LIMIT");
                     m_UPPER_LIMIT = value;
                 }
                 else

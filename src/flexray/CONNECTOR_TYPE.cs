@@ -86,6 +86,7 @@ namespace flexray {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
                 // CHANNEL-REF is mandatory, so null is checked here before the field is replaced.
                 Throw_IfPropertyIsNull(value, "CHANNEL_REF");
+                SetElementName(value, "CHANNEL-REF");
                 m_CHANNEL_REF = value;
             }
         }
@@ -99,8 +100,9 @@ namespace flexray {
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
                 // Assigning null drops the optional element from the output. A non-null value is
-                // stored with whatever element name it already has.
+                // renamed to CONTROLLER-REF before it is stored.
                 if (value != null) {
+                  SetElementName(value, "CONTROLLER-REF");
                   m_CONTROLLER_REF = value;
                 }else {
                   m_CONTROLLER_REF = null;

@@ -66,6 +66,7 @@ namespace fx
 					return;
 				}
 
+				SetElementName(value, "EXTENT");
 				m_EXTENT = value;
 			}
 

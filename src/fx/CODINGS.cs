@@ -107,7 +107,7 @@ public class CODINGS : XmlCommonBase // This class represents an Xml Schema elem
             // Assigning null removes the optional EXTENT. A non-null value is stored as the given
             // reference, not as a copy.
             if( value == null)  m_EXTENT = null;
-            else m_EXTENT = value;
+            else { SetElementName(value, "EXTENT"); m_EXTENT = value; }
         }
     } 	
     /// <summary>

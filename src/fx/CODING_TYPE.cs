@@ -222,11 +222,11 @@ namespace fx
       }
       set
       {
-        // Stored as given; the assigned object keeps its own element name.
+        // Stored as given, renamed to this element.
         if (value == null)
           this.m_PHYSICAL_TYPE = (TALRETRA.PHYSICAL_TYPE) null;
         else
-          this.m_PHYSICAL_TYPE = value;
+          { this.SetElementName(value, "PHYSICAL-TYPE"); this.m_PHYSICAL_TYPE = value; }
       }
     }
 
@@ -242,7 +242,7 @@ namespace fx
         if (value == null)
           this.m_CODED_TYPE = (TALRETRA.CODED_TYPE) null;
         else
-          this.m_CODED_TYPE = value;
+          { this.SetElementName(value, "CODED-TYPE"); this.m_CODED_TYPE = value; }
       }
     }
 
@@ -258,7 +258,7 @@ namespace fx
         if (value == null)
           this.m_COMPU_METHODS = (TALRETRA.COMPU_METHODS) null;
         else
-          this.m_COMPU_METHODS = value;
+          { this.SetElementName(value, "COMPU-METHODS"); this.m_COMPU_METHODS = value; }
       }
     }
 

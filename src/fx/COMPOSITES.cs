@@ -48,6 +48,7 @@ namespace fx
 			}
 			set
 			{
+				if (value != null) this.SetElementName(value, "EXTENT");
 				this.m_EXTENT = value;
 			}
 		}

@@ -78,6 +78,7 @@ namespace fx
                 // The element is mandatory, so a null value goes to Throw_IfPropertyIsNull instead
                 // of being stored.
                 Throw_IfPropertyIsNull(value, "CHANNEL_REF");
+                SetElementName(value, "CHANNEL-REF");
                 m_CHANNEL_REF = value;
             }
         }

@@ -75,7 +75,7 @@ namespace fx {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get { return m_COMPANY_DATA_REF; } 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { Throw_IfPropertyIsNull(value, "COMPANY_DATA_REF"); m_COMPANY_DATA_REF = value; } }
+            set { Throw_IfPropertyIsNull(value, "COMPANY_DATA_REF"); SetElementName(value, "COMPANY-DATA-REF"); m_COMPANY_DATA_REF = value; } }
 
         /// <summary>
         /// Description: flexray specific attribute: LIN-COMPANY-ID (2 bytes for flexray), may be used for local identifier, e.g. for the IP address in the Ethernet layer protocol
@@ -192,8 +192,8 @@ namespace fx {
                     m_EXTENT = null;
                 else
                 {
-                    // Unlike PRODUCTS, no element name is assigned here, so the EXTENT instance
-                    // keeps the name it was created with.
+                    // As for PRODUCTS, the EXTENT instance is renamed to this element.
+                    SetElementName(value, "EXTENT");
                     m_EXTENT = value; 
                 }
             } }

@@ -256,6 +256,7 @@ namespace fx
 				// mandatory; together with Init, this keeps the property from being set to null
 				// through this setter.
 				this.Throw_IfPropertyIsNull(value, "FRAME-REF");
+				this.SetElementName(value, "FRAME-REF");
 				m_FRAME_REF = value;
 			}
 		}

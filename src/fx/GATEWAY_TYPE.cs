@@ -226,6 +226,7 @@ namespace fx
 				// ECU-REF is mandatory, so null is rejected here instead of being stored.
 				Throw_IfPropertyIsNull(value, "ECU-REF");
 			
+				SetElementName(value, "ECU-REF");
 				m_ECU_REF = value;
 			}
 		}

@@ -98,6 +98,7 @@ namespace fx {
                 // PDU-REF is mandatory, so the value goes through Throw_IfPropertyIsNull before it
                 // is stored.
                 this.Throw_IfPropertyIsNull(value, StringDecoder.Decode(14074));
+                this.SetElementName(value, "PDU-REF");
                 this.@m_PDU_REF = value;
             }
         }

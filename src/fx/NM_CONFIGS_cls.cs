@@ -112,6 +112,7 @@ namespace fx
             }
 
 
+          SetElementName(value, "EXTENT");
           m_EXTENT = value;
       }
     }

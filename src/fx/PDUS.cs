@@ -63,6 +63,7 @@ namespace fx
 			{
 				if (value != null)
 				{
+					SetElementName(value, "EXTENT");
 					m_EXTENT = value;
 				}
 				else

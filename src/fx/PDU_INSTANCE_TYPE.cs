@@ -106,6 +106,7 @@ namespace fx
 			{
 				Throw_IfPropertyIsNull(value, "PDU_REF");
 
+				SetElementName(value, "PDU-REF");
 				m_PDU_REF = value;
 			}
 		}

@@ -126,7 +126,7 @@ public class SIGNALS : XmlCommonBase // This class represents an Xml Schema Comp
             // Assigning null removes the optional EXTENT. A non-null value is stored as the given
             // reference, not as a copy.
             if( value == null)  m_EXTENT = null;
-            else m_EXTENT = value;
+            else { SetElementName(value, "EXTENT"); m_EXTENT = value; }
         }
     } 	
     /// <summary>

@@ -91,6 +91,7 @@ namespace fx
 			set 
 			{
 				Throw_IfPropertyIsNull(value, "SIGNAL_INSTANCE_REF");
+				SetElementName(value, "SIGNAL-INSTANCE-REF");
 				m_SIGNAL_INSTANCE_REF = value;
 			}
 		}

@@ -103,6 +103,7 @@ namespace fx
 			        // previous reference in place.
 			        Throw_IfPropertyIsNull(value, "SIGNAL_INSTANCE_REF");
 					
+					SetElementName(value, "SIGNAL-INSTANCE-REF");
 					m_SIGNAL_INSTANCE_REF = value;
 			    }
 			}  

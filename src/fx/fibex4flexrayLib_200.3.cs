@@ -83,6 +83,7 @@ namespace fx
 				{
 					if ((true) && (value != null))
 					{
+						SetElementName(value, "UNIT-SPEC");
 						m_UNIT_SPEC = value;
 					}
 					else

@@ -106,6 +106,7 @@ namespace fx
 			set
 			{
                 this.Throw_IfPropertyIsNull(value, "PDU_REF");
+				this.SetElementName(value, "PDU-REF");
 				this.m_PDU_REF = value;
 			}
 		}

@@ -74,6 +74,7 @@ namespace fx {
 			}
 			set
 			{
+				if (value != null) SetElementName(value, "EXTENT");
 				m_EXTENT = value;
 			}
 		}

@@ -535,7 +535,8 @@ namespace fx
          [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          set
          {
-            // Stored as given. Null removes the optional EXTENT element.
+            // Stored as given, renamed to EXTENT. Null removes the optional EXTENT element.
+            if (value != null) SetElementName(value, "EXTENT");
             m_EXTENT = value;
          }
       }

@@ -162,7 +162,7 @@ namespace fx
       set 
       {
       if (value != null)
-        m_EXTENT = value;
+        { SetElementName(value, "EXTENT"); m_EXTENT = value; }
       else
         m_EXTENT = null;
       }
@@ -175,7 +175,7 @@ namespace fx
       set 
       {
       if (value != null)
-        m_ADMIN_DATA = value;
+        { SetElementName(value, "ADMIN-DATA"); m_ADMIN_DATA = value; }
       else
         m_ADMIN_DATA = null;
       }
