@@ -154,11 +154,12 @@ namespace TALRETRA
                 if (!value.HasValue) 
                 {
                     this.m_BIT_LENGTH = null;
+                    if (_validElement == @"BIT-LENGTH") _validElement = @"";
                     return;
                 }
                 // The order matters here: ClearChoice nulls m_BIT_LENGTH, so the new value is
                 // assigned after it. Assigning null takes the early return instead, clearing only
-                // this field and leaving _validElement as it was.
+                // this field, and _validElement if it names this field.
                 ClearChoice(@"BIT-LENGTH");
                 this.m_BIT_LENGTH = value;
             }

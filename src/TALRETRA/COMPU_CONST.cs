@@ -67,6 +67,7 @@ namespace TALRETRA
         if (value == null)
         {
           m_V = null;
+          if (_validElement == "V") _validElement = "";
         }
         else
         {
@@ -91,6 +92,7 @@ namespace TALRETRA
         if (value == null)
         {
           m_VT = null;
+          if (_validElement == "VT") _validElement = "";
         }
         else
         {

@@ -53,9 +53,9 @@ namespace flexray {
                 return m_MICROTICK;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
-                // This runs even for null, so assigning null clears the ratio and still records
-                // MICROTICK as the selection.
-                ClearChoice("MICROTICK");
+                // This runs even for null, so assigning null clears the ratio too and leaves no
+                // selection.
+                ClearChoice(value == null ? "" : "MICROTICK");
                 m_MICROTICK = value;
             }
         }
@@ -75,10 +75,10 @@ namespace flexray {
                     ClearChoice("MICRO-PER-MACRO-NOM");
                     m_MICRO_PER_MACRO_NOM = value;
                 }else {
-                    // Assigning null clears only this option and leaves _validElement as it was.
-                    // ChoiceSelectedElement can therefore still report MICRO-PER-MACRO-NOM while
-                    // the value is null.
+                    // Assigning null clears only this option, and the selection if it names
+                    // this option.
                     m_MICRO_PER_MACRO_NOM = default(System.Nullable<System.Single>);
+                    if (_validElement == "MICRO-PER-MACRO-NOM") _validElement = "";
                 }
             }
         }

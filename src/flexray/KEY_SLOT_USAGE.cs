@@ -60,14 +60,14 @@ namespace flexray
 		public BigInteger STARTUP_SYNC {
 			get { return m_STARTUP_SYNC; }
 			// The check runs before ClearChoice, so if it throws, the current selection stays as
-			// it was. A null value clears only this field.
-			set { if (value == null) { m_STARTUP_SYNC = null; return; } CheckElementRestriction(0, value); ClearChoice("STARTUP-SYNC"); m_STARTUP_SYNC = value; }
+			// it was. A null value clears only this field, and the selection if it names this field.
+			set { if (value == null) { m_STARTUP_SYNC = null; if (_validElement == "STARTUP-SYNC") _validElement = ""; return; } CheckElementRestriction(0, value); ClearChoice("STARTUP-SYNC"); m_STARTUP_SYNC = value; }
 		}
 
 		[ElementInfoChoicePrimOpt("SYNC", "http://www.asam.net/xml/fbx/flexray", true, null, Conversions.ConversionType.type_integer, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, @"1", @"1023", @"", @"", -1, -1, -1, null)]
 		public BigInteger SYNC {
 			get { return m_SYNC; }
-			set { if (value == null) { m_SYNC = null; return; } CheckElementRestriction(1, value); ClearChoice("SYNC"); m_SYNC = value; }
+			set { if (value == null) { m_SYNC = null; if (_validElement == "SYNC") _validElement = ""; return; } CheckElementRestriction(1, value); ClearChoice("SYNC"); m_SYNC = value; }
 		}
 
 		

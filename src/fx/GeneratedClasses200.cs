@@ -82,9 +82,9 @@ namespace fx
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
-        // Assigning null only empties the counter; ChoiceSelectedElement keeps whatever name it
-        // held, and the sequence branch is left as it was.
-        if (value == null) { m_CYCLE_COUNTER = new Nullable<Int16>(); }
+        // Assigning null only empties the counter, and the selection if it names the counter;
+        // the sequence branch is left as it was.
+        if (value == null) { m_CYCLE_COUNTER = new Nullable<Int16>(); if (_validElement == "CYCLE-COUNTER") _validElement = ""; }
         else
         {
           // Clearing first empties the sequence branch too, so at most one branch of the choice

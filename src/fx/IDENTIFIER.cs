@@ -101,9 +101,10 @@ namespace fx {
                     this.@m_IDENTIFIER_VALUE = value;
                 }
                 else {
-                    // Null clears only this field. The extension and the recorded selection stay
-                    // as they were.
+                    // Null clears only this field, and the recorded selection if it names this
+                    // field. The extension stays as it was.
                     this.@m_IDENTIFIER_VALUE = null;
+                    if (this._validElement == StringDecoder.Decode(14092)) this._validElement = "";
                 }
             }
         }

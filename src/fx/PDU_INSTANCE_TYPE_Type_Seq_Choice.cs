@@ -108,6 +108,7 @@ namespace fx
                 {
                     // Only this member is cleared; the bit-position branch stays as it is.
                     m_SEQUENCE_NUMBER = null;
+                    if (_validElement == "SEQUENCE-NUMBER") { _validElement = ""; }
                 }
                 else
                 {

@@ -166,7 +166,7 @@ public class SEGMENT_POSITION_Choice : XmlCommonBase // This class represents an
         // Set SEQUENCE_NUMBER member variable value
         set
         {                
-            if( value == null) m_SEQUENCE_NUMBER = null;
+            if( value == null) { m_SEQUENCE_NUMBER = null; if (_validElement == "SEQUENCE-NUMBER") _validElement = ""; }
             else
             {
                 // Only a non-null number selects this branch. Clearing happens before the store

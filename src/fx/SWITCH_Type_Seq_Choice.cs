@@ -133,7 +133,11 @@ namespace fx
         {
             // A null value clears only this field and leaves the bit-position branch as it is.
             if (value.HasValue ==false)
+            {
                 m_SEQUENCE_NUMBER = null;
+                if (_validElement == "SEQUENCE-NUMBER")
+                    _validElement = "";
+            }
             else
             {
                 // Choosing this branch drops any bit-position branch already set.
