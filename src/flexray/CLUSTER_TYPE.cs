@@ -123,8 +123,10 @@ namespace flexray {
       m_NUMBER_OF_MINISLOTS = Conversions.ui2FromString("4096", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
       m_NUMBER_OF_STATIC_SLOTS = Conversions.ui2FromString("512", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
       m_OFFSET_CORRECTION_START = Conversions.ui2FromString("8192", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
+      m_OFFSET_CORRECTION_MAX = null;
       m_PAYLOAD_LENGTH_STATIC = Conversions.ui1FromString("64", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
       m_SYNC_NODE_MAX = Conversions.ui1FromString("8", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
+      m_CAS_RX_LOW_MIN = null;
       m_CAS_RX_LOW_MAX = null;
       m_BIT = null;
       m_CYCLE = Conversions.ui2FromString("8192", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
