@@ -202,7 +202,7 @@ namespace fx
 
     
     
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt ("TERMINATION-IMPEDANCE", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.UNSIGNED_INT, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt ("TERMINATION-IMPEDANCE", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.UNSIGNEDLONG, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public System.Nullable<System.UInt64> TERMINATION_IMPEDANCE
     {
       get

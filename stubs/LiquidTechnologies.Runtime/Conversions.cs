@@ -66,7 +66,7 @@ namespace LiquidTechnologies.Runtime
             ui1 = 7, CT_U1 = 7,
             ui2 = 8, CT_U2 = 8, Uint16 = 8, UInt16 = 8, UnsignedShort = 8, NonNegativeShort = 8,
             ui4 = 9, CT_U4 = 9, UnsignedInt = 9, type_unsignedInt = 9,
-            ui8 = 10, CT_U8 = 10, UNSIGNEDLONG = 10, UNSIGNED_INT = 10,
+            ui8 = 10, CT_U8 = 10, UNSIGNEDLONG = 10,
             CT_R4 = 11, type_float = 11,
             type_double = 12, CT_Double = 12, DecimalDotNet = 12, SignedDecimal = 12,
             TimeSpanType = 13,
