@@ -18,6 +18,9 @@ public class EditTests
         Assert.Equal("Door_1", controller.SHORT_NAME);
         controller.SHORT_NAME = new string('a', 128);
         Assert.Throws<LtInvalidValueException>(() => new TALRETRA.TEAM_MEMBER().EMAIL = new string('m', 256));
+        var signal = new fx.SIGNAL_TYPE { SHORT_NAME = "Speed" };
+        Assert.Throws<LtInvalidValueException>(() => signal.SHORT_NAME = "Speed 1");
+        Assert.Equal("Speed", signal.SHORT_NAME);
 
         var name = new TALRETRA.LONG_NAME { PrimitiveValue = "Door" };
         Assert.Throws<LtInvalidValueException>(() => name.PrimitiveValue = new string('x', 256));
@@ -66,6 +69,9 @@ public class EditTests
         usage.NONE = new flexray.NONE();
         Assert.Null(usage.SYNC);
         Assert.Equal("NONE", usage.ChoiceSelectedElement);
+        var ordered = new fx.ORDERED_SIGNAL_Choice { SEQUENCE_NUMBER = 3 };
+        ordered.SEQUENCE_NUMBER = null;
+        Assert.Equal("", ordered.ChoiceSelectedElement);
 
         var inputs = new fx.INPUTS();
         Assert.Equal("", inputs.ChoiceSelectedElement);

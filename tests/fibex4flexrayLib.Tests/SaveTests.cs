@@ -17,6 +17,7 @@ public class SaveTests
 
         Assert.Equal(first.ToXml(), second.ToXml());
         Assert.Contains("<fx:CLUSTER xsi:type=\"flexray:CLUSTER-TYPE\"", second.ToXml());
+        Assert.Equal(2, second.ToXml().Split("<flexray:FLEXRAY-CHANNEL-NAME>").Length - 1);
         var cluster = (flexray.CLUSTER_TYPE)second.ELEMENTS.CLUSTERS.CLUSTER[0];
         Assert.Equal(8, cluster.COLD_START_ATTEMPTS);
         Assert.Equal("CH_B", cluster.CHANNEL_REFS.CHANNEL_REF[1].ID_REF);
