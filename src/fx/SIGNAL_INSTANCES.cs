@@ -4,7 +4,7 @@ namespace fx
 
   #region Type "SIGNAL_INSTANCES"
 
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0)), ((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), "SIGNAL-INSTANCES", "http://www.asam.net/xml/fbx", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SIGNAL-INSTANCES", "http://www.asam.net/xml/fbx", true, false, false)]
   public partial class SIGNAL_INSTANCES : fibex4flexrayLib.XmlCommonBase
   {
       public SIGNAL_INSTANCES() {}
@@ -66,7 +66,7 @@ namespace fx
 
     #region SIGNAL_INSTANCE
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("SIGNAL-INSTANCE", "http://www.asam.net/xml/fbx", ((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("SIGNAL-INSTANCE", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
     public fibex4flexrayLib.XmlObjectCollection<SIGNAL_INSTANCE_TYPE> SIGNAL_INSTANCE
     {
       // The property is read-only. Callers change the list's contents through the returned

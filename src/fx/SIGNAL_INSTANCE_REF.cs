@@ -4,7 +4,7 @@ namespace fx
 
   #region Type "SIGNAL_INSTANCE_REF"
 
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0)), ((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), "SIGNAL-INSTANCE-REF", "http://www.asam.net/xml/fbx", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SIGNAL-INSTANCE-REF", "http://www.asam.net/xml/fbx", true, false, false)]
   public partial class SIGNAL_INSTANCE_REF : fibex4flexrayLib.XmlCommonBase
   {
       public SIGNAL_INSTANCE_REF() {}
@@ -62,7 +62,7 @@ namespace fx
 
     #region ID_REF
 
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID-REF", @"", ((LiquidTechnologies.Runtime.Conversions.ConversionType)(23)), null, ((LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(3)), @"", ((System.Int64)(-1)), ((System.Int64)(-1)), @"", @"", @"", @"", ((System.Int64)(-1)), ((System.Int64)(-1)), ((System.Int64)(-1)), null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID-REF", @"", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", ((System.Int64)(-1)), ((System.Int64)(-1)), @"", @"", @"", @"", ((System.Int64)(-1)), ((System.Int64)(-1)), ((System.Int64)(-1)), null)]
     public string ID_REF
     {
       get

@@ -4,7 +4,7 @@ namespace fx
 
   #region Type "SIGNAL_INSTANCE_TYPE"
 
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0)), ((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), "SIGNAL-INSTANCE-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SIGNAL-INSTANCE-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
   public partial class SIGNAL_INSTANCE_TYPE : fibex4flexrayLib.XmlCommonBase
   {
       public SIGNAL_INSTANCE_TYPE() {}
@@ -109,7 +109,7 @@ namespace fx
 
     #region ID
 
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", @"", ((LiquidTechnologies.Runtime.Conversions.ConversionType)(23)), null, ((LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(3)), @"", ((System.Int64)(-1)), ((System.Int64)(-1)), @"", @"", @"", @"", ((System.Int64)(-1)), ((System.Int64)(-1)), ((System.Int64)(-1)), null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", @"", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", ((System.Int64)(-1)), ((System.Int64)(-1)), @"", @"", @"", @"", ((System.Int64)(-1)), ((System.Int64)(-1)), ((System.Int64)(-1)), null)]
     public string ID
     {
       get
@@ -128,7 +128,7 @@ namespace fx
 
     #region SIGNAL_INSTANCE_TYPE_Choice
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SIGNAL-INSTANCE-TYPE_Choice", "", ((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(1)), typeof(SIGNAL_INSTANCE_TYPE_Choice), false)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SIGNAL-INSTANCE-TYPE_Choice", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, typeof(SIGNAL_INSTANCE_TYPE_Choice), false)]
     public SIGNAL_INSTANCE_TYPE_Choice SIGNAL_INSTANCE_TYPE_Choice
     {
       get
@@ -149,7 +149,7 @@ namespace fx
 
     #region SIGNAL_REF
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SIGNAL-REF", "http://www.asam.net/xml/fbx", ((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), typeof(SIGNAL_REFA), false)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SIGNAL-REF", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SIGNAL_REFA), false)]
     public SIGNAL_REFA SIGNAL_REF
     {
       get
@@ -178,7 +178,7 @@ namespace fx
 
     #region SIGNAL_UPDATE_BIT_POSITION
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("SIGNAL-UPDATE-BIT-POSITION", "http://www.asam.net/xml/fbx", true, null, ((LiquidTechnologies.Runtime.Conversions.ConversionType)(9)), null, ((LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(3)), @"", ((System.Int64)(-1)), ((System.Int64)(-1)), @"", @"", @"", @"", ((System.Int64)(-1)), ((System.Int64)(-1)), ((System.Int64)(-1)), null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("SIGNAL-UPDATE-BIT-POSITION", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui4, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", ((System.Int64)(-1)), ((System.Int64)(-1)), @"", @"", @"", @"", ((System.Int64)(-1)), ((System.Int64)(-1)), ((System.Int64)(-1)), null)]
     public System.Nullable<uint> SIGNAL_UPDATE_BIT_POSITION
     {
       get
@@ -203,7 +203,7 @@ namespace fx
 
     #region MANUFACTURER_EXTENSION
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MANUFACTURER-EXTENSION", "http://www.asam.net/xml/fbx", ((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), typeof(MANUFACTURER_SIGNAL_INSTANCE_EXTENSION))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MANUFACTURER-EXTENSION", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MANUFACTURER_SIGNAL_INSTANCE_EXTENSION))]
     public MANUFACTURER_SIGNAL_INSTANCE_EXTENSION MANUFACTURER_EXTENSION
     {
       get

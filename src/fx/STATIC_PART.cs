@@ -6,7 +6,7 @@ namespace fx
     using LiquidTechnologies.Runtime;
     
     
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0)), ((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), "STATIC-PART", "http://www.asam.net/xml/fbx", true, true, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "STATIC-PART", "http://www.asam.net/xml/fbx", true, true, false)]
     public partial class STATIC_PART : fibex4flexrayLib.XmlCommonBase, IMUX_PART_TYPE, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, INAMED_ELEMENT_TYPE
     {
         public STATIC_PART() {}
@@ -129,7 +129,7 @@ namespace fx
             }
         }
         
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", ((LiquidTechnologies.Runtime.Conversions.ConversionType)(23)), null, ((LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(3)), "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string ID
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -147,7 +147,7 @@ namespace fx
             }
         }
         
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "http://www.asam.net/xml", true, ((LiquidTechnologies.Runtime.Conversions.ConversionType)(23)), null, ((LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(1)), "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "http://www.asam.net/xml", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string OID
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -175,7 +175,7 @@ namespace fx
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "http://www.asam.net/xml", null, ((LiquidTechnologies.Runtime.Conversions.ConversionType)(23)), null, ((LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(1)), "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "http://www.asam.net/xml", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string SHORT_NAME
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -194,7 +194,7 @@ namespace fx
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("LONG-NAME", "http://www.asam.net/xml", ((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("LONG-NAME", "http://www.asam.net/xml", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME> LONG_NAME
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -204,7 +204,7 @@ namespace fx
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("DESC", "http://www.asam.net/xml", ((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("DESC", "http://www.asam.net/xml", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC> DESC
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -214,7 +214,7 @@ namespace fx
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SEGMENT-POSITIONS", "http://www.asam.net/xml/fbx", ((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), typeof(SEGMENT_POSITIONS), true)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SEGMENT-POSITIONS", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SEGMENT_POSITIONS), true)]
         public SEGMENT_POSITIONS SEGMENT_POSITIONS
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -239,7 +239,7 @@ namespace fx
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MANUFACTURER-EXTENSION", "http://www.asam.net/xml/fbx", ((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), typeof(MANUFACTURER_MUX_PART_EXTENSION))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MANUFACTURER-EXTENSION", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MANUFACTURER_MUX_PART_EXTENSION))]
         public MANUFACTURER_MUX_PART_EXTENSION MANUFACTURER_EXTENSION
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -264,7 +264,7 @@ namespace fx
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqAbsClsMndAttribute("STATIC-PDU-INSTANCE", "http://www.asam.net/xml/fbx", ((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), typeof(ClassFactory), "IGENERIC_PDU_INSTANCE_TYPECreateObject")]
+        [LiquidTechnologies.Runtime.ElementInfoSeqAbsClsMndAttribute("STATIC-PDU-INSTANCE", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ClassFactory), "IGENERIC_PDU_INSTANCE_TYPECreateObject")]
         public IGENERIC_PDU_INSTANCE_TYPE STATIC_PDU_INSTANCE
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 #pragma warning disable
 namespace fx
 {
-[XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "TIME-RANGE-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TIME-RANGE-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
 public partial class TIME_RANGE_TYPE : fibex4flexrayLib.XmlCommonBase
 {
     public TIME_RANGE_TYPE() {}
@@ -46,7 +46,7 @@ public partial class TIME_RANGE_TYPE : fibex4flexrayLib.XmlCommonBase
 
     protected override string TargetNamespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258); } }
 
-    [ElementInfoSeqPrimMnd("VALUE", "http://www.asam.net/xml/fbx", null, (LiquidTechnologies.Runtime.Conversions.ConversionType)13, null, (WhitespaceUtils.WhitespaceRule)3, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimMnd("VALUE", "http://www.asam.net/xml/fbx", null, LiquidTechnologies.Runtime.Conversions.ConversionType.TimeSpanType, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public XmlDateTimeSpan VALUE
     {
       [MethodImpl(MethodImplOptions.NoInlining)]
@@ -63,7 +63,7 @@ public partial class TIME_RANGE_TYPE : fibex4flexrayLib.XmlCommonBase
 
     }
 
-    [ElementInfoSeqClsOpt("TOLERANCE", "http://www.asam.net/xml/fbx", (XmlObjectBase.XmlElementType)0, typeof(TOLERANCE))]
+    [ElementInfoSeqClsOpt("TOLERANCE", "http://www.asam.net/xml/fbx", XmlObjectBase.XmlElementType.Element, typeof(TOLERANCE))]
     public TOLERANCE TOLERANCE
     {
       [MethodImpl(MethodImplOptions.NoInlining)]
@@ -97,7 +97,7 @@ public partial class TIME_RANGE_TYPE : fibex4flexrayLib.XmlCommonBase
 
 }
 
-[XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "TOLERANCE", "http://www.asam.net/xml/fbx", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TOLERANCE", "http://www.asam.net/xml/fbx", true, false, false)]
 public partial class TOLERANCE : fibex4flexrayLib.XmlCommonBase
 {
     public TOLERANCE() {}
@@ -129,10 +129,10 @@ public partial class TOLERANCE : fibex4flexrayLib.XmlCommonBase
 
     protected override string TargetNamespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258); } }
 
-    [ElementInfoSeqPrimMnd("MIN-VALUE", "http://www.asam.net/xml/fbx", null, (LiquidTechnologies.Runtime.Conversions.ConversionType)13, null, (WhitespaceUtils.WhitespaceRule)3, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimMnd("MIN-VALUE", "http://www.asam.net/xml/fbx", null, LiquidTechnologies.Runtime.Conversions.ConversionType.TimeSpanType, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public XmlDateTimeSpan MIN_VALUE { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_MIN_VALUE; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_MIN_VALUE = (XmlDateTimeSpan) value; } }
 
-    [ElementInfoSeqPrimMnd("MAX-VALUE", "http://www.asam.net/xml/fbx", null, (LiquidTechnologies.Runtime.Conversions.ConversionType)13, null, (WhitespaceUtils.WhitespaceRule)3, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimMnd("MAX-VALUE", "http://www.asam.net/xml/fbx", null, LiquidTechnologies.Runtime.Conversions.ConversionType.TimeSpanType, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public XmlDateTimeSpan MAX_VALUE { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_MAX_VALUE; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_MAX_VALUE = (XmlDateTimeSpan) value; } }
 
     public override string Namespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258); } }
@@ -142,7 +142,7 @@ public partial class TOLERANCE : fibex4flexrayLib.XmlCommonBase
 
 }
 
-[XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "TP-ADDRESSES", "http://www.asam.net/xml/fbx", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TP-ADDRESSES", "http://www.asam.net/xml/fbx", true, false, false)]
 public partial class TP_ADDRESSES : fibex4flexrayLib.XmlCommonBase
 {
     public TP_ADDRESSES() {}
@@ -173,7 +173,7 @@ public partial class TP_ADDRESSES : fibex4flexrayLib.XmlCommonBase
 
     protected override string TargetNamespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258); } }
 
-    [ElementInfoSeqClsCol("TP-ADDRESS", "http://www.asam.net/xml/fbx", (XmlObjectBase.XmlElementType)0)]
+    [ElementInfoSeqClsCol("TP-ADDRESS", "http://www.asam.net/xml/fbx", XmlObjectBase.XmlElementType.Element)]
     public fibex4flexrayLib.XmlObjectCollection<TP_ADDRESS_TYPE> TP_ADDRESS { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_TP_ADDRESS; } }
 
     public override string Namespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258); } }
@@ -183,7 +183,7 @@ public partial class TP_ADDRESSES : fibex4flexrayLib.XmlCommonBase
 
 }
 
-[XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "TP-ADDRESS-REF", "http://www.asam.net/xml/fbx", true, true, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TP-ADDRESS-REF", "http://www.asam.net/xml/fbx", true, true, false)]
 public partial class TP_ADDRESS_REF : fibex4flexrayLib.XmlCommonBase, fx.ITP_ADDRESS_REF_BASETYPE, XmlObjectInterface, ICloneable
 {
     public TP_ADDRESS_REF() {}
@@ -220,7 +220,7 @@ public partial class TP_ADDRESS_REF : fibex4flexrayLib.XmlCommonBase, fx.ITP_ADD
     /// The setter collapses whitespace before storing, so " a  b " is stored as "a b" and matches
     /// the way the attribute is read.
     /// </summary>
-    [AttributeInfoPrimitive("ID-REF", "", (LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, (WhitespaceUtils.WhitespaceRule)3, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("ID-REF", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string ID_REF { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_ID_REF; } [MethodImpl(MethodImplOptions.NoInlining)] set { value = (string)WhitespaceUtils.Collapse(value); m_ID_REF = value; } }
 
     [AttributeInfoEnum("ADDRESSING", "", typeof(fibex4flexrayLib.Enumerations), "TP_ADDRESS_REF_ADDRESSINGFromString", "TP_ADDRESS_REF_ADDRESSINGToString", null)]
