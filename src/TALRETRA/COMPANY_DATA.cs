@@ -126,7 +126,7 @@ namespace TALRETRA
 			{
 				// Collapse trims leading and trailing whitespace and turns each inner run into one
 				// space, so "  C1 \t X " is stored as "C1 X".
-				m_ID = WhitespaceUtils.Collapse((string)value);
+				m_ID = WhitespaceUtils.Collapse(value);
 				
 			}
 		}
@@ -166,7 +166,7 @@ namespace TALRETRA
 			{
 				// Whitespace is kept as given, so surrounding spaces are part of what the
 				// restriction check sees.
-				value = (string)WhitespaceUtils.Preserve((string)value);
+				value = WhitespaceUtils.Preserve(value);
 				{
 					// The check runs before the assignment, so the field is written only after the
 					// value has passed it.

@@ -69,7 +69,7 @@ namespace TALRETRA
 			{
 				// This is the same collapse as COMPANY_DATA.ID, so " C1  X" becomes "C1 X" and
 				// matches an ID entered with different spacing.
-				value = (string)WhitespaceUtils.Collapse((string)value);
+				value = WhitespaceUtils.Collapse(value);
 				m_ID_REF = value;
 			}
 		}

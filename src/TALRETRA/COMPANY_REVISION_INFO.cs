@@ -89,7 +89,7 @@ namespace TALRETRA
         {
           // The restriction check sees the caller's text before whitespace handling.
           CheckElementRestriction(1, value);
-          value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+          value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
           m_REVISION_LABEL = value;
         }
       }
@@ -113,7 +113,7 @@ namespace TALRETRA
         else
         {
           CheckElementRestriction(2, value);
-          value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+          value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
           m_STATE = value;
         }
       }

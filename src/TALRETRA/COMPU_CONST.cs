@@ -97,7 +97,7 @@ namespace TALRETRA
         else
         {
           // The text keeps its whitespace as given and then replaces any V.
-          value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+          value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
           ClearChoice("VT");
           m_VT = value;
         }

@@ -26,7 +26,7 @@ namespace TALRETRA
     				// whitespace runs folded to single spaces and its ends trimmed.
     				if(value != null)
     				{
-    					value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value);
+    					value = LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value);
     				}
 
     				this.m_Lang = value;
@@ -46,7 +46,7 @@ namespace TALRETRA
     			{
     				if(value != null)
     				{
-    					value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value);
+    					value = LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value);
     				}
 
     				this.m_TYPE = value;
@@ -66,7 +66,7 @@ namespace TALRETRA
     			{
     				// Content keeps its whitespace exactly, unlike the two attributes, so line
     				// breaks in a description survive a round trip.
-    				value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+    				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
     				// The check runs on the preserved text, which is the same form that gets
     				// stored.
     				CheckPrimitiveRestriction(value);

@@ -189,7 +189,7 @@ namespace TALRETRA
             {
                 // Whitespace handling runs before the restriction check, so the check sees the
                 // value as it will be stored.
-                value = (string)WhitespaceUtils.Preserve((string)(value));
+                value = WhitespaceUtils.Preserve(value);
                 // The check comes before the assignment, so a value it rejects never replaces the
                 // current CHANGE. Index 0 matches this element; REASON uses 1.
                 CheckElementRestriction(0, value);
@@ -225,7 +225,7 @@ namespace TALRETRA
                     return;
                 }
 
-                value = (string)WhitespaceUtils.Preserve((string)(value));
+                value = WhitespaceUtils.Preserve(value);
                 // The check runs before storing, so a rejected value leaves the previous REASON in
                 // place.
                 CheckElementRestriction(1, value);

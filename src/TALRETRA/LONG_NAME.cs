@@ -25,7 +25,7 @@ namespace TALRETRA
     				// spaces with its ends trimmed.
     				if(value != null)
     				{
-    					value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value);
+    					value = LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value);
     				}
 
     				this.m_Lang = value;
@@ -44,7 +44,7 @@ namespace TALRETRA
     			set
     			{
     				// The name text keeps its whitespace exactly as given.
-    				value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+    				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
     				// The check sees the preserved text, which is the same form that gets stored.
     				CheckPrimitiveRestriction(value);
 

@@ -108,7 +108,7 @@ namespace TALRETRA
 			set
 			{
 				// Whitespace is collapsed before storing, so " a  b " is kept as "a b".
-				value = WhitespaceUtils.Collapse((string)value);
+				value = WhitespaceUtils.Collapse(value);
 				m_ID = value;
 			}
 		}
@@ -126,7 +126,7 @@ namespace TALRETRA
 			{
 				// Whitespace is preserved as given. The restriction check then runs before the
 				// field is written, so if it throws, the old SHORT_NAME stays in place.
-				value = WhitespaceUtils.Preserve((string)value);
+				value = WhitespaceUtils.Preserve(value);
 				// Index 0 refers to this element's restriction: the pattern "[a-zA-Z0-9_]+" and a
 				// maximum length of 128.
 				CheckElementRestriction(0, (string)value);

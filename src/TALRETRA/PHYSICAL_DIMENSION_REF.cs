@@ -65,7 +65,7 @@ namespace TALRETRA
             [MethodImpl(MethodImplOptions.NoInlining)] set { 
               // Tabs and newlines become spaces, runs of spaces shrink to one, and the ends are
               // trimmed, so "  dim\t 1 " is stored as "dim 1".
-              value = (string)WhitespaceUtils.Collapse((string)value);
+              value = WhitespaceUtils.Collapse(value);
               m_ID_REF = value;
             }
         }

@@ -62,7 +62,7 @@ namespace TALRETRA
               // The attribute declares the COLLAPSE rule, so values set from code are stored in
               // the same form. Leading and trailing whitespace is removed and inner runs become
               // one space, so "  a   b " is stored as "a b".
-              value = (string)WhitespaceUtils.Collapse((string)value);
+              value = WhitespaceUtils.Collapse(value);
               m_ID_REF = value;
             }
         }

@@ -97,7 +97,7 @@ namespace TALRETRA {
 			set {
 				// Collapse trims the ends and folds inner whitespace runs into one space, so "  a
 				// b " is stored as "a b". No restriction check is made here.
-				value = (string)WhitespaceUtils.Collapse((string)value);
+				value = WhitespaceUtils.Collapse(value);
 				m_ID = value;
 			}
 			
@@ -109,7 +109,7 @@ namespace TALRETRA {
 				return m_SHORT_NAME;
 			}
 			set {
-				value = (string)WhitespaceUtils.Preserve((string)value);
+				value = WhitespaceUtils.Preserve(value);
 				// The pattern [a-zA-Z0-9_]+ and the 128-character cap are checked after the value
 				// has passed through Preserve. "Node_1" matches, while "Node 1" and "" do not.
 				CheckElementRestriction(0, value);
@@ -166,7 +166,7 @@ namespace TALRETRA {
 					// applied. Index 4 is specific to this field, and each optional setter passes
 					// its own index, 4 through 10.
 					CheckElementRestriction(4, value);
-					value = (string)WhitespaceUtils.Preserve((string)value);
+					value = WhitespaceUtils.Preserve(value);
 					m_DEPARTMENT = value;
 				}
 			}
@@ -184,7 +184,7 @@ namespace TALRETRA {
 				}
 				else {
 					CheckElementRestriction(5, value);
-					value = (string)WhitespaceUtils.Preserve((string)value);
+					value = WhitespaceUtils.Preserve(value);
 					m_ADDRESS = value;
 				}
 			}
@@ -202,7 +202,7 @@ namespace TALRETRA {
 				}
 				else {
 					CheckElementRestriction(6, value);
-					value = (string)WhitespaceUtils.Preserve((string)value);
+					value = WhitespaceUtils.Preserve(value);
 					m_ZIP = value;
 				}
 			}
@@ -220,7 +220,7 @@ namespace TALRETRA {
 				}
 				else {
 					CheckElementRestriction(7, value);
-					value = (string)WhitespaceUtils.Preserve((string)value);
+					value = WhitespaceUtils.Preserve(value);
 					m_CITY = value;
 				}
 			}
@@ -238,7 +238,7 @@ namespace TALRETRA {
 				}
 				else {
 					CheckElementRestriction(8, value);
-					value = (string)WhitespaceUtils.Preserve((string)value);
+					value = WhitespaceUtils.Preserve(value);
 					m_PHONE = value;
 				}
 			}
@@ -256,7 +256,7 @@ namespace TALRETRA {
 				}
 				else {
 					CheckElementRestriction(9, value);
-					value = (string)WhitespaceUtils.Preserve((string)value);
+					value = WhitespaceUtils.Preserve(value);
 					m_FAX = value;
 				}
 			}
@@ -274,7 +274,7 @@ namespace TALRETRA {
 				}
 				else {
 					CheckElementRestriction(10, value);
-					value = (string)WhitespaceUtils.Preserve((string)value);
+					value = WhitespaceUtils.Preserve(value);
 					m_EMAIL = value;
 				}
 			}
@@ -293,7 +293,7 @@ namespace TALRETRA {
 				else {
 					// Unlike the other optional strings, which carry a 255 limit, HOMEPAGE is
 					// collapsed and has no length cap or restriction check.
-					value = (string)WhitespaceUtils.Collapse((string)value);
+					value = WhitespaceUtils.Collapse(value);
 					m_HOMEPAGE = value;
 				}
 			}

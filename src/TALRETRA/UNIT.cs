@@ -154,7 +154,7 @@ namespace TALRETRA
 				// DISPLAY-NAME element, rather than a collapsed value.
 				if (value == null)
 				{
-				   m_DISPLAY_NAME = (string) null;
+				   m_DISPLAY_NAME = null;
 				   return;
 				}// EndIf
 				value = WhitespaceUtils.Collapse(value);

@@ -80,8 +80,8 @@ public partial class UNITGROUP : fibex4flexrayLib.XmlCommonBase
 {
 			// The check runs before the assignment, so if it throws, m_SHORT_NAME keeps its
 			// previous value.
-			value = (string)(WhitespaceUtils.Preserve( (string)(value) ) );
-			CheckElementRestriction(0, value); m_SHORT_NAME = (string)(value);
+			value = WhitespaceUtils.Preserve( value );
+			CheckElementRestriction(0, value); m_SHORT_NAME = value;
 		}
 	}
 

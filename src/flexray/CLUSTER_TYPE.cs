@@ -91,7 +91,7 @@ namespace flexray {
       m_IS_HIGH_LOW_BIT_ORDER = false;
       m_BIT_COUNTING_POLICY = fx.Enumerations.BIT_COUNTING_POLICY.MONOTONE;
       // The default protocol text is taken verbatim, with whitespace preserved.
-      m_PROTOCOL = (string)Conversions.stringFromString("CAN", WhitespaceUtils.WhitespaceRule.WhitespacePreserve);
+      m_PROTOCOL = Conversions.stringFromString("CAN", WhitespaceUtils.WhitespaceRule.WhitespacePreserve);
       m_PROTOCOL_VERSION = null;
       m_PHYSICAL = null;
       m_PHYSICAL_VERSION = null;

@@ -208,7 +208,7 @@ namespace flexray {
             // m_MAX_DRIFT = 
             {
                 // 32 is the MAX-DRIFT schema default, inside its range of 2 to 1923.
-                m_MAX_DRIFT = ((ushort)(global::LiquidTechnologies.Runtime.Conversions.ui2FromString("32", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse)));
+                m_MAX_DRIFT = global::LiquidTechnologies.Runtime.Conversions.ui2FromString("32", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse);
             }
             // m_MICRO_INITIAL_OFFSET_B = 
             {
@@ -219,7 +219,7 @@ namespace flexray {
             // m_WAKE_UP_PATTERN = 
             {
                 // 32 is the WAKE-UP-PATTERN schema default, inside its range of 2 to 63.
-                m_WAKE_UP_PATTERN = ((byte)(global::LiquidTechnologies.Runtime.Conversions.ui1FromString("32", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse)));
+                m_WAKE_UP_PATTERN = global::LiquidTechnologies.Runtime.Conversions.ui1FromString("32", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse);
             }
             // m_EXTERN_RATE_CORRECTION = 
             {
@@ -288,16 +288,16 @@ namespace flexray {
             {
                 // 2 is both the schema default and the lowest allowed value (2 to 68). The same
                 // holds for channel B below.
-                m_MACRO_INITIAL_OFFSET_A = ((byte)(global::LiquidTechnologies.Runtime.Conversions.ui1FromString("2", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse)));
+                m_MACRO_INITIAL_OFFSET_A = global::LiquidTechnologies.Runtime.Conversions.ui1FromString("2", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse);
             }
             // m_MACRO_INITIAL_OFFSET_B = 
             {
-                m_MACRO_INITIAL_OFFSET_B = ((byte)(global::LiquidTechnologies.Runtime.Conversions.ui1FromString("2", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse)));
+                m_MACRO_INITIAL_OFFSET_B = global::LiquidTechnologies.Runtime.Conversions.ui1FromString("2", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse);
             }
             // m_RATE_CORRECTION_OUT = 
             {
                 // 2 is both the RATE-CORRECTION-OUT default and its lower bound (2 to 1923).
-                m_RATE_CORRECTION_OUT = ((ushort)(global::LiquidTechnologies.Runtime.Conversions.ui2FromString("2", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse)));
+                m_RATE_CORRECTION_OUT = global::LiquidTechnologies.Runtime.Conversions.ui2FromString("2", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse);
             }
             // m_TRANSCEIVER = 
             {
@@ -314,13 +314,13 @@ namespace flexray {
             // m_OFFSET_CORRECTION_OUT = 
             {
                 // 8196 is the OFFSET-CORRECTION-OUT default, inside 13 to 15567.
-                m_OFFSET_CORRECTION_OUT = ((ushort)(global::LiquidTechnologies.Runtime.Conversions.ui2FromString("8196", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse)));
+                m_OFFSET_CORRECTION_OUT = global::LiquidTechnologies.Runtime.Conversions.ui2FromString("8196", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse);
             }
             // m_DECODING_CORRECTION = 
             {
                 // 28 is the DECODING-CORRECTION default, inside 14 to 143. Unlike most mandatory
                 // bytes here, 0 would be out of range.
-                m_DECODING_CORRECTION = ((byte)(global::LiquidTechnologies.Runtime.Conversions.ui1FromString("28", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse)));
+                m_DECODING_CORRECTION = global::LiquidTechnologies.Runtime.Conversions.ui1FromString("28", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse);
             }
             // m_ALLOW_HALT_DUE_TO_CLOCK = 
             {
@@ -350,7 +350,7 @@ namespace flexray {
             {
                 // 6400 is the MICRO-PER-CYCLE default, inside 640 to 640000. A uint is needed
                 // because 640000 exceeds the ushort limit of 65535.
-                m_MICRO_PER_CYCLE = ((uint)(global::LiquidTechnologies.Runtime.Conversions.ui4FromString("6400", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse)));
+                m_MICRO_PER_CYCLE = global::LiquidTechnologies.Runtime.Conversions.ui4FromString("6400", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse);
             }
             // m_SHORT_NAME = 
             {

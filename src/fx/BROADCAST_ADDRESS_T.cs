@@ -39,7 +39,7 @@ public partial class BROADCAST_ADDRESS_T : fibex4flexrayLib.XmlCommonBase, fx.IT
     /// The setter collapses whitespace before storing, so " a  b " is stored as "a b".
     /// </summary>
     [AttributeInfoPrimitive("ID-REF", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
-    public string ID_REF { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_ID_REF; } [MethodImpl(MethodImplOptions.NoInlining)] set { value = (string)WhitespaceUtils.Collapse(value); m_ID_REF = value; } }
+    public string ID_REF { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_ID_REF; } [MethodImpl(MethodImplOptions.NoInlining)] set { value = WhitespaceUtils.Collapse(value); m_ID_REF = value; } }
 
     public override string Namespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return "http://www.asam.net/xml/fbx"; } }
 

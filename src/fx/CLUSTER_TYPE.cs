@@ -45,7 +45,7 @@ namespace fx
 
             // This matches the default "CAN" in PROTOCOL's metadata. It is kept as given, because
             // PROTOCOL uses the Preserve whitespace rule.
-            m_PROTOCOL = (string) LiquidTechnologies.Runtime.Conversions.stringFromString("CAN", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve);
+            m_PROTOCOL = LiquidTechnologies.Runtime.Conversions.stringFromString("CAN", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve);
 
             m_PROTOCOL_VERSION = null;
 
@@ -168,7 +168,7 @@ namespace fx
 			{
                 // ID always goes through the Collapse rule and has no restriction check, so any
                 // string is accepted here.
-                value = (string) LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value);
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value);
 				m_ID = value;
 			}
 		}
@@ -205,7 +205,7 @@ namespace fx
                     // characters. The check comes before storing, so a rejected value never
                     // replaces the current one.
                     CheckAttributeRestriction(1, value);
-                    value = (string) LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); 
+                    value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); 
 
 					m_OID = value;
                 }  
@@ -235,7 +235,7 @@ namespace fx
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-                value = (string) LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); 
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); 
 				// Whitespace handling runs before the check, so the check sees the exact string
 				// that will be stored. The pattern and the 128-character limit are the same as for
 				// OID. Unlike the optional string setters, null has no separate branch here.
@@ -434,7 +434,7 @@ namespace fx
 			{
                 // PROTOCOL has no restriction check, so any string is stored after the Preserve
                 // rule.
-                value = (string) LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); 
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); 
 				m_PROTOCOL = value;
 			}
 		}
@@ -472,7 +472,7 @@ namespace fx
                     // check runs only for a non-null value, so clearing the element is always
                     // accepted.
                     CheckElementRestriction(9, value);
-                    value = (string) LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); 
+                    value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); 
 
 					m_PROTOCOL_VERSION = value;
                 }  
@@ -510,7 +510,7 @@ namespace fx
                 if (value != null)
                 { 
                     // PHYSICAL has no restriction index, so only the whitespace rule applies.
-                    value = (string) LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); 
+                    value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); 
 
 					m_PHYSICAL = value;
                 }  
@@ -550,7 +550,7 @@ namespace fx
                     // Restriction 11 is PHYSICAL-VERSION's position in the same count. Its
                     // metadata gives a maximum length of 128, as for PROTOCOL-VERSION.
                     CheckElementRestriction(11, value);
-                    value = (string) LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); 
+                    value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); 
 
 					m_PHYSICAL_VERSION = value;
                 }  

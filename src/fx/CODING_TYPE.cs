@@ -27,17 +27,17 @@ namespace fx
       // ID and SHORT_NAME start as empty strings, while OID and every optional child start as
       // null, meaning absent.
       this.m_ID = "";
-      this.m_OID = (string) null;
+      this.m_OID = null;
       this.m_SHORT_NAME = "";
       // Both collections allow zero items, so an empty list is valid.
       this.m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME>("LONG-NAME", "http://www.asam.net/xml", 0, -1, false);
       this.m_DESC = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>("DESC", "http://www.asam.net/xml", 0, -1, false);
-      this.m_ELEMENT_REVISIONS = (ELEMENT_REVISIONS) null;
-      this.m_PRODUCT_REF = (PRODUCT_REF) null;
-      this.m_PHYSICAL_TYPE = (TALRETRA.PHYSICAL_TYPE) null;
-      this.m_CODED_TYPE = (TALRETRA.CODED_TYPE) null;
+      this.m_ELEMENT_REVISIONS = null;
+      this.m_PRODUCT_REF = null;
+      this.m_PHYSICAL_TYPE = null;
+      this.m_CODED_TYPE = null;
       this.m_COMPU_METHODS = null;
-      this.m_MANUFACTURER_EXTENSION = (MANUFACTURER_CODING_EXTENSION) null;
+      this.m_MANUFACTURER_EXTENSION = null;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -57,22 +57,22 @@ namespace fx
         o.m_DESC.Add((TALRETRA.DESC) current.Clone());
       // Each optional child is set to null first and cloned only when present, so an absent child
       // stays absent in the copy.
-      o.m_ELEMENT_REVISIONS = (ELEMENT_REVISIONS) null;
+      o.m_ELEMENT_REVISIONS = null;
       if (this.m_ELEMENT_REVISIONS != null)
         o.m_ELEMENT_REVISIONS = (ELEMENT_REVISIONS) this.m_ELEMENT_REVISIONS.Clone();
-      o.m_PRODUCT_REF = (PRODUCT_REF) null;
+      o.m_PRODUCT_REF = null;
       if (this.m_PRODUCT_REF != null)
         o.m_PRODUCT_REF = (PRODUCT_REF) this.m_PRODUCT_REF.Clone();
-      o.m_PHYSICAL_TYPE = (TALRETRA.PHYSICAL_TYPE) null;
+      o.m_PHYSICAL_TYPE = null;
       if (this.m_PHYSICAL_TYPE != null)
         o.m_PHYSICAL_TYPE = (TALRETRA.PHYSICAL_TYPE) this.m_PHYSICAL_TYPE.Clone();
-      o.m_CODED_TYPE = (TALRETRA.CODED_TYPE) null;
+      o.m_CODED_TYPE = null;
       if (this.m_CODED_TYPE != null)
         o.m_CODED_TYPE = (TALRETRA.CODED_TYPE) this.m_CODED_TYPE.Clone();
       o.m_COMPU_METHODS = null;
       if (this.m_COMPU_METHODS != null)
         o.m_COMPU_METHODS = (TALRETRA.COMPU_METHODS) this.m_COMPU_METHODS.Clone();
-      o.m_MANUFACTURER_EXTENSION = (MANUFACTURER_CODING_EXTENSION) null;
+      o.m_MANUFACTURER_EXTENSION = null;
       if (this.m_MANUFACTURER_EXTENSION != null)
         o.m_MANUFACTURER_EXTENSION = (MANUFACTURER_CODING_EXTENSION) this.m_MANUFACTURER_EXTENSION.Clone();
       return (object) o;
@@ -117,7 +117,7 @@ namespace fx
       {
         if (value == null)
         {
-          this.m_OID = (string) null;
+          this.m_OID = null;
         }
         else
         {
@@ -179,7 +179,7 @@ namespace fx
       {
         if (value == null)
         {
-          this.m_ELEMENT_REVISIONS = (ELEMENT_REVISIONS) null;
+          this.m_ELEMENT_REVISIONS = null;
         }
         else
         {
@@ -202,7 +202,7 @@ namespace fx
       {
         if (value == null)
         {
-          this.m_PRODUCT_REF = (PRODUCT_REF) null;
+          this.m_PRODUCT_REF = null;
         }
         else
         {
@@ -224,7 +224,7 @@ namespace fx
       {
         // Stored as given, renamed to this element.
         if (value == null)
-          this.m_PHYSICAL_TYPE = (TALRETRA.PHYSICAL_TYPE) null;
+          this.m_PHYSICAL_TYPE = null;
         else
           { this.SetElementName(value, "PHYSICAL-TYPE"); this.m_PHYSICAL_TYPE = value; }
       }
@@ -240,7 +240,7 @@ namespace fx
       set
       {
         if (value == null)
-          this.m_CODED_TYPE = (TALRETRA.CODED_TYPE) null;
+          this.m_CODED_TYPE = null;
         else
           { this.SetElementName(value, "CODED-TYPE"); this.m_CODED_TYPE = value; }
       }
@@ -256,7 +256,7 @@ namespace fx
       set
       {
         if (value == null)
-          this.m_COMPU_METHODS = (TALRETRA.COMPU_METHODS) null;
+          this.m_COMPU_METHODS = null;
         else
           { this.SetElementName(value, "COMPU-METHODS"); this.m_COMPU_METHODS = value; }
       }
@@ -273,7 +273,7 @@ namespace fx
       {
         if (value == null)
         {
-          this.m_MANUFACTURER_EXTENSION = (MANUFACTURER_CODING_EXTENSION) null;
+          this.m_MANUFACTURER_EXTENSION = null;
         }
         else
         {

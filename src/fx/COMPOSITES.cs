@@ -18,7 +18,7 @@ namespace fx
 			try
 			{
 				Registration.iRegistrationIndicator = 0;
-				this.m_EXTENT = (EXTENT) null;
+				this.m_EXTENT = null;
 				this.m_COMPOSITE = new XmlObjectCollection<COMPOSITE_TYPE>("COMPOSITE", "http://www.asam.net/xml/fbx", 1, -1, false);
 
 			}

@@ -60,7 +60,7 @@ namespace fx
             {
                 // Stored collapsed to match the attribute's Collapse rule, e.g. "  C1   A " is
                 // kept as "C1 A".
-                value = (string)WhitespaceUtils.Collapse((string)value);
+                value = WhitespaceUtils.Collapse(value);
                 m_ID = value;
             }
         }

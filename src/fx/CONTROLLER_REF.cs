@@ -41,7 +41,7 @@ namespace fx
             {
                 // Whitespace is collapsed before storing, following the attribute's Collapse rule,
                 // e.g. "  C 1 " is kept as "C 1".
-                value = (string)WhitespaceUtils.Collapse((string)value);
+                value = WhitespaceUtils.Collapse(value);
                 m_ID_REF = value;
             }
         }

@@ -19,15 +19,15 @@ namespace fx
     protected override void Init()
     {
       m_ID = "";
-      m_OID = (String) null;
+      m_OID = null;
       m_SHORT_NAME = "";
       m_LONG_NAME = new XmlObjectCollection<TALRETRA.LONG_NAME>("LONG-NAME", "http://www.asam.net/xml", 0, -1, false);
       m_DESC = new XmlObjectCollection<TALRETRA.DESC>("DESC", "http://www.asam.net/xml", 0, -1, false);
-      m_VENDOR_NAME = (String) null;
-      m_CHIP_NAME = (String) null;
+      m_VENDOR_NAME = null;
+      m_CHIP_NAME = null;
       m_TERMINATION_IMPEDANCE = new System.Nullable<System.UInt64>();
-      m_TRANSCEIVER = (String) null;
-      m_MANUFACTURER_EXTENSION = (MANUFACTURER_CONTROLLER_EXTENSION) null;
+      m_TRANSCEIVER = null;
+      m_MANUFACTURER_EXTENSION = null;
       
     }
 
@@ -64,7 +64,7 @@ namespace fx
       }
       else
       {
-        retVal.m_MANUFACTURER_EXTENSION = (MANUFACTURER_CONTROLLER_EXTENSION) null;
+        retVal.m_MANUFACTURER_EXTENSION = null;
       }
       retVal.m_ID = this.m_ID;
 
@@ -103,7 +103,7 @@ namespace fx
       // stored as "a b".
       set
       {
-        value = (string) WhitespaceUtils.Collapse(value);
+        value = WhitespaceUtils.Collapse(value);
 
         m_ID = value;
       }
@@ -126,7 +126,7 @@ namespace fx
       // characters).
       set
       {
-        value = (string) WhitespaceUtils.Preserve(value);
+        value = WhitespaceUtils.Preserve(value);
         CheckElementRestriction(0, value);
 
         m_SHORT_NAME = value;
@@ -172,7 +172,7 @@ namespace fx
         if (value != null)
         {
            CheckElementRestriction(3, value);
-           value = (string) WhitespaceUtils.Preserve(value);
+           value = WhitespaceUtils.Preserve(value);
         }
 
         m_VENDOR_NAME = value;
@@ -193,7 +193,7 @@ namespace fx
         if (value != null)
         {
            CheckElementRestriction(4, value);
-           value = (string) WhitespaceUtils.Preserve(value);
+           value = WhitespaceUtils.Preserve(value);
         }
 
         m_CHIP_NAME = value;
@@ -236,7 +236,7 @@ namespace fx
         if (value != null)
         {
            CheckElementRestriction(6, value);
-           value = (string) WhitespaceUtils.Preserve(value);
+           value = WhitespaceUtils.Preserve(value);
         }
 
         m_TRANSCEIVER = value;
@@ -258,7 +258,7 @@ namespace fx
         if (value != null)
         {
            CheckAttributeRestriction(1, value);
-           value = (string) WhitespaceUtils.Preserve(value);
+           value = WhitespaceUtils.Preserve(value);
         }
 
         m_OID = value;

@@ -113,7 +113,7 @@ namespace fx
 			{
 				// Collapse trims both ends and turns each run of whitespace into one space, so "
 				// A1   B2 " is stored as "A1 B2". This attribute has no pattern check.
-				value = (string)WhitespaceUtils.Collapse( value );
+				value = WhitespaceUtils.Collapse( value );
 				m_ID = value;
 			}
 		}
@@ -133,7 +133,7 @@ namespace fx
 					// limit, before the value is stored. A failing value leaves the previous one
 					// in place.
 					CheckAttributeRestriction( 1, value );
-					value = (string)WhitespaceUtils.Preserve( value );
+					value = WhitespaceUtils.Preserve( value );
 				}
 				m_OID = value;
 			}
@@ -148,7 +148,7 @@ namespace fx
 			{
 				// Unlike OID, whitespace is handled first and the check runs on the processed
 				// value.
-				value = (string)WhitespaceUtils.Preserve( value );
+				value = WhitespaceUtils.Preserve( value );
 				CheckElementRestriction( 0, value );
 				m_SHORT_NAME = value;
 			}

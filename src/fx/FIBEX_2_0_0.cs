@@ -268,7 +268,7 @@ namespace fx {
                 // the attribute. Leading and trailing whitespace is dropped and inner runs become
                 // one space, so "  FR_1 \t A " is stored as "FR_1 A". Any lookup against frame IDs
                 // sees only the collapsed form.
-                m_ID_REF = (string)WhitespaceUtils.Collapse(value);
+                m_ID_REF = WhitespaceUtils.Collapse(value);
             
             } }
 

@@ -131,7 +131,7 @@ namespace fx
                 // Under the XML Schema collapse rule, tabs and line breaks become spaces, runs of
                 // spaces shrink to one and the ends are trimmed. For example, "  a\t\tb " is
                 // stored as "a b".
-                value = (string)(LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value));
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value);
                 this.m_ID = value;
             }
         }
@@ -161,7 +161,7 @@ namespace fx
                     // previous OID remains. The metadata above declares the pattern [a-zA-Z0-9_]+
                     // and a maximum length of 128.
                     this.CheckAttributeRestriction(1, value);
-                    value = (string)(LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value));
+                    value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
                     this.m_OID = value;
                 }
             }
@@ -183,7 +183,7 @@ namespace fx
                 // Preserve keeps whitespace as given, so any spaces reach the restriction check
                 // unchanged and are judged against the same pattern and 128-character limit as
                 // OID.
-                value = (string)(LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value));
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
                 // The field is only assigned after the check returns, so if the check throws, the
                 // previous short name remains.
                 this.CheckElementRestriction(0, value);

@@ -121,7 +121,7 @@ namespace fx
 			{
 				// Whitespace is collapsed as the attribute's Collapse rule requires, so " x  y" is
 				// stored as "x y".
-				value = WhitespaceUtils.Collapse((string)value);
+				value = WhitespaceUtils.Collapse(value);
 				m_ID_REF = value;
 			}
 		}
@@ -199,7 +199,7 @@ namespace fx
 			{
 				// Whitespace is collapsed as the attribute's Collapse rule requires, so "  a   b "
 				// is stored as "a b".
-				value = WhitespaceUtils.Collapse((string)value);
+				value = WhitespaceUtils.Collapse(value);
 				m_ID = value;
 			}
 		}

@@ -86,7 +86,7 @@ namespace fx
 			{
 				// Under the COLLAPSE rule, surrounding whitespace is trimmed and inner runs of
 				// whitespace shrink to one space, so "  a   b " is stored as "a b".
-				value = (string)WhitespaceUtils.Collapse(value);
+				value = WhitespaceUtils.Collapse(value);
 				m_ID = value;
 			}
 		}
@@ -115,7 +115,7 @@ namespace fx
 				// text stays the same either way.
 				CheckAttributeRestriction(1, value);
 
-				value = (string)WhitespaceUtils.Preserve(value);
+				value = WhitespaceUtils.Preserve(value);
 				m_OID = value;
 			
 			}
@@ -131,7 +131,7 @@ namespace fx
 			}
 			set
 			{
-				value = (string)WhitespaceUtils.Preserve(value);
+				value = WhitespaceUtils.Preserve(value);
 				// The restriction is checked after whitespace handling, so the stored value is
 				// what gets validated. It must match [a-zA-Z0-9_]+ and be at most 128 characters,
 				// so "ab cd" fails because of the space.

@@ -118,7 +118,7 @@ namespace fx {
             set {
                 // This runs for null too, so assigning null clears both branches and empties the
                 // recorded selection.
-                this.ClearChoice(((string)(((value == null) ? "" : StringDecoder.Decode(14128)))));
+                this.ClearChoice(value == null ? "" : StringDecoder.Decode(14128));
                 if ((value == null)) {
                     this.@m_MANUFACTURER_EXTENSION = null;
                     return;

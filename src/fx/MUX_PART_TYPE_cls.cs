@@ -147,7 +147,7 @@ namespace fx
           set { 
             // ID uses the collapse rule: runs of whitespace become one space and leading and
             // trailing whitespace is dropped, so "  CH   A " is stored as "CH A".
-            value = (string)WhitespaceUtils.Collapse((string)value);
+            value = WhitespaceUtils.Collapse(value);
 
 
 
@@ -181,7 +181,7 @@ namespace fx
 // On entry check the value falls within its defined restrictions
             CheckAttributeRestriction(1, value);
 
-            value = (string)WhitespaceUtils.Preserve((string)value);
+            value = WhitespaceUtils.Preserve(value);
 
 
 
@@ -206,7 +206,7 @@ namespace fx
       set {
             // Whitespace is preserved, not trimmed, so the value must already match [a-zA-Z0-9_]+
             // within 128 characters when it reaches the check.
-            value = (string)WhitespaceUtils.Preserve((string)value);
+            value = WhitespaceUtils.Preserve(value);
 
 // Check the value falls within its defined restrictions
             CheckElementRestriction(0, value);

@@ -25,7 +25,7 @@ namespace fx
     {
       // ID and SHORT_NAME start as empty strings; OID starts as null, meaning absent.
       this.m_ID = "";
-      this.m_OID = (string) null;
+      this.m_OID = null;
       this.m_SHORT_NAME = "";
       // Both collections allow zero items, so an empty list is valid.
       this.m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME>("LONG-NAME", "http://www.asam.net/xml", 0, -1, false);
@@ -83,7 +83,7 @@ namespace fx
       {
         if (value == null)
         {
-          this.m_OID = (string) null;
+          this.m_OID = null;
         }
         else
         {

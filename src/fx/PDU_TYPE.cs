@@ -83,7 +83,7 @@ namespace fx {
 			set			{
 				// Collapse trims the value and turns each run of whitespace into one space, e.g. "
 				// a   b " becomes "a b".
-				value = LiquidTechnologies.Runtime.WhitespaceUtils.Collapse((string)value);
+				value = LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value);
 				m_ID = value; 
 			}
 		}
@@ -106,7 +106,7 @@ namespace fx {
 					// OID is checked before whitespace handling, while SHORT_NAME is checked after
 					// it. Null skips the check and removes the attribute.
 					CheckAttributeRestriction(1, value);
-					value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((string)value);
+					value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 					m_OID = value; 
 				}
 			}
@@ -124,7 +124,7 @@ namespace fx {
 				return m_SHORT_NAME;
 			}
 			set			{
-				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((string)value);
+				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 				// Checked against the SHORT-NAME rule: pattern [a-zA-Z0-9_]+ and at most 128
 				// characters. If the check raises, the previous name is kept.
 				CheckElementRestriction(0, value);

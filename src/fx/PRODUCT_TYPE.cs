@@ -60,7 +60,7 @@ public partial class PRODUCT_TYPE : XmlCommonBase, INAMED_ELEMENT_TYPE
     [MethodImpl(MethodImplOptions.NoInlining)]
     get{return m_ID;}
     [MethodImpl(MethodImplOptions.NoInlining)]
-    set{value=(string)WhitespaceUtils.Collapse((string)value);m_ID=value;}
+    set{value=WhitespaceUtils.Collapse(value);m_ID=value;}
   }
   [AttributeInfoPrimitive("OID","http://www.asam.net/xml",true,Conversions.ConversionType.NcName,null,WhitespaceUtils.WhitespaceRule.Collapse,@"[a-zA-Z0-9_]+",-1,128,"","","","",-1,-1,-1,null)]
   public string OID
@@ -80,7 +80,7 @@ public partial class PRODUCT_TYPE : XmlCommonBase, INAMED_ELEMENT_TYPE
       // Any non-null OID is checked against the declared restriction, letters, digits and
       // underscores up to 128 characters, before it is stored.
       CheckAttributeRestriction(1,value);
-      value=(string)WhitespaceUtils.Preserve(value);
+      value=WhitespaceUtils.Preserve(value);
       m_OID=value;
     }
   }
@@ -92,7 +92,7 @@ public partial class PRODUCT_TYPE : XmlCommonBase, INAMED_ELEMENT_TYPE
     [MethodImpl(MethodImplOptions.NoInlining)]
     set
     {
-      value=(string)WhitespaceUtils.Preserve(value);
+      value=WhitespaceUtils.Preserve(value);
       // Unlike OID, SHORT_NAME has no null branch; every value goes through the restriction check
       // because the element is mandatory.
       CheckElementRestriction(0,value);

@@ -28,13 +28,13 @@ namespace fx
     {
       // ID and SHORT_NAME start as empty strings; OID starts as null, meaning absent.
       this.m_ID = "";
-      this.m_OID = (string) null;
+      this.m_OID = null;
       this.m_SHORT_NAME = "";
       // Both collections allow zero items, so an empty list is valid.
       this.m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME>("LONG-NAME", "http://www.asam.net/xml", 0, -1, false);
       this.m_DESC = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>("DESC", "http://www.asam.net/xml", 0, -1, false);
-      this.m_ELEMENT_REVISIONS = (ELEMENT_REVISIONS) null;
-      this.m_PRODUCT_REF = (PRODUCT_REF) null;
+      this.m_ELEMENT_REVISIONS = null;
+      this.m_PRODUCT_REF = null;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -52,10 +52,10 @@ namespace fx
       foreach (TALRETRA.DESC current in this.m_DESC)
         o.m_DESC.Add((TALRETRA.DESC) current.Clone());
       // An absent optional child stays null in the copy.
-      o.m_ELEMENT_REVISIONS = (ELEMENT_REVISIONS) null;
+      o.m_ELEMENT_REVISIONS = null;
       if (this.m_ELEMENT_REVISIONS != null)
         o.m_ELEMENT_REVISIONS = (ELEMENT_REVISIONS) this.m_ELEMENT_REVISIONS.Clone();
-      o.m_PRODUCT_REF = (PRODUCT_REF) null;
+      o.m_PRODUCT_REF = null;
       if (this.m_PRODUCT_REF != null)
         o.m_PRODUCT_REF = (PRODUCT_REF) this.m_PRODUCT_REF.Clone();
       return (object) o;
@@ -95,7 +95,7 @@ namespace fx
       {
         if (value == null)
         {
-          this.m_OID = (string) null;
+          this.m_OID = null;
         }
         else
         {
@@ -154,7 +154,7 @@ namespace fx
       {
         if (value == null)
         {
-          this.m_ELEMENT_REVISIONS = (ELEMENT_REVISIONS) null;
+          this.m_ELEMENT_REVISIONS = null;
         }
         else
         {
@@ -176,7 +176,7 @@ namespace fx
       {
         if (value == null)
         {
-          this.m_PRODUCT_REF = (PRODUCT_REF) null;
+          this.m_PRODUCT_REF = null;
         }
         else
         {

@@ -75,7 +75,7 @@ namespace fx {
                     // Whitespace is kept as given, matching the Preserve rule on the METHOD
                     // element, so spaces survive a write and read. Null clears the optional
                     // element, so it is not written.
-                    value = ((string)(LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(((string)(value)))));
+                    value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
                     this.m_METHOD = value;
                 }
                 else {

@@ -142,7 +142,7 @@ namespace fx
             {
                 // ID collapses whitespace and has no restriction check, so any string is accepted
                 // as long as Collapse accepts it.
-                value = ((string)(LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value)));
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value);
                 this.m_ID = value;
             }
         }
@@ -169,7 +169,7 @@ namespace fx
                     // The value must match [a-zA-Z0-9_]+ and be at most 128 characters. For
                     // example, "Frame_1" passes and "Frame-1" fails the pattern.
                     this.CheckAttributeRestriction(1, value);
-                    value = ((string)(LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value)));
+                    value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
                     this.m_OID = value;
                 }
             }
@@ -188,7 +188,7 @@ namespace fx
             {
                 // SHORT_NAME is mandatory and carries the same pattern and 128-character limit as
                 // OID. Here whitespace handling runs before the check, whereas OID checks first.
-                value = ((string)(LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value)));
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
                 this.CheckElementRestriction(0, value);
                 this.m_SHORT_NAME = value;
             }

@@ -43,7 +43,7 @@ public partial class TP_ADDRESS_TYPE : fibex4flexrayLib.XmlCommonBase
     /// the ID-REF values that point here, which are collapsed the same way.
     /// </summary>
     [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.Id, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
-    public string ID { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_ID; } [MethodImpl(MethodImplOptions.NoInlining)] set { value = (string)WhitespaceUtils.Collapse(value); m_ID = value; } }
+    public string ID { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_ID; } [MethodImpl(MethodImplOptions.NoInlining)] set { value = WhitespaceUtils.Collapse(value); m_ID = value; } }
 
     public override string Namespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return "http://www.asam.net/xml/fbx"; } }
 

@@ -40,7 +40,7 @@ namespace fx {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return global::Internal.StringTable.Get(8258); }
 		}
-		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1)]
+		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
@@ -123,7 +123,7 @@ namespace fx {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return global::Internal.StringTable.Get(8258); }
 		}
-		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1)]
+		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
@@ -198,7 +198,7 @@ namespace fx {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return global::Internal.StringTable.Get(8258); }
 		}
-		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1)]
+		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
@@ -272,7 +272,7 @@ namespace fx {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return global::Internal.StringTable.Get(8258); }
 		}
-		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1)]
+		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
@@ -346,7 +346,7 @@ namespace fx {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return global::Internal.StringTable.Get(8258); }
 		}
-		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1)]
+		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {

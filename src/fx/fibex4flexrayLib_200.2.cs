@@ -74,7 +74,7 @@ namespace fx
          {
             // A null value selects nothing ("") and also clears the multiplexer list. Any other
             // value clears the list before it is stored.
-            this.ClearChoice(((LiquidTechnologies.Runtime.XmlObjectBase)value == (LiquidTechnologies.Runtime.XmlObjectBase)null) ? "" : Encryption.H4hxnm1RYhfLX70203.zDXuWED5H(15470));
+            this.ClearChoice(value == null ? "" : Encryption.H4hxnm1RYhfLX70203.zDXuWED5H(15470));
 
             if(value == null)
             {
@@ -189,7 +189,7 @@ namespace fx
          {
             // Applies the Preserve rule named in the attribute above, so the stored text matches
             // what the serializer expects.
-            value = (string) LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+            value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
             this._primitiveValue = value;
          }
       }

@@ -81,7 +81,7 @@ namespace fx
 				}
 				set
 				{
-					if ((true) && (value != null))
+					if (value != null)
 					{
 						SetElementName(value, "UNIT-SPEC");
 						m_UNIT_SPEC = value;

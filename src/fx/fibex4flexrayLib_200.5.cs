@@ -221,7 +221,7 @@ public partial class TP_ADDRESS_REF : fibex4flexrayLib.XmlCommonBase, fx.ITP_ADD
     /// the way the attribute is read.
     /// </summary>
     [AttributeInfoPrimitive("ID-REF", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
-    public string ID_REF { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_ID_REF; } [MethodImpl(MethodImplOptions.NoInlining)] set { value = (string)WhitespaceUtils.Collapse(value); m_ID_REF = value; } }
+    public string ID_REF { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_ID_REF; } [MethodImpl(MethodImplOptions.NoInlining)] set { value = WhitespaceUtils.Collapse(value); m_ID_REF = value; } }
 
     [AttributeInfoEnum("ADDRESSING", "", typeof(fibex4flexrayLib.Enumerations), "TP_ADDRESS_REF_ADDRESSINGFromString", "TP_ADDRESS_REF_ADDRESSINGToString", null)]
     public fibex4flexrayLib.Enumerations.TP_ADDRESS_REF_ADDRESSING ADDRESSING { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_ADDRESSING; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_ADDRESSING = value; } }

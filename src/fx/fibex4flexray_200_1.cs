@@ -86,7 +86,7 @@ namespace fx
                 // Applies the XSD collapse rule before storing: tabs and line breaks become
                 // spaces, runs of spaces shrink to one, and the ends are trimmed. For example, "
                 // a \t b " is stored as "a b".
-                value = (string)(WhitespaceUtils.Collapse((string)value));
+                value = WhitespaceUtils.Collapse(value);
             m_ID_REF = value;
          }
       }
@@ -196,7 +196,7 @@ namespace fx
          {
                 // Applies the XSD collapse rule before storing, so "  x  y " is kept as "x y". Two
                 // references that differ only in spacing end up equal.
-                value = (string)(WhitespaceUtils.Collapse((string)value));
+                value = WhitespaceUtils.Collapse(value);
             m_ID_REF = value;
          }
       }
@@ -342,7 +342,7 @@ namespace fx
          {
                 // Applies the XSD collapse rule before storing, so "  p1 \n" becomes "p1". This
                 // keeps the ID in the same form that ID-REF values are collapsed to.
-                value = (string)(WhitespaceUtils.Collapse((string)value));
+                value = WhitespaceUtils.Collapse(value);
             m_ID = value;
          }
       }
