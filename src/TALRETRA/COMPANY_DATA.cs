@@ -115,7 +115,7 @@ namespace TALRETRA
 		/// <summary>
 		/// Normalise and set the value
 		/// </summary>
-		[ AttributeInfoPrimitive( "ID", @"", Conversions.ConversionType.CTString, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null ) ]
+		[ AttributeInfoPrimitive( "ID", @"", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null ) ]
 		public string ID
 		{
 			get
@@ -155,7 +155,7 @@ namespace TALRETRA
 
 		// SHORT_NAME 
 		// Property SHORT_NAME that represents the XML element constructor "SHORT-NAME"
-		[ ElementInfoSeqPrimMnd( "SHORT-NAME", @"http://www.asam.net/xml", null, Conversions.ConversionType.CTString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null ) ]
+		[ ElementInfoSeqPrimMnd( "SHORT-NAME", @"http://www.asam.net/xml", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null ) ]
 		public string SHORT_NAME
 		{
 			get

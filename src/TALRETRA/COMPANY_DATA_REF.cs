@@ -58,7 +58,7 @@ namespace TALRETRA
 		/// <summary>
 		/// Normalise and set the value
 		/// </summary>
-		[ AttributeInfoPrimitive( "ID-REF", @"", Conversions.ConversionType.CTString, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null ) ]
+		[ AttributeInfoPrimitive( "ID-REF", @"", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null ) ]
 		public string ID_REF
 		{
 			get

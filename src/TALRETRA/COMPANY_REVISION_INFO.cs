@@ -71,7 +71,7 @@ namespace TALRETRA
     }
     #endregion
     #region REVISION_LABEL property
-    [ElementInfoSeqPrimOptAttribute("REVISION-LABEL", "http://www.asam.net/xml", true, null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.CT_String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, 255, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimOptAttribute("REVISION-LABEL", "http://www.asam.net/xml", true, null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, 255, "", "", "", "", -1, -1, -1, null)]
     public string REVISION_LABEL
     {
       [MethodImpl(MethodImplOptions.NoInlining)]get
@@ -96,7 +96,7 @@ namespace TALRETRA
     }
     #endregion
     #region STATE property
-    [ElementInfoSeqPrimOptAttribute("STATE", "http://www.asam.net/xml", true, null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.CT_String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, 255, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimOptAttribute("STATE", "http://www.asam.net/xml", true, null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, 255, "", "", "", "", -1, -1, -1, null)]
     public string STATE
     {
       [MethodImpl(MethodImplOptions.NoInlining)]get

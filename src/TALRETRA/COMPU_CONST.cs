@@ -55,7 +55,7 @@ namespace TALRETRA
     #endregion
 
     #region V property
-    [ElementInfoChoicePrimOptAttribute("V", "http://www.asam.net/xml", true, null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.CT_Double, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoChoicePrimOptAttribute("V", "http://www.asam.net/xml", true, null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_double, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public double? V
     {
       [MethodImpl(MethodImplOptions.NoInlining)]get
@@ -80,7 +80,7 @@ namespace TALRETRA
     }
     #endregion
     #region VT property
-    [ElementInfoChoicePrimOptAttribute("VT", "http://www.asam.net/xml", true, null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.CT_String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoChoicePrimOptAttribute("VT", "http://www.asam.net/xml", true, null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string VT
     {
       [MethodImpl(MethodImplOptions.NoInlining)]get

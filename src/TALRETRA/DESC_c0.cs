@@ -12,7 +12,7 @@ namespace TALRETRA
     		/// used by the element.
     		/// </summary>
     		protected string m_Lang;
-    		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("lang", @"http://www.w3.org/XML/1998/namespace", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.CollapseWSRule, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+    		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("lang", @"http://www.w3.org/XML/1998/namespace", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
     		public string @Lang
     		{
     			get
@@ -34,7 +34,7 @@ namespace TALRETRA
     		}
 
     		protected string m_TYPE;
-    		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("TYPE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.CollapseWSRule, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+    		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("TYPE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
     		public string @TYPE
     		{
     			get
@@ -54,7 +54,7 @@ namespace TALRETRA
     		}
 
     		protected string _primitiveValue;
-    		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWSRule, "", -1, 65335, @"", @"", @"", @"", -1, -1, -1)]
+    		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, 65335, @"", @"", @"", @"", -1, -1, -1)]
     		public string PrimitiveValue
     		{
     			get

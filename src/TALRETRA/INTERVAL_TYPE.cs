@@ -27,11 +27,10 @@ namespace TALRETRA
     		}
 
     		/// <summary>
-    		/// Text is read with the DecimalDotNet conversion after whitespace collapsing, then
-    		/// held as a double.
+    		/// Text is read as a double after whitespace collapsing.
     		/// </summary>
     		protected double _primitiveValue;
-    		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.DecimalDotNet, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.CollapseWSRule, "", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+    		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_double, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
     		public double PrimitiveValue
     		{
     			get

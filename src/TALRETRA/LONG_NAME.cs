@@ -11,7 +11,7 @@ namespace TALRETRA
     		/// This uses the same xml:lang handling as DESC. LONG_NAME has no TYPE attribute.
     		/// </summary>
     		protected string m_Lang;
-    		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("lang", @"http://www.w3.org/XML/1998/namespace", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.CollapseWSRule, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+    		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("lang", @"http://www.w3.org/XML/1998/namespace", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
     		public string @Lang
     		{
     			get
@@ -33,7 +33,7 @@ namespace TALRETRA
     		}
 
     		protected string _primitiveValue;
-    		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWSRule, "", -1, 255, @"", @"", @"", @"", -1, -1, -1)]
+    		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, 255, @"", @"", @"", @"", -1, -1, -1)]
     		public string PrimitiveValue
     		{
     			get

@@ -160,7 +160,7 @@ namespace TALRETRA
     // </xs:element>
     // </summary>
     //------------------------------------------------------------------------------
-    [ElementInfoSeqPrimOpt("REVISION-LABEL", "http://www.asam.net/xml", true, null, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, 255, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimOpt("REVISION-LABEL", "http://www.asam.net/xml", true, null, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, 255, "", "", "", "", -1, -1, -1, null)]
     public string REVISION_LABEL
     {
       set
@@ -203,7 +203,7 @@ namespace TALRETRA
     // </xs:element>
     // </summary>
     //------------------------------------------------------------------------------
-    [ElementInfoSeqPrimOpt("STATE", "http://www.asam.net/xml", true, null, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, 255, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimOpt("STATE", "http://www.asam.net/xml", true, null, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, 255, "", "", "", "", -1, -1, -1, null)]
     public string STATE
     {
       set

@@ -27,7 +27,7 @@ namespace TALRETRA
     {
       // The collection carries the ROLE element name, the namespace, a 255-character maximum
       // length and the preserve whitespace rule. Each role is a plain string.
-      m_ROLE = new fibex4flexrayLib.XmlSimpleTypeCollection<string>("ROLE", "http://www.asam.net/xml", ConversionType.String, 0, -1, null, WhitespaceUtils.WhitespaceRule.Preserve, new PrimitiveRestrictions("", -1, 255, "", "", "", "", -1, -1, -1)); 
+      m_ROLE = new fibex4flexrayLib.XmlSimpleTypeCollection<string>("ROLE", "http://www.asam.net/xml", ConversionType.type_string, 0, -1, null, WhitespaceUtils.WhitespaceRule.Preserve, new PrimitiveRestrictions("", -1, 255, "", "", "", "", -1, -1, -1)); 
     }
   
     /// <summary>

@@ -54,7 +54,7 @@ namespace TALRETRA
         #endregion
      
         #region attribute properties
-        [AttributeInfoPrimitive("ID-REF", "", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("ID-REF", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string ID_REF
         {
             [MethodImpl(MethodImplOptions.NoInlining)] get { return m_ID_REF; }
@@ -360,10 +360,10 @@ namespace TALRETRA
    
         #region primitive value property
         /// <summary>
-        /// The text is converted as a signed decimal but held as a double. A value such as 0.1 is
-        /// therefore kept as the nearest double, not as an exact decimal.
+        /// The text is converted to a double, so a value such as 0.1 is kept as the nearest
+        /// double, not as an exact decimal.
         /// </summary>
-        [PrimitiveValueInfo(Conversions.ConversionType.SignedDecimal, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfo(Conversions.ConversionType.type_double, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public double PrimitiveValue
         {
             [MethodImpl(MethodImplOptions.NoInlining)] get { return _primitiveValue; }

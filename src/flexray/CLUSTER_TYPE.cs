@@ -87,11 +87,11 @@ namespace flexray {
       m_PRODUCT_REF = null;
       // SPEED is an unsigned 64-bit value, and its metadata gives a default of ten million and no
       // range.
-      m_SPEED = Conversions.ui8FromString("10000000", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
+      m_SPEED = Conversions.ui8FromString("10000000", WhitespaceUtils.WhitespaceRule.Collapse);
       m_IS_HIGH_LOW_BIT_ORDER = false;
       m_BIT_COUNTING_POLICY = fx.Enumerations.BIT_COUNTING_POLICY.MONOTONE;
       // The default protocol text is taken verbatim, with whitespace preserved.
-      m_PROTOCOL = Conversions.stringFromString("CAN", WhitespaceUtils.WhitespaceRule.WhitespacePreserve);
+      m_PROTOCOL = Conversions.stringFromString("CAN", WhitespaceUtils.WhitespaceRule.Preserve);
       m_PROTOCOL_VERSION = null;
       m_PHYSICAL = null;
       m_PHYSICAL_VERSION = null;
@@ -100,37 +100,37 @@ namespace flexray {
       m_NUMBER_OF_CYCLES = null;
       m_MAX_FRAME_LENGTH = null;
       m_MANUFACTURER_EXTENSION = null;
-      m_COLD_START_ATTEMPTS = Conversions.ui1FromString("16", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
-      m_ACTION_POINT_OFFSET = Conversions.ui1FromString("32", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
-      m_DYNAMIC_SLOT_IDLE_PHASE = Conversions.ui1FromString("0", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
-      m_MINISLOT = Conversions.ui1FromString("16", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
-      m_MINISLOT_ACTION_POINT_OFFSET = Conversions.ui1FromString("16", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
-      m_N_I_T = Conversions.ui2FromString("256", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
+      m_COLD_START_ATTEMPTS = Conversions.ui1FromString("16", WhitespaceUtils.WhitespaceRule.Collapse);
+      m_ACTION_POINT_OFFSET = Conversions.ui1FromString("32", WhitespaceUtils.WhitespaceRule.Collapse);
+      m_DYNAMIC_SLOT_IDLE_PHASE = Conversions.ui1FromString("0", WhitespaceUtils.WhitespaceRule.Collapse);
+      m_MINISLOT = Conversions.ui1FromString("16", WhitespaceUtils.WhitespaceRule.Collapse);
+      m_MINISLOT_ACTION_POINT_OFFSET = Conversions.ui1FromString("16", WhitespaceUtils.WhitespaceRule.Collapse);
+      m_N_I_T = Conversions.ui2FromString("256", WhitespaceUtils.WhitespaceRule.Collapse);
       m_SAMPLE_CLOCK_PERIOD = null;
-      m_STATIC_SLOT = Conversions.ui2FromString("512", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
-      m_SYMBOL_WINDOW = Conversions.ui1FromString("1", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
-      m_T_S_S_TRANSMITTER = Conversions.ui1FromString("5", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
+      m_STATIC_SLOT = Conversions.ui2FromString("512", WhitespaceUtils.WhitespaceRule.Collapse);
+      m_SYMBOL_WINDOW = Conversions.ui1FromString("1", WhitespaceUtils.WhitespaceRule.Collapse);
+      m_T_S_S_TRANSMITTER = Conversions.ui1FromString("5", WhitespaceUtils.WhitespaceRule.Collapse);
       m_WAKE_UP = null;
-      m_LISTEN_NOISE = Conversions.ui1FromString("8", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
-      m_MACRO_PER_CYCLE = Conversions.ui2FromString("8000", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
-      m_MACROTICK = Conversions.r4FromString("1.0", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
+      m_LISTEN_NOISE = Conversions.ui1FromString("8", WhitespaceUtils.WhitespaceRule.Collapse);
+      m_MACRO_PER_CYCLE = Conversions.ui2FromString("8000", WhitespaceUtils.WhitespaceRule.Collapse);
+      m_MACROTICK = Conversions.r4FromString("1.0", WhitespaceUtils.WhitespaceRule.Collapse);
       // This field and the two byte fields set to 0 below start with a value rather than null, so
       // a new object reports them as present.
-      m_MAX_INITIALIZATION_ERROR = new System.Nullable<float>(Conversions.r4FromString("0.0", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse));
-      m_MAX_WITHOUT_CLOCK_CORRECTION_FATAL = Conversions.ui1FromString("1", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
-      m_MAX_WITHOUT_CLOCK_CORRECTION_PASSIVE = Conversions.ui1FromString("1", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
-      m_NETWORK_MANAGEMENT_VECTOR_LENGTH = new System.Nullable<System.Byte>(Conversions.ui1FromString("0", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse));
-      m_NUMBER_OF_MINISLOTS = Conversions.ui2FromString("4096", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
-      m_NUMBER_OF_STATIC_SLOTS = Conversions.ui2FromString("512", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
-      m_OFFSET_CORRECTION_START = Conversions.ui2FromString("8192", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
+      m_MAX_INITIALIZATION_ERROR = new System.Nullable<float>(Conversions.r4FromString("0.0", WhitespaceUtils.WhitespaceRule.Collapse));
+      m_MAX_WITHOUT_CLOCK_CORRECTION_FATAL = Conversions.ui1FromString("1", WhitespaceUtils.WhitespaceRule.Collapse);
+      m_MAX_WITHOUT_CLOCK_CORRECTION_PASSIVE = Conversions.ui1FromString("1", WhitespaceUtils.WhitespaceRule.Collapse);
+      m_NETWORK_MANAGEMENT_VECTOR_LENGTH = new System.Nullable<System.Byte>(Conversions.ui1FromString("0", WhitespaceUtils.WhitespaceRule.Collapse));
+      m_NUMBER_OF_MINISLOTS = Conversions.ui2FromString("4096", WhitespaceUtils.WhitespaceRule.Collapse);
+      m_NUMBER_OF_STATIC_SLOTS = Conversions.ui2FromString("512", WhitespaceUtils.WhitespaceRule.Collapse);
+      m_OFFSET_CORRECTION_START = Conversions.ui2FromString("8192", WhitespaceUtils.WhitespaceRule.Collapse);
       m_OFFSET_CORRECTION_MAX = null;
-      m_PAYLOAD_LENGTH_STATIC = Conversions.ui1FromString("64", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
-      m_SYNC_NODE_MAX = Conversions.ui1FromString("8", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
+      m_PAYLOAD_LENGTH_STATIC = Conversions.ui1FromString("64", WhitespaceUtils.WhitespaceRule.Collapse);
+      m_SYNC_NODE_MAX = Conversions.ui1FromString("8", WhitespaceUtils.WhitespaceRule.Collapse);
       m_CAS_RX_LOW_MIN = null;
       m_CAS_RX_LOW_MAX = null;
       m_BIT = null;
-      m_CYCLE = Conversions.ui2FromString("8192", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
-      m_CLUSTER_DRIFT_DAMPING = new System.Nullable<System.Byte>(Conversions.ui1FromString("0", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse));
+      m_CYCLE = Conversions.ui2FromString("8192", WhitespaceUtils.WhitespaceRule.Collapse);
+      m_CLUSTER_DRIFT_DAMPING = new System.Nullable<System.Byte>(Conversions.ui1FromString("0", WhitespaceUtils.WhitespaceRule.Collapse));
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override object Clone() {
@@ -221,7 +221,7 @@ namespace flexray {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get { return "http://www.asam.net/xml/fbx/flexray"; }
     }
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.CT_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string ID {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -235,7 +235,7 @@ namespace flexray {
         m_ID = value;
       }
     }
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "http://www.asam.net/xml", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "http://www.asam.net/xml", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string OID {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -256,7 +256,7 @@ namespace flexray {
         }
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "http://www.asam.net/xml", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "http://www.asam.net/xml", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string SHORT_NAME {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -321,7 +321,7 @@ namespace flexray {
         }
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SPEED", "http://www.asam.net/xml/fbx", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U8, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "", "", "", "", -1, -1, -1, "10000000")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SPEED", "http://www.asam.net/xml/fbx", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui8, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "10000000")]
     public System.UInt64 SPEED {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -333,7 +333,7 @@ namespace flexray {
         m_SPEED = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("IS-HIGH-LOW-BIT-ORDER", "http://www.asam.net/xml/fbx", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_BOOLEAN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("IS-HIGH-LOW-BIT-ORDER", "http://www.asam.net/xml/fbx", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_boolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public bool IS_HIGH_LOW_BIT_ORDER {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -355,7 +355,7 @@ namespace flexray {
         m_BIT_COUNTING_POLICY = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("PROTOCOL", "http://www.asam.net/xml/fbx", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, "CAN")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("PROTOCOL", "http://www.asam.net/xml/fbx", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, "CAN")]
     public string PROTOCOL {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -368,7 +368,7 @@ namespace flexray {
         m_PROTOCOL = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("PROTOCOL-VERSION", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, "", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("PROTOCOL-VERSION", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string PROTOCOL_VERSION {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -388,7 +388,7 @@ namespace flexray {
         }
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("PHYSICAL", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("PHYSICAL", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string PHYSICAL {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -406,7 +406,7 @@ namespace flexray {
         }
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("PHYSICAL-VERSION", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, "", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("PHYSICAL-VERSION", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string PHYSICAL_VERSION {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -456,7 +456,7 @@ namespace flexray {
         m_MEDIUM = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("NUMBER-OF-CYCLES", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_I2, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "1", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("NUMBER-OF-CYCLES", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.Int16, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "1", "", "", "", -1, -1, -1, null)]
     public System.Nullable<short> NUMBER_OF_CYCLES {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -475,7 +475,7 @@ namespace flexray {
         }
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("MAX-FRAME-LENGTH", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U4, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("MAX-FRAME-LENGTH", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public System.Nullable<uint> MAX_FRAME_LENGTH {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -508,7 +508,7 @@ namespace flexray {
         }
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("COLD-START-ATTEMPTS", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "2", "31", "", "", -1, -1, -1, "16")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("COLD-START-ATTEMPTS", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "2", "31", "", "", -1, -1, -1, "16")]
     public System.Byte COLD_START_ATTEMPTS {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -523,7 +523,7 @@ namespace flexray {
         m_COLD_START_ATTEMPTS = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("ACTION-POINT-OFFSET", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "1", "63", "", "", -1, -1, -1, "32")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("ACTION-POINT-OFFSET", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "1", "63", "", "", -1, -1, -1, "32")]
     public System.Byte ACTION_POINT_OFFSET {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -536,7 +536,7 @@ namespace flexray {
         m_ACTION_POINT_OFFSET = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("DYNAMIC-SLOT-IDLE-PHASE", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "0", "2", "", "", -1, -1, -1, "0")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("DYNAMIC-SLOT-IDLE-PHASE", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "0", "2", "", "", -1, -1, -1, "0")]
     public System.Byte DYNAMIC_SLOT_IDLE_PHASE {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -549,7 +549,7 @@ namespace flexray {
         m_DYNAMIC_SLOT_IDLE_PHASE = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("MINISLOT", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "2", "63", "", "", -1, -1, -1, "16")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("MINISLOT", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "2", "63", "", "", -1, -1, -1, "16")]
     public System.Byte MINISLOT {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -562,7 +562,7 @@ namespace flexray {
         m_MINISLOT = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("MINISLOT-ACTION-POINT-OFFSET", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "1", "31", "", "", -1, -1, -1, "16")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("MINISLOT-ACTION-POINT-OFFSET", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "1", "31", "", "", -1, -1, -1, "16")]
     public System.Byte MINISLOT_ACTION_POINT_OFFSET {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -575,7 +575,7 @@ namespace flexray {
         m_MINISLOT_ACTION_POINT_OFFSET = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("N-I-T", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U2, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "2", "805", "", "", -1, -1, -1, "256")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("N-I-T", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui2, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "2", "805", "", "", -1, -1, -1, "256")]
     public System.UInt16 N_I_T {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -603,7 +603,7 @@ namespace flexray {
         m_SAMPLE_CLOCK_PERIOD = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("STATIC-SLOT", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U2, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "4", "661", "", "", -1, -1, -1, "512")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("STATIC-SLOT", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui2, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "4", "661", "", "", -1, -1, -1, "512")]
     public System.UInt16 STATIC_SLOT {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -616,7 +616,7 @@ namespace flexray {
         m_STATIC_SLOT = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SYMBOL-WINDOW", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "0", "142", "", "", -1, -1, -1, "1")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SYMBOL-WINDOW", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "0", "142", "", "", -1, -1, -1, "1")]
     public System.Byte SYMBOL_WINDOW {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -630,7 +630,7 @@ namespace flexray {
         m_SYMBOL_WINDOW = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("T-S-S-TRANSMITTER", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "3", "15", "", "", -1, -1, -1, "5")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("T-S-S-TRANSMITTER", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "3", "15", "", "", -1, -1, -1, "5")]
     public System.Byte T_S_S_TRANSMITTER {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -660,7 +660,7 @@ namespace flexray {
         }
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("LISTEN-NOISE", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "2", "16", "", "", -1, -1, -1, "8")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("LISTEN-NOISE", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "2", "16", "", "", -1, -1, -1, "8")]
     public System.Byte LISTEN_NOISE {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -673,7 +673,7 @@ namespace flexray {
         m_LISTEN_NOISE = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("MACRO-PER-CYCLE", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U2, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "10", "16000", "", "", -1, -1, -1, "8000")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("MACRO-PER-CYCLE", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui2, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "10", "16000", "", "", -1, -1, -1, "8000")]
     public System.UInt16 MACRO_PER_CYCLE {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -687,7 +687,7 @@ namespace flexray {
         m_MACRO_PER_CYCLE = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("MACROTICK", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_R4, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "1", "6", "", "", -1, -1, -1, "1.0")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("MACROTICK", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_float, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "1", "6", "", "", -1, -1, -1, "1.0")]
     public float MACROTICK {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -701,7 +701,7 @@ namespace flexray {
         m_MACROTICK = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("MAX-INITIALIZATION-ERROR", "http://www.asam.net/xml/fbx/flexray", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_R4, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "0", "11.7", "", "", -1, -1, -1, "0.0")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("MAX-INITIALIZATION-ERROR", "http://www.asam.net/xml/fbx/flexray", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_float, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "0", "11.7", "", "", -1, -1, -1, "0.0")]
     public System.Nullable<float> MAX_INITIALIZATION_ERROR {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -720,7 +720,7 @@ namespace flexray {
         }
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("MAX-WITHOUT-CLOCK-CORRECTION-FATAL", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "1", "15", "", "", -1, -1, -1, "1")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("MAX-WITHOUT-CLOCK-CORRECTION-FATAL", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "1", "15", "", "", -1, -1, -1, "1")]
     public System.Byte MAX_WITHOUT_CLOCK_CORRECTION_FATAL {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -734,7 +734,7 @@ namespace flexray {
         m_MAX_WITHOUT_CLOCK_CORRECTION_FATAL = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("MAX-WITHOUT-CLOCK-CORRECTION-PASSIVE", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "1", "15", "", "", -1, -1, -1, "1")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("MAX-WITHOUT-CLOCK-CORRECTION-PASSIVE", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "1", "15", "", "", -1, -1, -1, "1")]
     public System.Byte MAX_WITHOUT_CLOCK_CORRECTION_PASSIVE {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -747,7 +747,7 @@ namespace flexray {
         m_MAX_WITHOUT_CLOCK_CORRECTION_PASSIVE = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("NETWORK-MANAGEMENT-VECTOR-LENGTH", "http://www.asam.net/xml/fbx/flexray", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "0", "12", "", "", -1, -1, -1, "0")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("NETWORK-MANAGEMENT-VECTOR-LENGTH", "http://www.asam.net/xml/fbx/flexray", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "0", "12", "", "", -1, -1, -1, "0")]
     public System.Nullable<System.Byte> NETWORK_MANAGEMENT_VECTOR_LENGTH {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -765,7 +765,7 @@ namespace flexray {
         }
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("NUMBER-OF-MINISLOTS", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U2, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "0", "7986", "", "", -1, -1, -1, "4096")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("NUMBER-OF-MINISLOTS", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui2, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "0", "7986", "", "", -1, -1, -1, "4096")]
     public System.UInt16 NUMBER_OF_MINISLOTS {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -779,7 +779,7 @@ namespace flexray {
         m_NUMBER_OF_MINISLOTS = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("NUMBER-OF-STATIC-SLOTS", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U2, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "2", "1023", "", "", -1, -1, -1, "512")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("NUMBER-OF-STATIC-SLOTS", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui2, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "2", "1023", "", "", -1, -1, -1, "512")]
     public System.UInt16 NUMBER_OF_STATIC_SLOTS {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -792,7 +792,7 @@ namespace flexray {
         m_NUMBER_OF_STATIC_SLOTS = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("OFFSET-CORRECTION-START", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U2, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "9", "15999", "", "", -1, -1, -1, "8192")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("OFFSET-CORRECTION-START", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui2, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "9", "15999", "", "", -1, -1, -1, "8192")]
     public System.UInt16 OFFSET_CORRECTION_START {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -805,7 +805,7 @@ namespace flexray {
         m_OFFSET_CORRECTION_START = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("PAYLOAD-LENGTH-STATIC", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "0", "127", "", "", -1, -1, -1, "64")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("PAYLOAD-LENGTH-STATIC", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "0", "127", "", "", -1, -1, -1, "64")]
     public System.Byte PAYLOAD_LENGTH_STATIC {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -818,7 +818,7 @@ namespace flexray {
         m_PAYLOAD_LENGTH_STATIC = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SYNC-NODE-MAX", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "2", "15", "", "", -1, -1, -1, "8")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SYNC-NODE-MAX", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "2", "15", "", "", -1, -1, -1, "8")]
     public System.Byte SYNC_NODE_MAX {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -831,7 +831,7 @@ namespace flexray {
         m_SYNC_NODE_MAX = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("CAS-RX-LOW-MAX", "http://www.asam.net/xml/fbx/flexray", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "67", "99", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("CAS-RX-LOW-MAX", "http://www.asam.net/xml/fbx/flexray", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "67", "99", "", "", -1, -1, -1, null)]
     public System.Nullable<System.Byte> CAS_RX_LOW_MAX {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -847,7 +847,7 @@ namespace flexray {
         }
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("CAS-RX-LOW-MIN", "http://www.asam.net/xml/fbx/flexray", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "67", "99", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("CAS-RX-LOW-MIN", "http://www.asam.net/xml/fbx/flexray", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "67", "99", "", "", -1, -1, -1, null)]
     public System.Nullable<System.Byte> CAS_RX_LOW_MIN {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -877,7 +877,7 @@ namespace flexray {
         m_BIT = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("CYCLE", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U2, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "10", "16000", "", "", -1, -1, -1, "8192")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("CYCLE", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui2, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "10", "16000", "", "", -1, -1, -1, "8192")]
     public System.UInt16 CYCLE {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -888,7 +888,7 @@ namespace flexray {
         m_CYCLE = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("CLUSTER-DRIFT-DAMPING", "http://www.asam.net/xml/fbx/flexray", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_U1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "0", "5", "", "", -1, -1, -1, "0")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("CLUSTER-DRIFT-DAMPING", "http://www.asam.net/xml/fbx/flexray", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "0", "5", "", "", -1, -1, -1, "0")]
     public System.Nullable<System.Byte> CLUSTER_DRIFT_DAMPING {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {
@@ -904,7 +904,7 @@ namespace flexray {
         }
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("OFFSET-CORRECTION-MAX", "http://www.asam.net/xml/fbx/flexray", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "0", "50", "", "", -1, -1, -1, "0")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("OFFSET-CORRECTION-MAX", "http://www.asam.net/xml/fbx/flexray", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "0", "50", "", "", -1, -1, -1, "0")]
     public string OFFSET_CORRECTION_MAX {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get {

@@ -126,7 +126,7 @@ namespace fx
         /// The mandatory integer SLOT-ID is converted with whitespace collapsed, so surrounding
         /// spaces in the XML text are ignored.
         /// </summary>
-        [ElementInfoSeqPrimMndAttribute("SLOT-ID", "http://www.asam.net/xml/fbx", null, LiquidTechnologies.Runtime.Conversions.ConversionType.Integer, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [ElementInfoSeqPrimMndAttribute("SLOT-ID", "http://www.asam.net/xml/fbx", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_integer, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public LiquidTechnologies.Runtime.BigInteger SLOT_ID
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -36,7 +36,7 @@ namespace fx
 		/// Text is collapsed and trimmed before conversion. No bounds are set beyond the Uint16
 		/// range of 0 to 65535.
 		/// </summary>
-		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.Uint16, null /* native conversion */, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.CollapseAndTrim, "", -1 /* default length */, -1 /* min length */, "" /* min */, "" /* max */, "" /* min ex */, "" /* max ex */, -1 /* precision */, -1 /* scale */, -1 /* total digits */)]
+		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.ui2, null /* native conversion */, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1 /* default length */, -1 /* min length */, "" /* min */, "" /* max */, "" /* min ex */, "" /* max ex */, -1 /* precision */, -1 /* scale */, -1 /* total digits */)]
 
 		public ushort PrimitiveValue
 		{

@@ -37,7 +37,7 @@ namespace fx
 		/// Whitespace is collapsed and trimmed before parsing. Only the Uint16 range of 0 to 65535
 		/// limits the value.
 		/// </summary>
-		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.Uint16, null /* native conversion */, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.CollapseAndTrim, "", -1 /* default length */, -1 /* min length */, "" /* min */, "" /* max */, "" /* min ex */, "" /* max ex */, -1 /* precision */, -1 /* scale */, -1 /* total digits */)]
+		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.ui2, null /* native conversion */, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1 /* default length */, -1 /* min length */, "" /* min */, "" /* max */, "" /* min ex */, "" /* max ex */, -1 /* precision */, -1 /* scale */, -1 /* total digits */)]
 
 		public ushort PrimitiveValue
 		{

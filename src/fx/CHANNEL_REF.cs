@@ -35,7 +35,7 @@ namespace fx
 			get { return "http://www.asam.net/xml/fbx"; }
 		}
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID-REF", "" /* default */, LiquidTechnologies.Runtime.Conversions.ConversionType.Id, null /* native conversion */, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.CollapseAndTrim, "", -1 /* min length */, -1 /* max length */, "" /* min */, "" /* max */, "" /* min ex */, "" /* max ex */, -1 /* precision */, -1 /* scale */, -1 /* total digits */, null /* enumeration */)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID-REF", "" /* default */, LiquidTechnologies.Runtime.Conversions.ConversionType.Id, null /* native conversion */, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1 /* min length */, -1 /* max length */, "" /* min */, "" /* max */, "" /* min ex */, "" /* max ex */, -1 /* precision */, -1 /* scale */, -1 /* total digits */, null /* enumeration */)]
 
 		public string ID_REF
 		{

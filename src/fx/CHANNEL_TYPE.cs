@@ -155,7 +155,7 @@ namespace fx
         //      <xsd:attribute name="ID" type="xsd:normalizedString" />
         //   </m_pattern>
         // </summary>
-        [AttributeInfoPrimitiveAttribute("ID", "", ConversionType.NormalizedString, null, WhitespaceRule.collapse, "", -1, -1, @"", @"", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("ID", "", ConversionType.NormalizedString, null, WhitespaceRule.Collapse, "", -1, -1, @"", @"", "", "", -1, -1, -1, null)]
         public string ID
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -180,7 +180,7 @@ namespace fx
         //      <xsd:attribute name="OID" />
         //   </m_pattern>
         // </summary>
-        [AttributeInfoPrimitiveAttribute("OID", "http://www.asam.net/xml", true, ConversionType.NormalizedString, null, WhitespaceRule.preserve, "[a-zA-Z0-9_]+", -1, 128, @"", @"", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("OID", "http://www.asam.net/xml", true, ConversionType.NormalizedString, null, WhitespaceRule.Preserve, "[a-zA-Z0-9_]+", -1, 128, @"", @"", "", "", -1, -1, -1, null)]
         public string OID
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -216,7 +216,7 @@ namespace fx
         //      <xsd:element minOccurs="1" maxOccurs="1" ref="AA:SHORT-NAME" />
         //   </m_pattern>
         // </summary>
-        [ElementInfoSeqPrimMnd("SHORT-NAME", "http://www.asam.net/xml", null, ConversionType.NormalizedString, null, WhitespaceRule.preserve, "[a-zA-Z0-9_]+", -1, 128, @"", @"", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMnd("SHORT-NAME", "http://www.asam.net/xml", null, ConversionType.NormalizedString, null, WhitespaceRule.Preserve, "[a-zA-Z0-9_]+", -1, 128, @"", @"", "", "", -1, -1, -1, null)]
         public string SHORT_NAME
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -154,7 +154,7 @@ namespace fx
         ///</summary>
         /// <value>The Attribute Data with type System.String.</value>
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
 		public System.String ID
 		{
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -186,7 +186,7 @@ namespace fx
         ///</para>
         ///</summary>
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "http://www.asam.net/xml", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)] 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "http://www.asam.net/xml", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)] 
 		public System.String OID
 		{
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -223,7 +223,7 @@ namespace fx
         ///</summary>
         /// <value>Element Data with type System.String.</value>
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "http://www.asam.net/xml", null, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)] 
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "http://www.asam.net/xml", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)] 
 		public System.String SHORT_NAME
 		{
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -372,7 +372,7 @@ namespace fx
         ///</summary>
         /// <value>Element Data with type System.Boolean.</value>
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("IS-HIGH-LOW-BIT-ORDER", "http://www.asam.net/xml/fbx", null, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_boolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("IS-HIGH-LOW-BIT-ORDER", "http://www.asam.net/xml/fbx", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_boolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
 		public System.Boolean IS_HIGH_LOW_BIT_ORDER
 		{
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -420,7 +420,7 @@ namespace fx
         ///</summary>
         /// <value>Element Data with type System.String.</value>
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("PROTOCOL", "http://www.asam.net/xml/fbx", null, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, "CAN")] 
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("PROTOCOL", "http://www.asam.net/xml/fbx", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, "CAN")] 
 		public System.String PROTOCOL
 		{
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -452,7 +452,7 @@ namespace fx
         ///</para>
         ///</summary>
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("PROTOCOL-VERSION", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, 128, "", "", "", "", -1, -1, -1, null)] 
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("PROTOCOL-VERSION", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, 128, "", "", "", "", -1, -1, -1, null)] 
  		public System.String PROTOCOL_VERSION
 		{
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -495,7 +495,7 @@ namespace fx
         ///</para>
         ///</summary>
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("PHYSICAL", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("PHYSICAL", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
  		public System.String PHYSICAL
 		{
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -533,7 +533,7 @@ namespace fx
         ///</para>
         ///</summary>
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("PHYSICAL-VERSION", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, 128, "", "", "", "", -1, -1, -1, null)] 
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("PHYSICAL-VERSION", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, 128, "", "", "", "", -1, -1, -1, null)] 
  		public System.String PHYSICAL_VERSION
 		{
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -635,7 +635,7 @@ namespace fx
         ///</para>
         ///</summary>
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("NUMBER-OF-CYCLES", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.i2, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "1", "", "", "", -1, -1, -1, null)] 
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("NUMBER-OF-CYCLES", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.Int16, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "1", "", "", "", -1, -1, -1, null)] 
 		public System.Nullable<System.Int16> NUMBER_OF_CYCLES
 		{
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -675,7 +675,7 @@ namespace fx
         ///</para>
         ///</summary>
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("MAX-FRAME-LENGTH", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui4, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("MAX-FRAME-LENGTH", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
 		public System.Nullable<System.UInt32> MAX_FRAME_LENGTH
 		{
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -39,7 +39,7 @@ namespace fx
 
 		
 		#region attribute ID_REF
-		[ AttributeInfoPrimitive("ID-REF", "", ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[ AttributeInfoPrimitive("ID-REF", "", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string ID_REF 
 		{
 			get

@@ -92,7 +92,7 @@ namespace fx
     
     
     /// <summary> Local name is ID</summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive ("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive ("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string ID
     {
       get
@@ -114,7 +114,7 @@ namespace fx
     
     
     /// <summary> Local name is SHORT-NAME</summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd ("SHORT-NAME", "http://www.asam.net/xml", null, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd ("SHORT-NAME", "http://www.asam.net/xml", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string SHORT_NAME
     {
       get
@@ -158,7 +158,7 @@ namespace fx
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt ("VENDOR-NAME", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, 255, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt ("VENDOR-NAME", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, 255, "", "", "", "", -1, -1, -1, null)]
     public string VENDOR_NAME
     {
       get
@@ -181,7 +181,7 @@ namespace fx
 
     
     
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt ("CHIP-NAME", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, 255, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt ("CHIP-NAME", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, 255, "", "", "", "", -1, -1, -1, null)]
     public string CHIP_NAME
     {
       get
@@ -202,7 +202,7 @@ namespace fx
 
     
     
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt ("TERMINATION-IMPEDANCE", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.UNSIGNEDLONG, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt ("TERMINATION-IMPEDANCE", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui8, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public System.Nullable<System.UInt64> TERMINATION_IMPEDANCE
     {
       get
@@ -224,7 +224,7 @@ namespace fx
 
     
     
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt ("TRANSCEIVER", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, 255, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt ("TRANSCEIVER", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, 255, "", "", "", "", -1, -1, -1, null)]
     public string TRANSCEIVER
     {
       get
@@ -244,7 +244,7 @@ namespace fx
     }
 
     /// <summary> Local name is OID</summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive ("OID", "http://www.asam.net/xml", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive ("OID", "http://www.asam.net/xml", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string OID
     {
       get

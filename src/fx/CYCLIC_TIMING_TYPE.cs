@@ -208,7 +208,7 @@ namespace fx
 			}
 		}
 		/// <summary>Get/set element FINAL-REPETITIONS.</summary>
-    [ElementInfoSeqPrimOpt("FINAL-REPETITIONS", "http://www.asam.net/xml/fbx", true, null, Conversions.ConversionType.NonNegativeShort, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimOpt("FINAL-REPETITIONS", "http://www.asam.net/xml/fbx", true, null, Conversions.ConversionType.ui2, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.Nullable<ushort> FINAL_REPETITIONS
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

@@ -45,7 +45,7 @@ namespace fx {
 				m_SYSTEM_STATE = value;
 			}
 		}
-		[PrimitiveValueInfoAttribute(ConversionType.ConversionTypeSTRING, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {

@@ -120,7 +120,7 @@ namespace fx
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("FINAL-REPETITIONS", "http://www.asam.net/xml/fbx", true, null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedShort, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("FINAL-REPETITIONS", "http://www.asam.net/xml/fbx", true, null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.ui2, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public ushort? FINAL_REPETITIONS
         {
             get

@@ -80,7 +80,7 @@ namespace fx {
         /// <summary>
         /// Description: flexray specific attribute: LIN-COMPANY-ID (2 bytes for flexray), may be used for local identifier, e.g. for the IP address in the Ethernet layer protocol
         /// </summary>
-        [ElementInfoSeqPrimOpt("LIN-COMPANY-ID", "http://www.asam.net/xml/fbx", true, null, Conversions.ConversionType.INTEGER, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt("LIN-COMPANY-ID", "http://www.asam.net/xml/fbx", true, null, Conversions.ConversionType.type_integer, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public BigInteger LIN_COMPANY_ID { 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get { return m_LIN_COMPANY_ID; } 
@@ -256,7 +256,7 @@ namespace fx {
         /// <summary>
         /// Description: Reference attribute ID-REF. 
         /// </summary>
-        [AttributeInfoPrimitive("ID-REF", "", Conversions.ConversionType.REF, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("ID-REF", "", Conversions.ConversionType.IdRef, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string ID_REF { 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get { return m_ID_REF; } 

@@ -111,7 +111,7 @@ namespace fx
 				return "http://www.asam.net/xml/fbx";
 			}
 		}
-		[AttributeInfoPrimitive("ID-REF", "", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("ID-REF", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string ID_REF
 		{ 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -189,7 +189,7 @@ namespace fx
 				return "http://www.asam.net/xml/fbx";
 			}
 		}
-		[AttributeInfoPrimitive("ID", "", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("ID", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string ID
 		{ 
 			[MethodImpl(MethodImplOptions.NoInlining)]

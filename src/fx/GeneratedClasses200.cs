@@ -342,7 +342,7 @@ namespace fx
     /// <summary>
     /// Required attribute <name>
     /// </summary>
-    [AttributeInfoPrimitive("name", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("name", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string Name
     {
       [MethodImpl(MethodImplOptions.NoInlining)]
@@ -365,7 +365,7 @@ namespace fx
     /// <summary>
     /// PrimaryValue for this class
     /// </summary>
-    [PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue
     {
       [MethodImpl(MethodImplOptions.NoInlining)]

@@ -61,7 +61,7 @@ namespace fx
 			/// <summary>
 			/// Gets or sets the value of the optional ID attribute; null means absent.
 			/// </summary>
-			[LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XS_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string ID
 			{	
 				get

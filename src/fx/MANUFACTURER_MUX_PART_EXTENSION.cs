@@ -31,7 +31,7 @@ namespace fx
 		#region Properties
 		protected string _primitiveValue;
 		protected override string TargetNamespace { get {return global::fx.Namespaces.Fbx;} }
-        [PrimitiveValueInfo(Conversions.ConversionType.StringDefaultMinLenUnbounded, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
             get { return _primitiveValue; }

@@ -71,7 +71,7 @@ namespace fx
 			get { return "http://www.asam.net/xml/fbx"; }
 		}
 
-		[AttributeInfoPrimitive("EXTENDED-ADDRESSING", "", true, Conversions.ConversionType.CONV_BOOLEAN, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
+		[AttributeInfoPrimitive("EXTENDED-ADDRESSING", "", true, Conversions.ConversionType.type_boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
 		public System.Nullable< bool > EXTENDED_ADDRESSING
 		{
 			get { return this.m_EXTENDED_ADDRESSING; }

@@ -137,7 +137,7 @@ namespace fx
 
     /// <summary> The native .NET type for this property is "String"</summary>
     /// <value>The property value as native type String.</value>
-    [A("ID", "", ConversionType.StringType, null, WhitespaceRule.CollapseRule, "", -1, -1,"","","","",-1,-1,-1, null)]
+    [A("ID", "", ConversionType.type_string, null, WhitespaceRule.Collapse, "", -1, -1,"","","","",-1,-1,-1, null)]
     public string ID
     {
        [MethodImpl(MethodImplOptions.NoInlining)]
@@ -162,7 +162,7 @@ namespace fx
     /// <summary> The native .NET type for this property is "String"<br />
     /// The attribute is optional.</summary>
     /// <value>The property value as native type String.</value>
-    [A("OID", "http://www.asam.net/xml", true, ConversionType.StringType, null, WhitespaceRule.PreserveRule, "[a-zA-Z0-9_]+", -1, 128,"","","","",-1,-1,-1, null)]
+    [A("OID", "http://www.asam.net/xml", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "[a-zA-Z0-9_]+", -1, 128,"","","","",-1,-1,-1, null)]
     public string OID
     {
        [MethodImpl(MethodImplOptions.NoInlining)]
@@ -196,7 +196,7 @@ namespace fx
     /// <summary> The native .NET type for this property is "String"<br />
     /// The element is mandatory, and occurs exactly once</summary>
     /// <value>The property value as native type String.</value>
-    [ME("SHORT-NAME", "http://www.asam.net/xml", null, ConversionType.StringType, null, WhitespaceRule.PreserveRule, "[a-zA-Z0-9_]+", -1, 128,"","","","",-1,-1,-1, null)]
+    [ME("SHORT-NAME", "http://www.asam.net/xml", null, ConversionType.type_string, null, WhitespaceRule.Preserve, "[a-zA-Z0-9_]+", -1, 128,"","","","",-1,-1,-1, null)]
     public string SHORT_NAME
     {
       [MethodImpl(MethodImplOptions.NoInlining)]

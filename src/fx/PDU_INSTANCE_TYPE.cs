@@ -78,7 +78,7 @@ namespace fx
 
 
 
-		[AttributeInfoPrimitive("ID", "", Conversions.ConversionType.tokenType, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("ID", "", Conversions.ConversionType.type_token, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string ID
 		{
 			get
@@ -150,7 +150,7 @@ namespace fx
 			}
 		}
 
-		[ElementInfoSeqPrimOptAttribute("PDU-UPDATE-BIT-POSITION", "http://www.asam.net/xml/fbx", true, null, Conversions.ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOptAttribute("PDU-UPDATE-BIT-POSITION", "http://www.asam.net/xml/fbx", true, null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public Nullable<uint> PDU_UPDATE_BIT_POSITION
 		{
 			get

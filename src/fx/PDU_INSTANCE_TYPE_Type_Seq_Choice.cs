@@ -99,7 +99,7 @@ namespace fx
     	///<summary>
         ///		Choice SEQUENCE-NUMBER
         ///	</summary>
-  	    [global::LiquidTechnologies.Runtime.ElementInfoChoicePrimOptAttribute("SEQUENCE-NUMBER","http://www.asam.net/xml/fbx",true,null,global::LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedShort,null,global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "" ,-1,-1,"","","","",-1,-1,-1,null)]
+  	    [global::LiquidTechnologies.Runtime.ElementInfoChoicePrimOptAttribute("SEQUENCE-NUMBER","http://www.asam.net/xml/fbx",true,null,global::LiquidTechnologies.Runtime.Conversions.ConversionType.ui2,null,global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "" ,-1,-1,"","","","",-1,-1,-1,null)]
         public System.Nullable<System.UInt16>  SEQUENCE_NUMBER
         {
     	    set 

@@ -270,7 +270,7 @@ namespace fx
 
 	    /// <summary>REDUNDANCY-LVL</summary>
 	    [ElementInfoSeqPrimOpt("REDUNDANCY-LVL", "http://www.asam.net/xml/fbx", true, null,
-			LiquidTechnologies.Runtime.Conversions.ConversionType.UInt16, null, 
+			LiquidTechnologies.Runtime.Conversions.ConversionType.ui2, null, 
 			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", 
 			"", -1, -1, -1, null)]
 	    public Nullable<UInt16> REDUNDANCY_LVL

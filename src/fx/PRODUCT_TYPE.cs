@@ -115,7 +115,7 @@ public partial class PRODUCT_TYPE : XmlCommonBase, INAMED_ELEMENT_TYPE
   /// Maps the mandatory "ID" child element, separate from the ID attribute above, so the property
   /// is named IDA.
   /// </summary>
-  [ElementInfoSeqPrimMnd("ID","http://www.asam.net/xml/fbx",null,Conversions.ConversionType.Integer,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+  [ElementInfoSeqPrimMnd("ID","http://www.asam.net/xml/fbx",null,Conversions.ConversionType.type_integer,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
   public BigInteger IDA
   {
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -123,7 +123,7 @@ public partial class PRODUCT_TYPE : XmlCommonBase, INAMED_ELEMENT_TYPE
     [MethodImpl(MethodImplOptions.NoInlining)]
     set{m_IDA=value;}
   }
-  [ElementInfoSeqPrimOpt("VARIANT","http://www.asam.net/xml/fbx",true,null,Conversions.ConversionType.ShortBase10,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+  [ElementInfoSeqPrimOpt("VARIANT","http://www.asam.net/xml/fbx",true,null,Conversions.ConversionType.Int16,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
   public short? VARIANT
   {
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -172,7 +172,7 @@ namespace fx
         /// <summary>
         /// <para>Property FINAL_REPETITIONS.</para>
         /// </summary>
-        [ElementInfoSeqPrimOpt("FINAL-REPETITIONS", "http://www.asam.net/xml/fbx", true, null, ConversionType.UnsignedShort, null, WhitespaceRule.swCollapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [ElementInfoSeqPrimOpt("FINAL-REPETITIONS", "http://www.asam.net/xml/fbx", true, null, ConversionType.ui2, null, WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public Nullable<ushort> FINAL_REPETITIONS
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -158,7 +158,7 @@ public class SEGMENT_POSITION_Choice : XmlCommonBase // This class represents an
     /// on Xml Schema built in types to native data type conversion.
     /// This property is part of a choice.
     /// </summary>
-    [ElementInfoChoicePrimOptAttribute("SEQUENCE-NUMBER", "http://www.asam.net/xml/fbx", true, null, Conversions.ConversionType.UnsignedShort, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [ElementInfoChoicePrimOptAttribute("SEQUENCE-NUMBER", "http://www.asam.net/xml/fbx", true, null, Conversions.ConversionType.ui2, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public UInt16? SEQUENCE_NUMBER
     {
         // Get SEQUENCE_NUMBER member variable value

@@ -109,7 +109,7 @@ namespace fx
 
     #region ID
 
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", @"", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", @"", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
     public string ID
     {
       get
@@ -178,7 +178,7 @@ namespace fx
 
     #region SIGNAL_UPDATE_BIT_POSITION
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("SIGNAL-UPDATE-BIT-POSITION", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.ui4, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("SIGNAL-UPDATE-BIT-POSITION", "http://www.asam.net/xml/fbx", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
     public System.Nullable<uint> SIGNAL_UPDATE_BIT_POSITION
     {
       get

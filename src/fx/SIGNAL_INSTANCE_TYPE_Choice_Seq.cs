@@ -73,9 +73,9 @@ namespace fx
         [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd(    "BIT-POSITION",
                                     "http://www.asam.net/xml/fbx",
                                     null, 
-                                    LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedShort,
+                                    LiquidTechnologies.Runtime.Conversions.ConversionType.ui2,
                                     null,
-                                    LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse)]
+                                    LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse)]
 
     public ushort BIT_POSITION
     {
@@ -95,9 +95,9 @@ namespace fx
         [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd(    "IS-HIGH-LOW-BYTE-ORDER",
                                     "http://www.asam.net/xml/fbx",
                                     null, 
-                                    LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean,
+                                    LiquidTechnologies.Runtime.Conversions.ConversionType.type_boolean,
                                     null,
-                                    LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse)]
+                                    LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse)]
 
     public bool IS_HIGH_LOW_BYTE_ORDER
     {

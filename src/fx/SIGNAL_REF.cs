@@ -64,7 +64,7 @@ namespace fx
                                     "",
                                      LiquidTechnologies.Runtime.Conversions.ConversionType.IdRef , 
                                     null, 
-                                    LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse)]
+                                    LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse)]
 
     public string  ID_REF
     {

@@ -119,9 +119,9 @@ namespace fx
                                     "http://www.asam.net/xml/fbx",
                                     true, 
                                     null, 
-                                    LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedShort,
+                                    LiquidTechnologies.Runtime.Conversions.ConversionType.ui2,
                                     null,
-                                    LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse)]
+                                    LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse)]
 
     public System.Nullable<ushort> SEQUENCE_NUMBER
     {

@@ -88,7 +88,7 @@ namespace fx {
 				return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258);
 			}
 		}
-		[AttributeInfoPrimitive("FULL","",true,Conversions.ConversionType.YesNo,null,WhitespaceUtils.WhitespaceRule.Collapsed,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("FULL","",true,Conversions.ConversionType.type_boolean,null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public System.Nullable<bool> FULL {
 			get {
 				return m_FULL;
@@ -102,7 +102,7 @@ namespace fx {
 				}
 			}
 		}
-		[PrimitiveValueInfo(Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,65335,"","","","",-1,-1,-1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,65335,"","","","",-1,-1,-1)]
 		public string PrimitiveValue {
 			get {
 				return _primitiveValue;

@@ -311,7 +311,7 @@ namespace fx
     protected string m_ID_REF;
 
 
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID-REF", "", LiquidTechnologies.Runtime.Conversions.ConversionType.XmlTypeIDREF, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhiteSpaceCollapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID-REF", "", LiquidTechnologies.Runtime.Conversions.ConversionType.IdRef, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string ID_REF {
       get { return m_ID_REF; }
       // Whitespace is collapsed before storing, so "  ab\t cd " is kept as "ab cd".

@@ -218,7 +218,7 @@ namespace fx
 			}
 		}
 		/// <summary>Get or set the attribute ID-REF.</summary>
-		[AttributeInfoPrimitive("ID-REF", "", Conversions.ConversionType.NMTOKEN, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("ID-REF", "", Conversions.ConversionType.NMTOKEN, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string ID_REF
 			{
 				get

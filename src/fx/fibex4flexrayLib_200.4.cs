@@ -75,7 +75,7 @@ namespace fx
 		    get { return "http://www.asam.net/xml/fbx"; }
 		}
 		
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", global::LiquidTechnologies.Runtime.Conversions.ConversionType.NMTOKEN, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", global::LiquidTechnologies.Runtime.Conversions.ConversionType.NMTOKEN, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string ID
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -139,7 +139,7 @@ namespace fx
 		/// SWITCH-CODE is a mandatory unsigned long that defaults to 0. The setter accepts any
 		/// value from 0 to 18446744073709551615 without further checks.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SWITCH-CODE", "http://www.asam.net/xml/fbx", null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.UNSIGNEDLONG, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SWITCH-CODE", "http://www.asam.net/xml/fbx", null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.ui8, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public ulong SWITCH_CODE
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -220,7 +220,7 @@ public partial class TP_ADDRESS_REF : fibex4flexrayLib.XmlCommonBase, fx.ITP_ADD
     /// The setter collapses whitespace before storing, so " a  b " is stored as "a b" and matches
     /// the way the attribute is read.
     /// </summary>
-    [AttributeInfoPrimitive("ID-REF", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("ID-REF", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string ID_REF { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_ID_REF; } [MethodImpl(MethodImplOptions.NoInlining)] set { value = WhitespaceUtils.Collapse(value); m_ID_REF = value; } }
 
     [AttributeInfoEnum("ADDRESSING", "", typeof(fibex4flexrayLib.Enumerations), "TP_ADDRESS_REF_ADDRESSINGFromString", "TP_ADDRESS_REF_ADDRESSINGToString", null)]

@@ -142,7 +142,7 @@ namespace fx {
 		}
 
 		protected string _primitiveValue;
-		[PrimitiveValueInfoAttribute(Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.xmlPreserveWhitespaceHandling, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+		[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
 		public string PrimitiveValue {
 			get {return _primitiveValue;}
 			set {
@@ -230,7 +230,7 @@ namespace fx {
 		}
 
 		protected string m_SCHEDULE_TABLE_NAME;
-		[ElementInfoSeqPrimMnd("SCHEDULE-TABLE-NAME", "http://www.asam.net/xml/fbx", null, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.xmlCollapseWhitespaceHandling, "", -1l, -1l, "", "", "", "", -1l, -1l, -1l, null)]
+		[ElementInfoSeqPrimMnd("SCHEDULE-TABLE-NAME", "http://www.asam.net/xml/fbx", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1l, -1l, "", "", "", "", -1l, -1l, -1l, null)]
 		///<summary>
 		///<p>Pool: Name of the schedule table the frame belongs to.</p>
 		///</summary>
@@ -248,11 +248,10 @@ namespace fx {
 		}
 
 		/// <summary>
-		/// The field is a signed short while the mapping reads it as an unsigned short, so table
-		/// positions are held in the range 0 to 32767 here.
+		/// The field is a signed short, so table positions are held in the range 0 to 32767 here.
 		/// </summary>
 		protected short m_POSITION_IN_TABLE;
-		[ElementInfoSeqPrimMnd("POSITION-IN-TABLE", "http://www.asam.net/xml/fbx", null, Conversions.ConversionType.UnsignedShortType, null, WhitespaceUtils.WhitespaceRule.xmlCollapseWhitespaceHandling, "", -1l, -1l, "", "", "", "", -1l, -1l, -1l, null)]
+		[ElementInfoSeqPrimMnd("POSITION-IN-TABLE", "http://www.asam.net/xml/fbx", null, Conversions.ConversionType.Int16, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1l, -1l, "", "", "", "", -1l, -1l, -1l, null)]
 		///<summary>
 		///<p>Pool: This element describes the position of the frame within the scheduling table.</p>
 		///</summary>
@@ -266,7 +265,7 @@ namespace fx {
 		}
 
 		protected XmlDateTimeSpan m_DELAY;
-		[ElementInfoSeqPrimMnd("DELAY", "http://www.asam.net/xml/fbx", null, Conversions.ConversionType.TimeSpanType, null, WhitespaceUtils.WhitespaceRule.xmlCollapseWhitespaceHandling, "", -1l, -1l, "", "", "", "", -1l, -1l, -1l, null)]
+		[ElementInfoSeqPrimMnd("DELAY", "http://www.asam.net/xml/fbx", null, Conversions.ConversionType.TimeSpanType, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1l, -1l, "", "", "", "", -1l, -1l, -1l, null)]
 		///<summary>
 		///<p>Pool: This element defines the time in (s) that the current scheduling is defined in regard to the scheduling of the schedule table. The time stated in this element is added to the defined schedule table Repetition.</p>
 		///</summary>

@@ -9,14 +9,13 @@ namespace LiquidTechnologies.Runtime
 {
     public static class WhitespaceUtils
     {
-        /// <summary>The XML Schema whitespace facet. Many spellings stand for one rule.</summary>
+        /// <summary>The XML Schema whitespace facet.</summary>
         public enum WhitespaceRule
         {
             NotSet = 0,
-            Preserve = 1, PRESERVE = 1, preserve = 1, PreserveRule = 1, PreserveWSRule = 1, WhitespacePreserve = 1, xmlPreserveWhitespaceHandling = 1,
+            Preserve = 1,
             Replace = 2,
-            Collapse = 3, COLLAPSE = 3, collapse = 3, Collapsed = 3, CollapseAndTrim = 3, CollapseRule = 3, CollapseWSRule = 3,
-            WhiteSpaceCollapse = 3, WhitespaceCollapse = 3, swCollapse = 3, xmlCollapseWhitespaceHandling = 3
+            Collapse = 3
         }
 
         /// <summary>Returns the text as it is.</summary>
@@ -61,21 +60,24 @@ namespace LiquidTechnologies.Runtime
         public enum ConversionType
         {
             NotSet = 0,
-            Boolean = 1, System_Boolean = 1, CT_BOOLEAN = 1, CONV_BOOLEAN = 1, YesNo = 1, xs_boolean = 1, type_boolean = 1,
-            Int16 = 3, i2 = 3, CT_I2 = 3, ShortBase10 = 3, UnsignedShortType = 3,
-            ui1 = 7, CT_U1 = 7,
-            ui2 = 8, CT_U2 = 8, Uint16 = 8, UInt16 = 8, UnsignedShort = 8, NonNegativeShort = 8,
-            ui4 = 9, CT_U4 = 9, UnsignedInt = 9, type_unsignedInt = 9,
-            ui8 = 10, CT_U8 = 10, UNSIGNEDLONG = 10,
-            CT_R4 = 11, type_float = 11,
-            type_double = 12, CT_Double = 12, DecimalDotNet = 12, SignedDecimal = 12,
+            type_boolean = 1,
+            Int16 = 3,
+            ui1 = 7,
+            ui2 = 8,
+            type_unsignedInt = 9,
+            ui8 = 10,
+            type_float = 11,
+            type_double = 12,
             TimeSpanType = 13,
             DateTime = 14,
-            Integer = 15, INTEGER = 15, type_integer = 15,
-            type_string = 23, xs_string = 23, String = 23, STRING = 23, CT_STRING = 23, CT_String = 23, CTString = 23, StringType = 23,
-            XS_STRING = 23, ConversionTypeSTRING = 23, StringDefaultMinLenUnbounded = 23,
-            NormalizedString = 24, tokenType = 25, type_token = 25, NMTOKEN = 26, NcName = 27,
-            Id = 28, XSD_ID = 28, IdRef = 29, XmlTypeIDREF = 29, REF = 29
+            type_integer = 15,
+            type_string = 23,
+            NormalizedString = 24,
+            type_token = 25,
+            NMTOKEN = 26,
+            NcName = 27,
+            Id = 28,
+            IdRef = 29
         }
 
         public static byte ui1FromString(string value, WhitespaceUtils.WhitespaceRule rule) { return (byte)FromText(value, rule, typeof(byte)); }
