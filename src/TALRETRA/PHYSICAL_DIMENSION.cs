@@ -43,8 +43,8 @@ namespace TALRETRA
 			m_SHORT_NAME = "";
 			// These are the only places that create the two collections. The properties have
 			// getters only, so callers always edit these same instances.
-			m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<LONG_NAME>("LONG-NAME", K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9790), 0, -1, false);
-			m_DESC = new fibex4flexrayLib.XmlObjectCollection<DESC>("DESC", K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9790), 0, -1, false);
+			m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<LONG_NAME>("LONG-NAME", fibex4flexrayLib.HiddenStrings.Get(9790), 0, -1, false);
+			m_DESC = new fibex4flexrayLib.XmlObjectCollection<DESC>("DESC", fibex4flexrayLib.HiddenStrings.Get(9790), 0, -1, false);
 			// Null leaves each optional exponent element unset.
 			m_LENGTH_EXP = null;
 			m_MASS_EXP = null;
@@ -92,7 +92,7 @@ namespace TALRETRA
 			{
 				// This is the same call and argument that Namespace and Init use, so these values
 				// stay consistent.
-				return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9790);
+				return fibex4flexrayLib.HiddenStrings.Get(9790);
 			}
 		}
 
@@ -302,7 +302,7 @@ namespace TALRETRA
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9790);
+				return fibex4flexrayLib.HiddenStrings.Get(9790);
 			}
 		}
 

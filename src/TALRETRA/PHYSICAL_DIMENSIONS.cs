@@ -14,7 +14,7 @@ namespace TALRETRA
 		{
 			// The third argument here is 1, where PHYSICAL_DIMENSION's LONG-NAME and DESC lists
 			// pass 0. This is the only place the list is created, and the property has no setter.
-			m_PHYSICAL_DIMENSION = new fibex4flexrayLib.XmlObjectCollection<PHYSICAL_DIMENSION>("PHYSICAL-DIMENSION", K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9790), 1, -1, false);
+			m_PHYSICAL_DIMENSION = new fibex4flexrayLib.XmlObjectCollection<PHYSICAL_DIMENSION>("PHYSICAL-DIMENSION", fibex4flexrayLib.HiddenStrings.Get(9790), 1, -1, false);
 		}
 
 		/// <summary>
@@ -38,7 +38,7 @@ namespace TALRETRA
 			get
 			{
 				// This matches the call used by Namespace and Init.
-				return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9790);
+				return fibex4flexrayLib.HiddenStrings.Get(9790);
 			}
 		}
 
@@ -57,7 +57,7 @@ namespace TALRETRA
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9790);
+				return fibex4flexrayLib.HiddenStrings.Get(9790);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace TALRETRA
 			vb5nuCmYs9F1ePX3yE.sKNqSE9UM5SvUHSTne.fmvcfVd7y = 0;
 			// The values are doubles with whitespace collapsed before conversion; the second key
 			// is the same namespace key that Namespace and TargetNamespace return.
-			this.m_V = new fibex4flexrayLib.XmlSimpleTypeCollection<double>(K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9776), K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9790), LiquidTechnologies.Runtime.Conversions.ConversionType.type_double, 1, -1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, new LiquidTechnologies.Runtime.PrimitiveRestrictions("", -1, -1, "", "", "", "", -1, -1, -1));
+			this.m_V = new fibex4flexrayLib.XmlSimpleTypeCollection<double>(fibex4flexrayLib.HiddenStrings.Get(9776), fibex4flexrayLib.HiddenStrings.Get(9790), LiquidTechnologies.Runtime.Conversions.ConversionType.type_double, 1, -1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, new LiquidTechnologies.Runtime.PrimitiveRestrictions("", -1, -1, "", "", "", "", -1, -1, -1));
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -56,7 +56,7 @@ namespace TALRETRA
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9790);
+				return fibex4flexrayLib.HiddenStrings.Get(9790);
 			}
 		}
 		
@@ -75,7 +75,7 @@ namespace TALRETRA
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9790);
+				return fibex4flexrayLib.HiddenStrings.Get(9790);
 			}
 		}
 		
@@ -124,7 +124,7 @@ namespace TALRETRA
 			vb5nuCmYs9F1ePX3yE.sKNqSE9UM5SvUHSTne.fmvcfVd7y = 0;
 			// The numerator exists from the start so a fresh object already carries its mandatory
 			// child.
-			this.m_COMPU_NUMERATOR = new COMPU_NUMERATOR(K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8822));
+			this.m_COMPU_NUMERATOR = new COMPU_NUMERATOR(fibex4flexrayLib.HiddenStrings.Get(8822));
 			this.m_COMPU_DENOMINATOR = null;
 		}
 		
@@ -158,7 +158,7 @@ namespace TALRETRA
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9790);
+				return fibex4flexrayLib.HiddenStrings.Get(9790);
 			}
 		}
 		
@@ -175,12 +175,12 @@ namespace TALRETRA
 			{
 				// The null check runs before assignment, so a rejected null leaves the current
 				// numerator in place.
-				ThrowIfPropertyIsNull(this, value, K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(21748));
+				ThrowIfPropertyIsNull(this, value, fibex4flexrayLib.HiddenStrings.Get(21748));
 				if ((value != null))
 				{
 					// The child is renamed to the element name it takes here, so an object moved
 					// from elsewhere is written under this element's name.
-					SetElementNameOf(this, value, K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8822));
+					SetElementNameOf(this, value, fibex4flexrayLib.HiddenStrings.Get(8822));
 				}
 				this.m_COMPU_NUMERATOR = value;
 			}
@@ -205,7 +205,7 @@ namespace TALRETRA
 				}
 				else
 				{
-					SetElementNameOf(this, value, K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8678));
+					SetElementNameOf(this, value, fibex4flexrayLib.HiddenStrings.Get(8678));
 				}
 				this.m_COMPU_DENOMINATOR = value;
 			}
@@ -216,7 +216,7 @@ namespace TALRETRA
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9790);
+				return fibex4flexrayLib.HiddenStrings.Get(9790);
 			}
 		}
 		
@@ -275,7 +275,7 @@ namespace TALRETRA
 			vb5nuCmYs9F1ePX3yE.sKNqSE9UM5SvUHSTne.fmvcfVd7y = 0;
 			// This collection holds DESC objects, not copies, so Clone clones each item below
 			// instead of adding it directly.
-			this.m_DESC = new fibex4flexrayLib.XmlObjectCollection<DESC>(K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9008), K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9790), 0, -1, false);
+			this.m_DESC = new fibex4flexrayLib.XmlObjectCollection<DESC>(fibex4flexrayLib.HiddenStrings.Get(9008), fibex4flexrayLib.HiddenStrings.Get(9790), 0, -1, false);
 			this.m_LOWER_LIMIT = null;
 			this.m_UPPER_LIMIT = null;
 			this.m_COMPU_SCALE_Choice = null;
@@ -340,7 +340,7 @@ namespace TALRETRA
 			{
 				// Same key as Namespace; the two properties and the collection arguments in Init
 				// are kept equal.
-				return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9790);
+				return fibex4flexrayLib.HiddenStrings.Get(9790);
 			}
 		}
 		
@@ -373,7 +373,7 @@ namespace TALRETRA
 				{
 					// Renaming here lets one INTERVAL_TYPE instance be written as the lower limit
 					// even if it came from another property.
-					SetElementNameOf(this, value, K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9102));
+					SetElementNameOf(this, value, fibex4flexrayLib.HiddenStrings.Get(9102));
 				}
 				this.m_LOWER_LIMIT = value;
 			}
@@ -398,7 +398,7 @@ namespace TALRETRA
 				{
 					// Uses a different name key from the lower limit so the two limits keep
 					// distinct element names.
-					SetElementNameOf(this, value, K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9750));
+					SetElementNameOf(this, value, fibex4flexrayLib.HiddenStrings.Get(9750));
 				}
 				this.m_UPPER_LIMIT = value;
 			}
@@ -433,7 +433,7 @@ namespace TALRETRA
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9790);
+				return fibex4flexrayLib.HiddenStrings.Get(9790);
 			}
 		}
 		

@@ -41,7 +41,7 @@ namespace fibex4flexrayLib
             }
             XmlObjectBase result = ClassFactoryHelper.CreateObject(namespaceTypeMaps, elementType, elementNamespace, context);
             // A null result means no class matches this type and namespace; the error names both.
-            if ((object)result == null) { throw new LtException(string.Format(K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(10042), elementType, elementNamespace)); }
+            if ((object)result == null) { throw new LtException(string.Format(fibex4flexrayLib.HiddenStrings.Get(10042), elementType, elementNamespace)); }
             // The class is chosen first, then filled from the same element.
             result.FromXmlElement(xmlParent, context);
             return result;

@@ -30,7 +30,7 @@ using LiquidTechnologies.Runtime;
             // Key 8258 is the same key that TargetNamespace and Namespace read, so the collection
             // and this element report one namespace. The bounds 1 and -1 match those listed on the
             // CONTROLLER_REF property.
-            m_CONTROLLER_REF = new fibex4flexrayLib.XmlObjectCollection<CONTROLLER_REF>(global::ResourceStrings.Get(1246), global::ResourceStrings.Get(8258), 1, -1, false);}
+            m_CONTROLLER_REF = new fibex4flexrayLib.XmlObjectCollection<CONTROLLER_REF>(fibex4flexrayLib.HiddenStrings.Get(1246), fibex4flexrayLib.HiddenStrings.Get(8258), 1, -1, false);}
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ using LiquidTechnologies.Runtime;
         {
             get
             {
-                return global::ResourceStrings.Get(8258);
+                return fibex4flexrayLib.HiddenStrings.Get(8258);
             }
         }
         /// <summary>
@@ -81,7 +81,7 @@ using LiquidTechnologies.Runtime;
         {
             get
             {
-                return global::ResourceStrings.Get(8258);
+                return fibex4flexrayLib.HiddenStrings.Get(8258);
             }
         }
 

@@ -1,4 +1,3 @@
-using StringEncoding;
 using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -31,7 +30,7 @@ namespace fx
 		{
 			// The one mandatory element is created at once so the object is never without it. The
 			// optional elements start null and are written only once they are set.
-			m_REPEATING_TIME_RANGE = new TIME_RANGE_TYPE(StringStore.Get(12950));
+			m_REPEATING_TIME_RANGE = new TIME_RANGE_TYPE(fibex4flexrayLib.HiddenStrings.Get(12950));
 			m_STARTING_TIME_RANGE = null;
 			m_ACTIVE_CONDITION = null;
 			m_START_CONDITION = null;
@@ -39,7 +38,7 @@ namespace fx
 			m_FINAL_REPETITIONS = null;
 			// This collection is built once and never replaced. Callers change it through the
 			// getter, so it is never null.
-			m_DESC = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>(StringStore.Get(9008), StringStore.Get(9790), 0, -1, false);
+			m_DESC = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>(fibex4flexrayLib.HiddenStrings.Get(9008), fibex4flexrayLib.HiddenStrings.Get(9790), 0, -1, false);
 			m_MANUFACTURER_EXTENSION = null;
 		}
 		
@@ -79,7 +78,7 @@ namespace fx
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return StringStore.Get(8258);
+				return fibex4flexrayLib.HiddenStrings.Get(8258);
 			}
 		}
 		
@@ -98,13 +97,13 @@ namespace fx
 			{
 				// A null value is rejected because this element is mandatory and the getter must
 				// never return null.
-				Throw_IfPropertyIsNull(value, StringStore.Get(12994));
+				Throw_IfPropertyIsNull(value, fibex4flexrayLib.HiddenStrings.Get(12994));
 				if (value != null)
 				{
 					// Both range slots hold TIME_RANGE_TYPE, so the assigned object is stamped
 					// with this slot's name, using the same key as Init, rather than keeping the
 					// name it came with.
-					SetElementName(value, StringStore.Get(12950));
+					SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(12950));
 				}
 				m_REPEATING_TIME_RANGE = value;
 			}
@@ -126,7 +125,7 @@ namespace fx
 				{
 					// Stamped with the starting-range name so it is not mixed up with the
 					// repeating range, which has the same type.
-					SetElementName(value, StringStore.Get(13038));
+					SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(13038));
 					m_STARTING_TIME_RANGE = value;
 				}
 				else 
@@ -150,7 +149,7 @@ namespace fx
 			{
 				if (value != null)
 				{
-					SetElementName(value, StringStore.Get(13080));
+					SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(13080));
 					m_ACTIVE_CONDITION = value;
 				}
 				else 
@@ -174,7 +173,7 @@ namespace fx
 			{
 				if (value != null)
 				{
-					SetElementName(value, StringStore.Get(13116));
+					SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(13116));
 					m_START_CONDITION = value;
 				}
 				else 
@@ -198,7 +197,7 @@ namespace fx
 			{
 				if (value != null)
 				{
-					SetElementName(value, StringStore.Get(13150));
+					SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(13150));
 					m_STOP_CONDITION = value;
 				}
 				else 
@@ -249,7 +248,7 @@ namespace fx
 			{
 				if (value != null)
 				{
-					SetElementName(value, StringStore.Get(12252));
+					SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(12252));
 					m_MANUFACTURER_EXTENSION = value;
 				}
 				else 
@@ -262,7 +261,7 @@ namespace fx
 		public override string Namespace
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return StringStore.Get(8258); }
+			get { return fibex4flexrayLib.HiddenStrings.Get(8258); }
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -31,7 +31,7 @@ namespace fx {
 		protected override string TargetNamespace {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258);
+				return fibex4flexrayLib.HiddenStrings.Get(8258);
 			}
 		}
 		[AttributeInfoEnumAttribute("SYSTEM-STATE", "", true, typeof(fibex4flexrayLib.Enumerations), "ECU_SENDING_BEHAVIOR_TYPE_SYSTEM_STATEFromString", "ECU_SENDING_BEHAVIOR_TYPE_SYSTEM_STATEToString", null)]
@@ -64,7 +64,7 @@ namespace fx {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
 				// Same call as TargetNamespace, so both report one namespace.
-				return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258);
+				return fibex4flexrayLib.HiddenStrings.Get(8258);
 			}
 		}
 

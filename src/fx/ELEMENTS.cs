@@ -105,7 +105,7 @@ namespace fx
 		protected override string TargetNamespace { 
 			// This getter and the public Namespace getter both pass 8258. Change them together so
 			// the two properties keep returning the same string.
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get { return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258);} 
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get { return fibex4flexrayLib.HiddenStrings.Get(8258);} 
 		}
 
 	#endregion
@@ -129,7 +129,7 @@ namespace fx
 					// The element name is applied to the incoming object before it is stored, so
 					// the child carries the name for this slot, whatever name it had before.
 					// Assigning null skips the renaming and just clears the slot.
-					SetElementName(value, K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(802));
+					SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(802));
 					m_CLUSTERS = value;
 				}
 			}
@@ -151,7 +151,7 @@ namespace fx
 				{
 					// Same rule as the CLUSTERS setter: rename first, then store. Only the
 					// argument to zDXuWED5H differs between the setters.
-					SetElementName(value, K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(728));
+					SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(728));
 					m_CHANNELS = value;
 				}
 			}
@@ -172,7 +172,7 @@ namespace fx
 				else
 				{
 					// Rename first, then store, as in the other setters.
-					SetElementName(value, K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(2696));
+					SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(2696));
 					m_GATEWAYS = value;
 				}
 			}
@@ -193,7 +193,7 @@ namespace fx
 				else
 				{
 					// Rename first, then store, as in the other setters.
-					SetElementName(value, K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(1636));
+					SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(1636));
 					m_ECUS = value;
 				}
 			}
@@ -214,7 +214,7 @@ namespace fx
 				else
 				{
 					// Rename first, then store, as in the other setters.
-					SetElementName(value, K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(6288));
+					SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(6288));
 					m_PDUS = value;
 				}
 			}
@@ -235,7 +235,7 @@ namespace fx
 				else
 				{
 					// Rename first, then store, as in the other setters.
-					SetElementName(value, K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(2070));
+					SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(2070));
 					m_FRAMES = value;
 				}
 			}
@@ -256,7 +256,7 @@ namespace fx
 				else
 				{
 					// Rename first, then store, as in the other setters.
-					SetElementName(value, K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(2644));
+					SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(2644));
 					m_FUNCTIONS = value;
 				}
 			}
@@ -277,7 +277,7 @@ namespace fx
 				else
 				{
 					// Rename first, then store, as in the other setters.
-					SetElementName(value, K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(7596));
+					SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(7596));
 					m_SIGNALS = value;
 				}
 			}
@@ -298,7 +298,7 @@ namespace fx
 				else
 				{
 					// Rename first, then store, as in the other setters.
-					SetElementName(value, K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(1040));
+					SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(1040));
 					m_COMPOSITES = value;
 				}
 			}
@@ -311,7 +311,7 @@ namespace fx
 		///</summary>
 		public override string Namespace { 
 			// This passes the same argument, 8258, as TargetNamespace. Keep the two in step.
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get { return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258);} 
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get { return fibex4flexrayLib.HiddenStrings.Get(8258);} 
 		}
 		
 

@@ -30,7 +30,7 @@ namespace fx {
             // Attributes
             m_ID = "";
             // Elements
-            this.@m_PDU_REF = new fx.PDU_REF(StringDecoder.Decode(6062));
+            this.@m_PDU_REF = new fx.PDU_REF(fibex4flexrayLib.HiddenStrings.Get(6062));
             this.@m_MANUFACTURER_EXTENSION = null;
         }
         #endregion
@@ -68,7 +68,7 @@ namespace fx {
         protected override string TargetNamespace {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return StringDecoder.Decode(8258);
+                return fibex4flexrayLib.HiddenStrings.Get(8258);
             }
         }
         #endregion
@@ -97,7 +97,7 @@ namespace fx {
             set {
                 // PDU-REF is mandatory, so the value goes through Throw_IfPropertyIsNull before it
                 // is stored.
-                this.Throw_IfPropertyIsNull(value, StringDecoder.Decode(14074));
+                this.Throw_IfPropertyIsNull(value, fibex4flexrayLib.HiddenStrings.Get(14074));
                 this.SetElementName(value, "PDU-REF");
                 this.@m_PDU_REF = value;
             }
@@ -113,7 +113,7 @@ namespace fx {
                 if ((value != null)) {
                     // The object takes this property's element name and is then held by reference,
                     // not copied. Later changes made through the caller's reference show up here.
-                    this.SetElementName(value, StringDecoder.Decode(12252));
+                    this.SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(12252));
                     this.@m_MANUFACTURER_EXTENSION = ((fx.MANUFACTURER_PDU_INSTANCE_EXTENSION)(value));
                 }
                 else {
@@ -132,7 +132,7 @@ namespace fx {
         public override string Namespace {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return StringDecoder.Decode(8258);
+                return fibex4flexrayLib.HiddenStrings.Get(8258);
             }
         }
         #endregion

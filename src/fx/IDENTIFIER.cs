@@ -80,7 +80,7 @@ namespace fx {
         protected override string TargetNamespace {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return StringDecoder.Decode(8258);
+                return fibex4flexrayLib.HiddenStrings.Get(8258);
             }
         }
         #endregion
@@ -97,14 +97,14 @@ namespace fx {
                     // The Preserve rule keeps whitespace exactly as given.
                     value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
                     // Selecting the value branch drops any extension already held.
-                    this.ClearChoice(StringDecoder.Decode(14092));
+                    this.ClearChoice(fibex4flexrayLib.HiddenStrings.Get(14092));
                     this.@m_IDENTIFIER_VALUE = value;
                 }
                 else {
                     // Null clears only this field, and the recorded selection if it names this
                     // field. The extension stays as it was.
                     this.@m_IDENTIFIER_VALUE = null;
-                    if (this._validElement == StringDecoder.Decode(14092)) this._validElement = "";
+                    if (this._validElement == fibex4flexrayLib.HiddenStrings.Get(14092)) this._validElement = "";
                 }
             }
         }
@@ -118,7 +118,7 @@ namespace fx {
             set {
                 // This runs for null too, so assigning null clears both branches and empties the
                 // recorded selection.
-                this.ClearChoice(value == null ? "" : StringDecoder.Decode(14128));
+                this.ClearChoice(value == null ? "" : fibex4flexrayLib.HiddenStrings.Get(14128));
                 if ((value == null)) {
                     this.@m_MANUFACTURER_EXTENSION = null;
                     return;
@@ -126,7 +126,7 @@ namespace fx {
                 else {
                     // The object is renamed to this element's name and then held by reference
                     // rather than copied.
-                    this.SetElementName(value, StringDecoder.Decode(12252));
+                    this.SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(12252));
                 }
                 this.@m_MANUFACTURER_EXTENSION = ((fx.MANUFACTURER_IDENTIFIER_EXTENSION)(value));
             }
@@ -138,7 +138,7 @@ namespace fx {
         public override string Namespace {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return StringDecoder.Decode(8258);
+                return fibex4flexrayLib.HiddenStrings.Get(8258);
             }
         }
         #endregion

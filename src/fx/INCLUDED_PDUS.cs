@@ -20,7 +20,7 @@ namespace fx {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init() {
             // Elements
-            this.@m_INCLUDED_PDU = new fibex4flexrayLib.XmlObjectCollection<INCLUDED_PDU_TYPE>(StringDecoder.Decode(14176), StringDecoder.Decode(8258), 1, -1, false);
+            this.@m_INCLUDED_PDU = new fibex4flexrayLib.XmlObjectCollection<INCLUDED_PDU_TYPE>(fibex4flexrayLib.HiddenStrings.Get(14176), fibex4flexrayLib.HiddenStrings.Get(8258), 1, -1, false);
         }
         #endregion
         
@@ -57,7 +57,7 @@ namespace fx {
         protected override string TargetNamespace {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return StringDecoder.Decode(8258);
+                return fibex4flexrayLib.HiddenStrings.Get(8258);
             }
         }
         #endregion
@@ -80,7 +80,7 @@ namespace fx {
         public override string Namespace {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return StringDecoder.Decode(8258);
+                return fibex4flexrayLib.HiddenStrings.Get(8258);
             }
         }
         #endregion

@@ -43,7 +43,7 @@ namespace fx {
         protected override string TargetNamespace {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258);
+                return fibex4flexrayLib.HiddenStrings.Get(8258);
             }
         }
         
@@ -95,7 +95,7 @@ namespace fx {
                 if ((value != null)) {
                     // Ties the child to this parent and sets the element name it is written under
                     // before it is stored.
-                    value.SetElementName(this, K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(598));
+                    value.SetElementName(this, fibex4flexrayLib.HiddenStrings.Get(598));
                     this.m_ATTRIBUTES = value;
                 }
                 else {
@@ -109,7 +109,7 @@ namespace fx {
             get {
                 // Uses the same lookup as TargetNamespace, so both always report the same
                 // namespace.
-                return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258);
+                return fibex4flexrayLib.HiddenStrings.Get(8258);
             }
         }
         

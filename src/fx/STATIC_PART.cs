@@ -39,11 +39,11 @@ namespace fx
             m_SHORT_NAME = "";
             // LONG_NAME and DESC start empty. They have no setters, so callers add to these same
             // collection instances for the object's lifetime.
-            m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME>(K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9080), K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9790), 0, -1, false);
-            m_DESC = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>(K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9008), K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(9790), 0, -1, false);
+            m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME>(fibex4flexrayLib.HiddenStrings.Get(9080), fibex4flexrayLib.HiddenStrings.Get(9790), 0, -1, false);
+            m_DESC = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>(fibex4flexrayLib.HiddenStrings.Get(9008), fibex4flexrayLib.HiddenStrings.Get(9790), 0, -1, false);
             // SEGMENT_POSITIONS is mandatory and gets an instance up front. MANUFACTURER_EXTENSION
             // and STATIC_PDU_INSTANCE stay null until assigned.
-            m_SEGMENT_POSITIONS = new SEGMENT_POSITIONS(K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(7194));
+            m_SEGMENT_POSITIONS = new SEGMENT_POSITIONS(fibex4flexrayLib.HiddenStrings.Get(7194));
             m_MANUFACTURER_EXTENSION = null;
             m_STATIC_PDU_INSTANCE = null;
         }
@@ -125,7 +125,7 @@ namespace fx
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258);
+                return fibex4flexrayLib.HiddenStrings.Get(8258);
             }
         }
         
@@ -227,13 +227,13 @@ namespace fx
             {
                 // This is a mandatory element, so null is passed to Throw_IfPropertyIsNull before
                 // anything is stored or renamed.
-                Throw_IfPropertyIsNull(value, K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(13182));
+                Throw_IfPropertyIsNull(value, fibex4flexrayLib.HiddenStrings.Get(13182));
                 if (( value != null ))
                 {
                     // The child is renamed to the same element name Init uses for the default
                     // instance, so an assigned object serialises under this property's element and
                     // not its own.
-                    this.SetElementName(value, K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(7194));
+                    this.SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(7194));
                 }
                 this.m_SEGMENT_POSITIONS = value;
             }
@@ -258,7 +258,7 @@ namespace fx
                 }
                 else
                 {
-                    SetElementName(value, K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(12252));
+                    SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(12252));
                     this.m_MANUFACTURER_EXTENSION = value;
                 }
             }
@@ -277,12 +277,12 @@ namespace fx
             {
                 // This is a mandatory element like SEGMENT_POSITIONS: null is checked before the
                 // element name is set.
-                Throw_IfPropertyIsNull(value, K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(16060));
+                Throw_IfPropertyIsNull(value, fibex4flexrayLib.HiddenStrings.Get(16060));
                 if (value != null)
                 {
                     // The field is typed by interface, so the element name is set on the object
                     // returned by GetBase(), not on the interface reference.
-                    SetElementName(((XmlObjectInterface)(value)).GetBase(), K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(16102));
+                    SetElementName(((XmlObjectInterface)(value)).GetBase(), fibex4flexrayLib.HiddenStrings.Get(16102));
                 }
                 this.m_STATIC_PDU_INSTANCE = value;
             }
@@ -293,7 +293,7 @@ namespace fx
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258);
+                return fibex4flexrayLib.HiddenStrings.Get(8258);
             }
         }
         

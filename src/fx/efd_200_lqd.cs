@@ -11,8 +11,8 @@ namespace fx {
 		protected override void Init() {
 			// Both collections get the same namespace value that TargetNamespace and Namespace
 			// return, so trigger child elements stay in the class's own namespace.
-			m_SYSTEM_TRIGGER = new fibex4flexrayLib.XmlObjectCollection<SYSTEM_TRIGGER>(K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(7936), K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258), 0, -1, false);
-			m_SIGNAL_TRIGGER = new fibex4flexrayLib.XmlObjectCollection<SIGNAL_TRIGGER>(K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(7614), K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258), 0, -1, false);
+			m_SYSTEM_TRIGGER = new fibex4flexrayLib.XmlObjectCollection<SYSTEM_TRIGGER>(fibex4flexrayLib.HiddenStrings.Get(7936), fibex4flexrayLib.HiddenStrings.Get(8258), 0, -1, false);
+			m_SIGNAL_TRIGGER = new fibex4flexrayLib.XmlObjectCollection<SIGNAL_TRIGGER>(fibex4flexrayLib.HiddenStrings.Get(7614), fibex4flexrayLib.HiddenStrings.Get(8258), 0, -1, false);
 		}
 		/// <summary>
 		/// Makes a deep copy: each trigger is cloned rather than shared, so editing the copy never
@@ -30,7 +30,7 @@ namespace fx {
 		}
 		protected override string TargetNamespace {
 			get {
-				return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258);
+				return fibex4flexrayLib.HiddenStrings.Get(8258);
 			}
 		}
 		[ElementInfoSeqClsCol("SYSTEM-TRIGGER","http://www.asam.net/xml/fbx",XmlObjectBase.XmlElementType.Defined)]
@@ -47,7 +47,7 @@ namespace fx {
 		}
 		public override string Namespace {
 			get {
-				return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258);
+				return fibex4flexrayLib.HiddenStrings.Get(8258);
 			}
 		}
 
@@ -85,7 +85,7 @@ namespace fx {
 		}
 		protected override string TargetNamespace {
 			get {
-				return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258);
+				return fibex4flexrayLib.HiddenStrings.Get(8258);
 			}
 		}
 		[AttributeInfoPrimitive("FULL","",true,Conversions.ConversionType.type_boolean,null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1,null)]
@@ -117,7 +117,7 @@ namespace fx {
 		}
 		public override string Namespace {
 			get {
-				return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258);
+				return fibex4flexrayLib.HiddenStrings.Get(8258);
 			}
 		}
 

@@ -38,7 +38,7 @@ namespace fx {
 		/// </summary>
 		protected override string TargetNamespace {
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return global::Internal.StringTable.Get(8258); }
+			get { return fibex4flexrayLib.HiddenStrings.Get(8258); }
 		}
 		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue {
@@ -58,7 +58,7 @@ namespace fx {
 		}
 		public override string Namespace {
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return global::Internal.StringTable.Get(8258); }
+			get { return fibex4flexrayLib.HiddenStrings.Get(8258); }
 		}
 		/// <summary>
 		/// The object is its own base, so callers working through GetBase act on this instance.
@@ -121,7 +121,7 @@ namespace fx {
 		/// </summary>
 		protected override string TargetNamespace {
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return global::Internal.StringTable.Get(8258); }
+			get { return fibex4flexrayLib.HiddenStrings.Get(8258); }
 		}
 		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue {
@@ -140,7 +140,7 @@ namespace fx {
 		}
 		public override string Namespace {
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return global::Internal.StringTable.Get(8258); }
+			get { return fibex4flexrayLib.HiddenStrings.Get(8258); }
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() {
@@ -196,7 +196,7 @@ namespace fx {
 		/// </summary>
 		protected override string TargetNamespace {
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return global::Internal.StringTable.Get(8258); }
+			get { return fibex4flexrayLib.HiddenStrings.Get(8258); }
 		}
 		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue {
@@ -214,7 +214,7 @@ namespace fx {
 		}
 		public override string Namespace {
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return global::Internal.StringTable.Get(8258); }
+			get { return fibex4flexrayLib.HiddenStrings.Get(8258); }
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() {
@@ -270,7 +270,7 @@ namespace fx {
 		/// </summary>
 		protected override string TargetNamespace {
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return global::Internal.StringTable.Get(8258); }
+			get { return fibex4flexrayLib.HiddenStrings.Get(8258); }
 		}
 		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue {
@@ -288,7 +288,7 @@ namespace fx {
 		}
 		public override string Namespace {
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return global::Internal.StringTable.Get(8258); }
+			get { return fibex4flexrayLib.HiddenStrings.Get(8258); }
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() {
@@ -344,7 +344,7 @@ namespace fx {
 		/// </summary>
 		protected override string TargetNamespace {
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return global::Internal.StringTable.Get(8258); }
+			get { return fibex4flexrayLib.HiddenStrings.Get(8258); }
 		}
 		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue {
@@ -362,7 +362,7 @@ namespace fx {
 		}
 		public override string Namespace {
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return global::Internal.StringTable.Get(8258); }
+			get { return fibex4flexrayLib.HiddenStrings.Get(8258); }
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() {

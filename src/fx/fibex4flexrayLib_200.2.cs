@@ -19,7 +19,7 @@ namespace fx
          this.m_SIGNAL_INSTANCES = null;
          // The list is created once here and never replaced, since no setter exists, so the change
          // handler subscribed below stays attached for the object's lifetime.
-         this.m_MULTIPLEXER = new fibex4flexrayLib.XmlObjectCollection<MULTIPLEXER_TYPE>(Encryption.H4hxnm1RYhfLX70203.zDXuWED5H(15444), Encryption.H4hxnm1RYhfLX70203.zDXuWED5H(8258), 1, -1, false);
+         this.m_MULTIPLEXER = new fibex4flexrayLib.XmlObjectCollection<MULTIPLEXER_TYPE>(fibex4flexrayLib.HiddenStrings.Get(15444), fibex4flexrayLib.HiddenStrings.Get(8258), 1, -1, false);
          // Changing the list goes through this handler, which moves the choice to the multiplexer
          // branch.
          this.m_MULTIPLEXER.OnCollectionChange += new LiquidTechnologies.Runtime.XmlCollectionBase.OnCollectionChangeEvent(this.OnMultiplexerCollectionChange);
@@ -30,7 +30,7 @@ namespace fx
       protected void ClearChoice(string selectedElement)
       {
          this.m_SIGNAL_INSTANCES = null;
-         if (this.m_MULTIPLEXER != null && Encryption.H4hxnm1RYhfLX70203.zDXuWED5H(15444) != selectedElement)
+         if (this.m_MULTIPLEXER != null && fibex4flexrayLib.HiddenStrings.Get(15444) != selectedElement)
          {
             this.m_MULTIPLEXER.Clear();
          }
@@ -56,7 +56,7 @@ namespace fx
          [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          get
          {
-            return Encryption.H4hxnm1RYhfLX70203.zDXuWED5H(8258);
+            return fibex4flexrayLib.HiddenStrings.Get(8258);
          }
       }
       
@@ -74,7 +74,7 @@ namespace fx
          {
             // A null value selects nothing ("") and also clears the multiplexer list. Any other
             // value clears the list before it is stored.
-            this.ClearChoice(value == null ? "" : Encryption.H4hxnm1RYhfLX70203.zDXuWED5H(15470));
+            this.ClearChoice(value == null ? "" : fibex4flexrayLib.HiddenStrings.Get(15470));
 
             if(value == null)
             {
@@ -84,7 +84,7 @@ namespace fx
             {
                // This renames the caller's object itself, because it is stored as is and not
                // copied.
-               this.SetElementName(value, Encryption.H4hxnm1RYhfLX70203.zDXuWED5H(7342));
+               this.SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(7342));
                this.m_SIGNAL_INSTANCES = value;
             }
          }
@@ -106,11 +106,11 @@ namespace fx
       {
          // Once the multiplexer branch is selected, later changes leave the selection as it is,
          // even if the list becomes empty.
-         if (_validElement != Encryption.H4hxnm1RYhfLX70203.zDXuWED5H(15444))
+         if (_validElement != fibex4flexrayLib.HiddenStrings.Get(15444))
          {
             // Adding the first entry selects the multiplexer branch and drops the signal
             // instances. A change that leaves the list empty selects nothing.
-            this.ClearChoice(this.m_MULTIPLEXER.Count == 0 ? "" : Encryption.H4hxnm1RYhfLX70203.zDXuWED5H(15444));
+            this.ClearChoice(this.m_MULTIPLEXER.Count == 0 ? "" : fibex4flexrayLib.HiddenStrings.Get(15444));
          }
       }
 
@@ -131,7 +131,7 @@ namespace fx
          [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          get
          {
-            return Encryption.H4hxnm1RYhfLX70203.zDXuWED5H(8258);
+            return fibex4flexrayLib.HiddenStrings.Get(8258);
          }
       }
       
@@ -170,7 +170,7 @@ namespace fx
          [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          get
          {
-            return Encryption.H4hxnm1RYhfLX70203.zDXuWED5H(8258);
+            return fibex4flexrayLib.HiddenStrings.Get(8258);
          }
       }
       
@@ -199,7 +199,7 @@ namespace fx
          [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          get
          {
-            return Encryption.H4hxnm1RYhfLX70203.zDXuWED5H(8258);
+            return fibex4flexrayLib.HiddenStrings.Get(8258);
          }
       }
       

@@ -68,7 +68,7 @@ namespace fx
 		{
 			get
 			{
-				return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258); 
+				return fibex4flexrayLib.HiddenStrings.Get(8258); 
 			}
 		}
 		/// <summary>Get or set the sequenced child element UNIT_SPEC.</summary>
@@ -104,7 +104,7 @@ namespace fx
 				{
 					if (true && (value != null))
 					{
-						this.SetElementName(value, K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(874));
+						this.SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(874));
 						m_CODINGS = value;
 					}
 					else
@@ -116,7 +116,7 @@ namespace fx
 
 		public override string Namespace
 		{
-			get { return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258); }
+			get { return fibex4flexrayLib.HiddenStrings.Get(8258); }
 		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()
@@ -137,7 +137,7 @@ namespace fx
 		protected XmlObjectCollection<PRODUCT_TYPE> m_PRODUCT;
 		protected override void Init()
 		{
-			m_PRODUCT = new XmlObjectCollection<PRODUCT_TYPE>(K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(15692), K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258), 1, -1, false);
+			m_PRODUCT = new XmlObjectCollection<PRODUCT_TYPE>(fibex4flexrayLib.HiddenStrings.Get(15692), fibex4flexrayLib.HiddenStrings.Get(8258), 1, -1, false);
 		}
 		public override object Clone()
 		{
@@ -160,7 +160,7 @@ namespace fx
 		{
 			get
 			{
-				return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258); 
+				return fibex4flexrayLib.HiddenStrings.Get(8258); 
 			}
 		}
 		/// <summary>Get the collection of sequenced child element PRODUCT.</summary>
@@ -175,7 +175,7 @@ namespace fx
 
 		public override string Namespace
 		{
-			get { return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258); }
+			get { return fibex4flexrayLib.HiddenStrings.Get(8258); }
 		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()
@@ -214,7 +214,7 @@ namespace fx
 		{
 			get
 			{
-				return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258); 
+				return fibex4flexrayLib.HiddenStrings.Get(8258); 
 			}
 		}
 		/// <summary>Get or set the attribute ID-REF.</summary>
@@ -233,7 +233,7 @@ namespace fx
 			}
 		public override string Namespace
 		{
-			get { return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258); }
+			get { return fibex4flexrayLib.HiddenStrings.Get(8258); }
 		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()

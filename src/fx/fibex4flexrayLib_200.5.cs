@@ -44,7 +44,7 @@ public partial class TIME_RANGE_TYPE : fibex4flexrayLib.XmlCommonBase
       return o;
     }
 
-    protected override string TargetNamespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258); } }
+    protected override string TargetNamespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return fibex4flexrayLib.HiddenStrings.Get(8258); } }
 
     [ElementInfoSeqPrimMnd("VALUE", "http://www.asam.net/xml/fbx", null, LiquidTechnologies.Runtime.Conversions.ConversionType.TimeSpanType, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public XmlDateTimeSpan VALUE
@@ -84,13 +84,13 @@ public partial class TIME_RANGE_TYPE : fibex4flexrayLib.XmlCommonBase
           // A non-null tolerance has its element name set before it is stored, so an object moved
           // here from elsewhere is written under this element's name. Null only clears the field
           // and renames nothing.
-          SetElementName(value, K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8002));
+          SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(8002));
           m_TOLERANCE = value;
         }
       }
     }
 
-    public override string Namespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258); } }
+    public override string Namespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return fibex4flexrayLib.HiddenStrings.Get(8258); } }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override XmlObjectBase GetBase() { return this; }
@@ -127,7 +127,7 @@ public partial class TOLERANCE : fibex4flexrayLib.XmlCommonBase
       ;
     }
 
-    protected override string TargetNamespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258); } }
+    protected override string TargetNamespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return fibex4flexrayLib.HiddenStrings.Get(8258); } }
 
     [ElementInfoSeqPrimMnd("MIN-VALUE", "http://www.asam.net/xml/fbx", null, LiquidTechnologies.Runtime.Conversions.ConversionType.TimeSpanType, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public XmlDateTimeSpan MIN_VALUE { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_MIN_VALUE; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_MIN_VALUE = (XmlDateTimeSpan) value; } }
@@ -135,7 +135,7 @@ public partial class TOLERANCE : fibex4flexrayLib.XmlCommonBase
     [ElementInfoSeqPrimMnd("MAX-VALUE", "http://www.asam.net/xml/fbx", null, LiquidTechnologies.Runtime.Conversions.ConversionType.TimeSpanType, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public XmlDateTimeSpan MAX_VALUE { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_MAX_VALUE; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_MAX_VALUE = (XmlDateTimeSpan) value; } }
 
-    public override string Namespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258); } }
+    public override string Namespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return fibex4flexrayLib.HiddenStrings.Get(8258); } }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override XmlObjectBase GetBase() { return this; }
@@ -155,7 +155,7 @@ public partial class TP_ADDRESSES : fibex4flexrayLib.XmlCommonBase
     {
       // The list starts empty and is never null, so Clone can walk it directly; the TP_ADDRESS
       // property has no setter, so callers change its contents and never replace it.
-      m_TP_ADDRESS = new fibex4flexrayLib.XmlObjectCollection<fx.TP_ADDRESS_TYPE>(K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(16536), K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258), 1, -1, false);
+      m_TP_ADDRESS = new fibex4flexrayLib.XmlObjectCollection<fx.TP_ADDRESS_TYPE>(fibex4flexrayLib.HiddenStrings.Get(16536), fibex4flexrayLib.HiddenStrings.Get(8258), 1, -1, false);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -171,12 +171,12 @@ public partial class TP_ADDRESSES : fibex4flexrayLib.XmlCommonBase
       return o;
     }
 
-    protected override string TargetNamespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258); } }
+    protected override string TargetNamespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return fibex4flexrayLib.HiddenStrings.Get(8258); } }
 
     [ElementInfoSeqClsCol("TP-ADDRESS", "http://www.asam.net/xml/fbx", XmlObjectBase.XmlElementType.Element)]
     public fibex4flexrayLib.XmlObjectCollection<TP_ADDRESS_TYPE> TP_ADDRESS { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_TP_ADDRESS; } }
 
-    public override string Namespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258); } }
+    public override string Namespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return fibex4flexrayLib.HiddenStrings.Get(8258); } }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override XmlObjectBase GetBase() { return this; }
@@ -214,7 +214,7 @@ public partial class TP_ADDRESS_REF : fibex4flexrayLib.XmlCommonBase, fx.ITP_ADD
       ;
     }
 
-    protected override string TargetNamespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258); } }
+    protected override string TargetNamespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return fibex4flexrayLib.HiddenStrings.Get(8258); } }
 
     /// <summary>
     /// The setter collapses whitespace before storing, so " a  b " is stored as "a b" and matches
@@ -226,7 +226,7 @@ public partial class TP_ADDRESS_REF : fibex4flexrayLib.XmlCommonBase, fx.ITP_ADD
     [AttributeInfoEnum("ADDRESSING", "", typeof(fibex4flexrayLib.Enumerations), "TP_ADDRESS_REF_ADDRESSINGFromString", "TP_ADDRESS_REF_ADDRESSINGToString", null)]
     public fibex4flexrayLib.Enumerations.TP_ADDRESS_REF_ADDRESSING ADDRESSING { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_ADDRESSING; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_ADDRESSING = value; } }
 
-    public override string Namespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258); } }
+    public override string Namespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return fibex4flexrayLib.HiddenStrings.Get(8258); } }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override XmlObjectBase GetBase() { return this; }

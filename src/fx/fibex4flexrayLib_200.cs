@@ -13,7 +13,7 @@ namespace fx {
             fx.vb5nuCmYs9F1ePX3yE.sKNqSE9UM5SvUHSTne.fmvcfVd7y = 0;
             // A mandatory child exists from the start, so a newly built object already holds a
             // PDU_TRIGGERING_REFS.
-            this.m_PDU_TRIGGERING_REFS = new PDU_TRIGGERING_REFS(fx.K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(6404));
+            this.m_PDU_TRIGGERING_REFS = new PDU_TRIGGERING_REFS(fibex4flexrayLib.HiddenStrings.Get(6404));
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -35,7 +35,7 @@ namespace fx {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return fx.K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258);
+                return fibex4flexrayLib.HiddenStrings.Get(8258);
             }
         }
         
@@ -54,12 +54,12 @@ namespace fx {
             {
                 // The attribute above declares this element mandatory. The null check runs before
                 // anything is stored. The element name is only applied to a non-null value.
-                this.Throw_IfPropertyIsNull(value, fx.K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(15022));
+                this.Throw_IfPropertyIsNull(value, fibex4flexrayLib.HiddenStrings.Get(15022));
                 if (value != null)
                 {
                     // Uses the same element name string that Init gives the default instance, so
                     // an assigned object is named like the one it replaces.
-                    this.SetElementName(value, fx.K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(6404));
+                    this.SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(6404));
                 }
                 this.m_PDU_TRIGGERING_REFS = value;
             }
@@ -73,7 +73,7 @@ namespace fx {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return fx.K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258);
+                return fibex4flexrayLib.HiddenStrings.Get(8258);
             }
         }
 
@@ -104,7 +104,7 @@ namespace fx {
             // The element name and namespace strings match those used for ECU-REF in the property
             // attribute and in Namespace. The numeric arguments 1 and -1 and the flag are passed
             // to the collection as given.
-            this.m_ECU_REF = new fibex4flexrayLib.XmlObjectCollection<ECU_REF>(fx.K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(1598), fx.K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258), 1, -1, false);
+            this.m_ECU_REF = new fibex4flexrayLib.XmlObjectCollection<ECU_REF>(fibex4flexrayLib.HiddenStrings.Get(1598), fibex4flexrayLib.HiddenStrings.Get(8258), 1, -1, false);
             // The choice is optional, per its attribute, so a new object starts with no direction
             // chosen.
             this.m_PDU_REQ_TYPE_Choice = null;
@@ -135,7 +135,7 @@ namespace fx {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return fx.K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258);
+                return fibex4flexrayLib.HiddenStrings.Get(8258);
             }
         }
         
@@ -177,7 +177,7 @@ namespace fx {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return fx.K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258);
+                return fibex4flexrayLib.HiddenStrings.Get(8258);
             }
         }
 
@@ -249,7 +249,7 @@ namespace fx {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return fx.K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258);
+                return fibex4flexrayLib.HiddenStrings.Get(8258);
             }
         }
         
@@ -269,14 +269,14 @@ namespace fx {
                 // Assigning either branch first clears both, so at most one of OUTPUT and
                 // PDU_REQ_TYPE_Choice_Seq is ever set. Assigning null leaves nothing selected and
                 // records "" as the selection.
-                ClearChoice(((value == null) ? "" : fx.K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(15064)));
+                ClearChoice(((value == null) ? "" : fibex4flexrayLib.HiddenStrings.Get(15064)));
                 if ((value == null))
                 {
                     this.m_OUTPUT = null;
                 }
                 else
                 {
-                    this.SetElementName(value, fx.K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(15064));
+                    this.SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(15064));
                     this.m_OUTPUT = value;
                 }
             }
@@ -298,7 +298,7 @@ namespace fx {
                 // Same clearing rule as OUTPUT. Unlike OUTPUT, this branch is stored without a
                 // SetElementName call, since its attribute marks it as a pseudo-element with no
                 // namespace.
-                ClearChoice(((value == null) ? "" : fx.K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(15080)));
+                ClearChoice(((value == null) ? "" : fibex4flexrayLib.HiddenStrings.Get(15080)));
                 if ((value == null))
                 {
                     this.m_PDU_REQ_TYPE_Choice_Seq = null;
@@ -331,7 +331,7 @@ namespace fx {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return fx.K5bcrYN0ihcu0EJtuJ.H4hxnm1RYhfLX70203.zDXuWED5H(8258);
+                return fibex4flexrayLib.HiddenStrings.Get(8258);
             }
         }
 

@@ -30,13 +30,13 @@ public partial class PORT_REFS : fibex4flexrayLib.XmlCommonBase
   /// </summary>
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
   protected override void Init()
-{m_FUNC_INPUT_PORT_REF = new fibex4flexrayLib.XmlObjectCollection<global::fx.FUNC_INPUT_PORT_REF>(StringTable.Get(2310), StringTable.Get(8258), 1, -1, false);
+{m_FUNC_INPUT_PORT_REF = new fibex4flexrayLib.XmlObjectCollection<global::fx.FUNC_INPUT_PORT_REF>(fibex4flexrayLib.HiddenStrings.Get(2310), fibex4flexrayLib.HiddenStrings.Get(8258), 1, -1, false);
 m_FUNC_INPUT_PORT_REF.OnCollectionChange += new XmlCollectionBase.OnCollectionChangeEvent(OnFUNC_INPUT_PORT_REFChanged);
 
-m_FUNC_OUTPUT_PORT_REF = new fibex4flexrayLib.XmlObjectCollection<global::fx.FUNC_OUTPUT_PORT_REF>(StringTable.Get(2352), StringTable.Get(8258), 1, -1, false);
+m_FUNC_OUTPUT_PORT_REF = new fibex4flexrayLib.XmlObjectCollection<global::fx.FUNC_OUTPUT_PORT_REF>(fibex4flexrayLib.HiddenStrings.Get(2352), fibex4flexrayLib.HiddenStrings.Get(8258), 1, -1, false);
 m_FUNC_OUTPUT_PORT_REF.OnCollectionChange += new XmlCollectionBase.OnCollectionChangeEvent(OnFUNC_OUTPUT_PORT_REFChanged);
 
-m_ECU_INPUT_PORT_REF = new fibex4flexrayLib.XmlObjectCollection<global::fx.ECU_INPUT_PORT_REF>(StringTable.Get(1484), StringTable.Get(8258), 1, -1, false);
+m_ECU_INPUT_PORT_REF = new fibex4flexrayLib.XmlObjectCollection<global::fx.ECU_INPUT_PORT_REF>(fibex4flexrayLib.HiddenStrings.Get(1484), fibex4flexrayLib.HiddenStrings.Get(8258), 1, -1, false);
 m_ECU_INPUT_PORT_REF.OnCollectionChange += new XmlCollectionBase.OnCollectionChangeEvent(OnECU_INPUT_PORT_REFChanged);
 
             _validElement = "";
@@ -157,7 +157,7 @@ return newobj;
   protected override string TargetNamespace {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     get {
-    return StringTable.Get(8258);
+    return fibex4flexrayLib.HiddenStrings.Get(8258);
     }
   }
   [ElementInfoChoiceClsCol("FUNC-INPUT-PORT-REF", "http://www.asam.net/xml/fbx", XmlElementType.XmlElement)]
@@ -218,7 +218,7 @@ return newobj;
   public override string Namespace {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     get {
-    return StringTable.Get(8258);
+    return fibex4flexrayLib.HiddenStrings.Get(8258);
     }
 
   }
@@ -245,7 +245,7 @@ public partial class PORT_REQS : fibex4flexrayLib.XmlCommonBase
 
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
   protected override void Init()
-{m_PORT_REQ = new fibex4flexrayLib.XmlObjectCollection<global::fx.PORT_REQ_TYPE>(StringTable.Get(15632), StringTable.Get(8258), 1, -1, false);
+{m_PORT_REQ = new fibex4flexrayLib.XmlObjectCollection<global::fx.PORT_REQ_TYPE>(fibex4flexrayLib.HiddenStrings.Get(15632), fibex4flexrayLib.HiddenStrings.Get(8258), 1, -1, false);
       }
 
 
@@ -285,7 +285,7 @@ return newobj;
   protected override string TargetNamespace {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     get {
-    return StringTable.Get(8258);
+    return fibex4flexrayLib.HiddenStrings.Get(8258);
     }
   }
   [ElementInfoSeqClsCol("PORT-REQ", "http://www.asam.net/xml/fbx", XmlElementType.XmlElement)]
@@ -301,7 +301,7 @@ return newobj;
   public override string Namespace {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     get {
-    return StringTable.Get(8258);
+    return fibex4flexrayLib.HiddenStrings.Get(8258);
     }
 
   }
