@@ -178,7 +178,7 @@ m_MANUFACTURER_EXTENSION = null;
 }
 }
 #endregion
-#region Step 4 of the Generation Phase: Generate Standard methods
+#region Standard methods
 /// <summary>
 /// Namespace
 /// </summary>
