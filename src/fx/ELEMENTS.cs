@@ -150,7 +150,7 @@ namespace fx
 				else
 				{
 					// Same rule as the CLUSTERS setter: rename first, then store. Only the
-					// argument to zDXuWED5H differs between the setters.
+					// argument to HiddenStrings.Get differs between the setters.
 					SetElementName(value, fibex4flexrayLib.HiddenStrings.Get(728));
 					m_CHANNELS = value;
 				}
